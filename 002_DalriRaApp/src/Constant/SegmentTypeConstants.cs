@@ -1,0 +1,9 @@
+using System;
+namespace DalriRa.App.Constant
+{
+    public  class SegmentTypeConstants
+    {
+       public const String PASSAGE = "passage";
+       public const String LOOP = "loop";
+    }
+}

@@ -1,0 +1,6 @@
+using System;
+
+namespace DalriRa.App.HttpClients
+{
+    public delegate void ReportSubmitDelegate(Exception e);
+}

@@ -1,0 +1,7 @@
+using System;
+using System.Collections.Generic;
+
+namespace DalriRa.App.HttpClients
+{
+    public delegate void SurveySubmitDelegate(List<string> surveyIds, Exception e);
+}
