@@ -4,7 +4,6 @@ using DalriRa.App.DAL;
 using DalriRa.App.Models;
 using DalriRa.App.ViewModels;
 using DalriRa.App.CommonUtils;
-using DalriRa.App.WebAPI;
 
 namespace DalriRa.App.BLL
 {

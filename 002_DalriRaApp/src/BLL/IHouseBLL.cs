@@ -3,7 +3,6 @@ using DalriRa.App.Constant;
 using DalriRa.App.DAL;
 using DalriRa.App.Models;
 using DalriRa.App.ViewModels;
-using DalriRa.App.WebAPI;
 
 namespace DalriRa.App.BLL
 {

@@ -14,7 +14,7 @@ using DalriRa.App.Models;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Linq;
-using Xamarin.Forms.BoowayMap;
+using Xamarin.Forms.CaltadexMap;
 
 namespace DalriRa.App.BLL
 {

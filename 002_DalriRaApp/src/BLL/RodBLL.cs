@@ -4,11 +4,8 @@ using System.Linq;
 using System.Reflection;
 using DalriRa.App.DAL;
 using DalriRa.App.CommonUtils;
-using Xamarin.Forms.BoowayMap;
+using Xamarin.Forms.CaltadexMap;
 using DalriRa.App.Constant;
-using DalriRa.App.InterfaceDAL;
-using DalriRa.App.DALFactroy;
-using DalriRa.App.InterfaceBLL;
 using DalriRa.App.Models;
 
 namespace DalriRa.App.BLL

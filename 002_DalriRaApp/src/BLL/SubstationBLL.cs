@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DalriRa.App.DAL;
-using Xamarin.Forms.BoowayMap;
+using Xamarin.Forms.CaltadexMap;
 using DalriRa.App.CommonUtils;
 using DalriRa.App.Constant;
-using DalriRa.App.DALFactroy;
-using DalriRa.App.InterfaceDAL;
-using DalriRa.App.InterfaceBLL;
 using DalriRa.App.Models;
 
 namespace DalriRa.App.BLL

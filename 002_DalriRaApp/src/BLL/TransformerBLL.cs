@@ -6,7 +6,6 @@ using System.Windows.Input;
 using Xamarin.Forms;
 using DalriRa.App.BLL;
 using DalriRa.App.CommonUtils;
-using DalriRa.App.Services;
 using DalriRa.App.DAL;
 using DalriRa.App.Models;
 using DalriRa.App.HttpClients;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using DalriRa.App.BLL;
 using DalriRa.App.Constant;
 using DalriRa.App.Log;
-using DalriRa.App.Model.Entity;
 
 
 namespace DalriRa.App.BnsCommand

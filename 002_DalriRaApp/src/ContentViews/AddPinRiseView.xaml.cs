@@ -6,8 +6,6 @@ using DalriRa.App.Models;
 using DalriRa.App.ViewModels;
 using DalriRa.App.UIControlViews;
 using Xamarin.Forms;
-using DalriRa.App.MapPages;
-using DalriRa.App.UIControlViews.XFGloss;
 namespace DalriRa.App.ContentViews
 {
     public partial class AddPinRiseView : ContentView

@@ -6,7 +6,6 @@
  * step and is logged with the Version8.Update context.
  */
 using System;
-using DalriRa.App.Constants;
 using DalriRa.App.Log;
 using DalriRa.App.Models;
 using SQLite;

@@ -1,6 +1,5 @@
 using DalriRa.App.DAL;
 using DalriRa.App.Models;
-using DalriRa.App.Tools;
 using System;
 using Xamarin.Forms.CaltadexMap;
 namespace DalriRa.App.Events

@@ -6,14 +6,9 @@
  * the view model to delete the checked entries, then rebuilds the list.
  */
 using DalriRa.App.CommonUtils;
-using DalriRa.App.ContentViews.Common;
 using DalriRa.App.Models;
-using DalriRa.App.Sqlite;
 using BrataLix.ContentViews;
-using BrataLix.ContentViews.Common;
-using BrataLix.Models.Params;
 using BrataLix.ViewModels.Survey;
-using BrataLix.ViewModels.SynData;
 using System;
 using System.Linq;
 using Xamarin.Forms;

@@ -13,7 +13,6 @@ using DalriRa.App.ViewModels.EventSource;
 using DalriRa.App.Events;
 using DalriRa.App.Models;
 using DalriRa.App.CommonUtils;
-using DalriRa.App.ViewModels.Commands;
 using Plugin.Connectivity;
 using DalriRa.App.UIControlViews;
 using BrataLix.ContentViews;

@@ -3,7 +3,6 @@
  * HOST, and adds it to the EWCode layout. A fresh view model is also created and bound on every
  * appearance.
  */
-using DalriRa.App.ContentViews.Common;
 using DalriRa.App.Models;
 using DalriRa.App.ViewModels;
 using Xamarin.Forms;

@@ -13,7 +13,6 @@ using System.Linq;
 using DalriRa.App.ViewModels;
 using Xamarin.Forms;
 using DalriRa.App.CommonUtils;
-using DalriRa.App.CustomControl;
 using DalriRa.App.Utils;
 using DalriRa.App.Constant;
 using DalriRa.App.Models;

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using DalriRa.App.DTO.Response;
 using DalriRa.App.UIControlViews;
 using Xamarin.Forms;
 using DalriRa.App.ViewModels;

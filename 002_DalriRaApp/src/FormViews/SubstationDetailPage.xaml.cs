@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using DalriRa.App.DTO.Response;
 using DalriRa.App.Models;
 using DalriRa.App.UIControlViews;
 using DalriRa.App.ViewModels;

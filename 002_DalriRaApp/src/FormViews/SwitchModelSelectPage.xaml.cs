@@ -9,7 +9,6 @@ using DalriRa.App.ViewModels;
 using DalriRa.App.CommonUtils;
 using DalriRa.App.Models;
 using Xamarin.Forms;
-using DalriRa.App.Constants;
 
 namespace DalriRa.App.FormViews
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using Newtonsoft.Json;
-using DalriRa.App.Services;
 using DalriRa.App.Constant;
 using DalriRa.App.Models;
 using Newtonsoft.Json.Linq;

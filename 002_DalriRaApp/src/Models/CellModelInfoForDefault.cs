@@ -5,7 +5,6 @@
 using System;
 using SQLite;
 using DalriRa.App.CommonUtils;
-using DalriRa.App.Constants;
 
 namespace DalriRa.App.Models
 {

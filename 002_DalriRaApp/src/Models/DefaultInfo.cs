@@ -1,5 +1,4 @@
 using System;
-using DalriRa.App.Constants;
 using SQLite;
 using DalriRa.App.CommonUtils;
 using DalriRa.App.ViewModels;

@@ -7,7 +7,6 @@
  * setter raises a notification through the inherited OnPropertyChanged, so bound views can refresh
  * while the survey form is edited.
  */
-using DalriRa.App.Application.Models;
 using System;
 using System.Collections.Generic;
 

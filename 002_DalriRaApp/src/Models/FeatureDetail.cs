@@ -7,7 +7,6 @@
  * flatten it back. Setters notify through the inherited OnPropertyChanged on every assignment,
  * whether or not the value changed.
  */
-using DalriRa.App.Application.Models;
 using System;
 using System.Collections.Generic;
 

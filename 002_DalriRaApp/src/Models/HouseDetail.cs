@@ -8,7 +8,6 @@
  * crossarm form. The renames change the Key of records in the caller's list, so the list passed in
  * is modified.
  */
-using DalriRa.App.Application.Models;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -6,8 +6,6 @@
  * GetLineInfoLoop extracts the few fields a map PolylineInfo needs. Every setter notifies through
  * the inherited OnPropertyChanged.
  */
-using DalriRa.App.Application.Models;
-using Con.Caltadex.App.Application.Models;
 using System.Collections.Generic;
 using Xamarin.Forms.CaltadexMap;
 

@@ -7,7 +7,6 @@
  * holder that links a transformer ID to the IDs of its main and secondary poles, with no change
  * notification.
  */
-using DalriRa.App.CoreUtity.Entity;
 using System;
 using System.Collections.Generic;
 

@@ -11,7 +11,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using Xamarin.Forms;
-using Xamarin.Forms.BoowayMap;
+using Xamarin.Forms.CaltadexMap;
 
 namespace DalriRa.App.Models
 {

@@ -9,7 +9,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using DalriRa.App.UIControlViews;
-using static DalriRa.App.Common.Commons;
 
 namespace DalriRa.App.Models
 {

@@ -7,7 +7,6 @@
  * PointDetail, this class declares no implicit conversion operators of its own.
  */
 using System.ComponentModel;
-using static DalriRa.App.Common.Commons;
 
 namespace DalriRa.App.Models
 {

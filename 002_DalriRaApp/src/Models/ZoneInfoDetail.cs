@@ -11,7 +11,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using static DalriRa.App.Common.Commons;
 
 namespace DalriRa.App.Models
 {

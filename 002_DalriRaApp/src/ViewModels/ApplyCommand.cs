@@ -2,7 +2,6 @@ using DalriRa.App.BnsCommand;
 using DalriRa.App.Models;
 using System.Collections.Generic;
 using Xamarin.Forms.CaltadexMap;
-using DalriRa.App.Business;
 using Xamarin.Forms;
 using DalriRa.App.Log;
 

@@ -11,22 +11,14 @@ using Xamarin.Forms.CaltadexMap;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
-using DalriRa.App.AppInfoUtil;
 using DalriRa.App.BnsCommand;
 using DalriRa.App.BLL;
 using DalriRa.App.CommonUtils;
 using static DalriRa.App.CommonUtils.ResourceUtils; //因为类静态代码较多，所以引入静态命名，以后同样情况类似处理
 using DalriRa.App.Constant;
-using DalriRa.App.Data;
-using DalriRa.App.Entity;
 using DalriRa.App.Events;
 using DalriRa.App.FormViews;
-using DalriRa.App.ImageEncryptionUtil;
 using DalriRa.App.Models;
-using DalriRa.App.Sqlite;
-using DalriRa.App.Utils.AppInfoUtil;
-using DalriRa.App.WebServices;
-using DalriRa.App.Web.Utility;
 
 namespace DalriRa.App.ViewModels
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DalriRa.App.BLL;
-using DalriRa.IoC;
 using Xamarin.Forms;
 using DalriRa.App.Models;
 using Xamarin.Forms.CaltadexMap;
@@ -12,10 +11,8 @@ using DalriRa.App.Utils;
 using DalriRa.App.Log;
 using static DalriRa.App.Events.MapEvents;
 using DalriRa.App.FormViews;
-using static com.mapbar.XMapServiceDefine;
 using ZXing;
 using DalriRa.App.DAL;
-using DalriRa.App.Common;
 using DalriRa.App.BnsCommand;
 using Xamarin;
 using DeviceMotion.Plugin;
@@ -24,8 +21,6 @@ using System.Windows.Input;
 using Plugin.Media.Abstractions;
 using Plugin.Media;
 using DalriRa.App.ContentViews;
-using DalriRa.App.BnsCommand.CallbackCmd;
-using DalriRa.App.ContentViews.FieldView;
 
 namespace DalriRa.App.ViewModels
 {

@@ -6,8 +6,6 @@ using DalriRa.App.Events;
 using DalriRa.App.FormViews;
 using DalriRa.App.Log;
 using DalriRa.App.Models;
-using DalriRa.App.ModelUtils;
-using DalriRa.App.ServiceApi;
 using DalriRa.App.Utils;
 using System;
 using System.Collections.Generic;

@@ -14,8 +14,6 @@ using DalriRa.App.BnsCommand;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DalriRa.App.ViewModels.CommandViewModels;
-using DalriRa.App.Utils.PathFit;
 
 namespace DalriRa.App.ViewModels
 {

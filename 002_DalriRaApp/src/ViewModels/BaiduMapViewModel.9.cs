@@ -1,8 +1,4 @@
-using DalriRa.App.BannerView;
 using DalriRa.App.BLL;
-using DalriRa.App.Business;
-using DalriRa.App.Business.Interface;
-using DalriRa.App.CommandForms.Implementation;
 using DalriRa.App.ContentViews;
 using DalriRa.App.CrossModal;
 using DalriRa.App.Events;
@@ -11,7 +7,6 @@ using DalriRa.App.Models;
 using DalriRa.App.Utils;
 using DeviceMotion.Plugin;
 using DeviceMotion.Plugin.Abstractions;
-using GestureRecognizers;
 using Plugin.Media;
 using System;
 using System.Collections.Generic;
@@ -19,7 +14,6 @@ using System.Linq;
 using Xamarin.Forms;
 using Xamarin.Forms.CaltadexMap;
 using DalriRa.App.BnsCommand;
-using DalriRa.App.Models.Dto;
 
 namespace DalriRa.App.ViewModels
 {

@@ -1,6 +1,5 @@
 using DalriRa.App.BnsCommand;
 using DalriRa.App.BLL;
-using DalriRa.App.Components;
 using DalriRa.App.CommonUtils;
 using DalriRa.App.Constant;
 using DalriRa.App.CrossModal;

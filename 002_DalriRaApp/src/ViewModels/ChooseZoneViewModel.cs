@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using DalriRa.App.BLL;
 using DalriRa.App.CommonUtils;
 using DalriRa.App.CrossModal;
-using DalriRa.App.ExtWebService.JsonModels;
 using DalriRa.App.Log;
 using DalriRa.App.Models;
 using Xamarin.Forms;

@@ -2,7 +2,6 @@
  * A view model that carries only a close command, rebuilt around the inherited FinishHandle each
  * time FinishCommand is read.
  */
-using DalriRa.App.Constants;
 using Xamarin.Forms;
 
 namespace DalriRa.App.ViewModels

@@ -8,19 +8,14 @@ using System.Windows.Input;
 using DalriRa.App.BLL;
 using DalriRa.App.CommonUtils;
 using DalriRa.App.Constant;
-using DalriRa.App.DbUtils;
 using DalriRa.App.FormViews;
 using DalriRa.App.HttpClients;
-using DalriRa.App.Interface;
-using DalriRa.App.LayoutPickerViews;
 using DalriRa.App.Log;
 using DalriRa.App.Models;
 using DalriRa.App.Utils;
 using Xamarin.Forms;
 using Xamarin.Forms.CaltadexMap;
 using DalriRa.App.UIControlViews;
-using Xamarin.Forms.CaltadexMap.Extensions;
-using DalriRa.App.Data;
 using DalriRa.App.Events;
 
 namespace DalriRa.App.ViewModels

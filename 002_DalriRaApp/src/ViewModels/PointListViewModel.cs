@@ -3,7 +3,6 @@ using DalriRa.App.Constant;
 using DalriRa.App.Events;
 using DalriRa.App.FormViews;
 using DalriRa.App.Models;
-using DalriRa.App.Renders;
 using DalriRa.App.UIControlViews;
 using System.Collections.Generic;
 using System.Linq;

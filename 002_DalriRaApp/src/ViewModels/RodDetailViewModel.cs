@@ -1,4 +1,3 @@
-using DalriRa.App.Http;
 using DalriRa.App.Log;
 using DalriRa.App.BLL;
 using DalriRa.App.Constant;

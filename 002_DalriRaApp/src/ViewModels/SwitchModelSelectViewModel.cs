@@ -9,7 +9,6 @@
 using System.ComponentModel;
 using System.Collections.ObjectModel;
 using Xamarin.Forms;
-using DalriRa.App.Constants;
 using DalriRa.App.CommonUtils;
 using System.Linq;
 using DalriRa.App.FormViews;

@@ -13,7 +13,6 @@ using DalriRa.App.Log;
 using DalriRa.App.Models;
 using DalriRa.App.UIControlViews;
 using DalriRa.App.Utils;
-using DalriRa.VSM.GUIModule;
 
 using Xamarin.Forms;
 using Xamarin.Forms.CaltadexMap;
