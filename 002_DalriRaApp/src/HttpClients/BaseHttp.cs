@@ -120,8 +120,9 @@ namespace DalriRa.App.HttpClients
         /// 发送请求和接收响应
         /// </summary>
         /// <returns></returns>
-        protected async Task SendRequestAndGetResponse(string url, object model, bool isSet, bool isZip)
+        protected async Task SendRequestAndGetResponse(string url, object model, bool isSet = false, bool isZip = false)
         {
+            ex = null;
             HttpResponseMessage responseMessage;
             //序列化时跳过值为null的数据
             JsonSerializerSettings settings = JsonSerializeSetting(isSet);

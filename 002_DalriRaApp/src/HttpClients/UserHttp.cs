@@ -30,7 +30,7 @@ namespace DalriRa.App.HttpClients
         {
             if (model != null)
             {
-                await this.SendRequestAndGetResponse(HttpConstant.LOGIN, model);
+                await this.SendRequestAndGetResponse(HttpConstant.LOGIN, model, false, false);
 
                 UserDetails userDetails = null;
                 if (ex == null)
@@ -72,7 +72,7 @@ namespace DalriRa.App.HttpClients
         {
             if (model != null)
             {
-                await this.SendRequestAndGetResponse(HttpConstant.LOGOUT, model);
+                await this.SendRequestAndGetResponse(HttpConstant.LOGOUT, model, false, false);
 
                 bool result = true;
                 if (ex == null)
@@ -107,7 +107,7 @@ namespace DalriRa.App.HttpClients
         {
             if (model != null)
             {
-                await this.SendRequestAndGetResponse(HttpConstant.UPDATE_PWD, model);
+                await this.SendRequestAndGetResponse(HttpConstant.UPDATE_PWD, model, false, false);
 
                 bool result = true;
                 if (ex == null)

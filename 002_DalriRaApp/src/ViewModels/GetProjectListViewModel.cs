@@ -518,6 +518,9 @@ namespace DalriRa.App.ViewModels
                 });
                 return;
             }
+            _pointBll.InsertPointInfo(cellModelInfoForPoint_list_all, pointInfo_list);
+            _loopBll.InsertSegmentInfo(cellModelInfoForSegment_list, segment_list);
+            _attachmentBll.InsertAttachmentData(attachMap, pointInfo_list);
             PushPage();
         }
         #endregion
