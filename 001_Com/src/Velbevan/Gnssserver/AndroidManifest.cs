@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Com.Velbevan.Gnssserver
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.velbevan.gnssserver']/class[@name='IReceiverListener.Stub']"
-	[global::Android.Runtime.Register("com/velbevan/gnssserver/IReceiverListener$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class ReceiverListenerStub : global::Android.OS.Binder, global::Com.Velbevan.Gnssserver.IReceiverListener
 	{
 

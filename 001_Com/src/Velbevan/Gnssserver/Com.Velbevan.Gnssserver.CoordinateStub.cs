@@ -98,7 +98,7 @@ namespace Com.Velbevan.Gnssserver
 			global::Com.Velbevan.Gnssserver.CoordinateStub __this = global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.CoordinateStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.OS.Parcel p1 = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::Android.OS.Parcel p2 = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_p2, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.OnTransact (p0, p1, p2, p3);
+			bool __ret = __this.OnTransact (p0, p1, p2, (global::Android.OS.TransactionFlags) p3);
 			return __ret;
 		}
 #pragma warning restore 0169

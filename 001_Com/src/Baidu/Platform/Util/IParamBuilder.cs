@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Baidu.Platform.Util {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.baidu.platform.util']/interface[@name='ParamBuilder']"

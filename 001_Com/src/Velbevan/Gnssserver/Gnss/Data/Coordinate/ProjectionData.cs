@@ -41,7 +41,7 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Coordinate {
 			try {
 				if (GetType () != typeof (ProjectionData)) {
 					SetHandle (
-							JNIEnv.StartCreateInstance (GetType (), "()V", null),
+							JNIEnv.StartCreateInstance (GetType (), "()V", (JValue[]) null),
 							JniHandleOwnership.TransferLocalRef);
 					JNIEnv.FinishCreateInstance (Handle, "()V");
 					return;

@@ -6,8 +6,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']"
 	public sealed partial class EnumReceiverCmd : global::Java.Lang.Enum {
 
-		static IntPtr RECEIVER_ASW_CMD_GET_STATIC_FREQUENCY_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_ASW_CMD_GET_STATIC_FREQUENCY']"
 		[Register ("RECEIVER_ASW_CMD_GET_STATIC_FREQUENCY")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverAswCmdGetStaticFrequency {
@@ -18,8 +16,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_ASW_GET_BATTERYLIFE_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_ASW_GET_BATTERYLIFE']"
 		[Register ("RECEIVER_ASW_GET_BATTERYLIFE")]
@@ -32,8 +28,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr MSG_RECEIVER_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='MSG_RECEIVER']"
 		[Register ("MSG_RECEIVER")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd MsgReceiver {
@@ -44,8 +38,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr MSG_RECEIVER_ASW_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='MSG_RECEIVER_ASW']"
 		[Register ("MSG_RECEIVER_ASW")]
@@ -58,8 +50,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr MSG_RECEIVER_ASW__GET_FILERECORD_LIST_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='MSG_RECEIVER_ASW__GET_FILERECORD_LIST']"
 		[Register ("MSG_RECEIVER_ASW__GET_FILERECORD_LIST")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd MsgReceiverAswGetFilerecordList {
@@ -70,8 +60,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr MSG_RECEIVER_ASW__GET_FILERECORD_OPERATION_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='MSG_RECEIVER_ASW__GET_FILERECORD_OPERATION']"
 		[Register ("MSG_RECEIVER_ASW__GET_FILERECORD_OPERATION")]
@@ -84,8 +72,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr MSG_RECEIVER_ASW__SET_COMMUNICATION_TYPE_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='MSG_RECEIVER_ASW__SET_COMMUNICATION_TYPE']"
 		[Register ("MSG_RECEIVER_ASW__SET_COMMUNICATION_TYPE")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd MsgReceiverAswSetCommunicationType {
@@ -96,8 +82,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr MSG_RECEIVER_ASW__SET_FILERECORD_DOWNLOAD_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='MSG_RECEIVER_ASW__SET_FILERECORD_DOWNLOAD']"
 		[Register ("MSG_RECEIVER_ASW__SET_FILERECORD_DOWNLOAD")]
@@ -110,8 +94,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr MSG_RECEIVER_ASW__SET_GNSS_NMEADATA_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='MSG_RECEIVER_ASW__SET_GNSS_NMEADATA']"
 		[Register ("MSG_RECEIVER_ASW__SET_GNSS_NMEADATA")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd MsgReceiverAswSetGnssNmeadata {
@@ -122,8 +104,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr MSG_RECEIVER_ASW__SET_INIT_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='MSG_RECEIVER_ASW__SET_INIT']"
 		[Register ("MSG_RECEIVER_ASW__SET_INIT")]
@@ -136,8 +116,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr MSG_RECEIVER_ASW__SET_UNINIT_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='MSG_RECEIVER_ASW__SET_UNINIT']"
 		[Register ("MSG_RECEIVER_ASW__SET_UNINIT")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd MsgReceiverAswSetUninit {
@@ -148,8 +126,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr MSG_RECEIVER_CMD__GET_EXPIREDATE_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='MSG_RECEIVER_CMD__GET_EXPIREDATE']"
 		[Register ("MSG_RECEIVER_CMD__GET_EXPIREDATE")]
@@ -162,8 +138,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr MSG_RECEIVER_CMD__GET_FILERECORD_LIST_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='MSG_RECEIVER_CMD__GET_FILERECORD_LIST']"
 		[Register ("MSG_RECEIVER_CMD__GET_FILERECORD_LIST")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd MsgReceiverCmdGetFilerecordList {
@@ -174,8 +148,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr MSG_RECEIVER_CMD__GET_FILERECORD_OPERATION_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='MSG_RECEIVER_CMD__GET_FILERECORD_OPERATION']"
 		[Register ("MSG_RECEIVER_CMD__GET_FILERECORD_OPERATION")]
@@ -188,8 +160,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr MSG_RECEIVER_CMD__GET_GNSS_NMEASUPPORTLIST_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='MSG_RECEIVER_CMD__GET_GNSS_NMEASUPPORTLIST']"
 		[Register ("MSG_RECEIVER_CMD__GET_GNSS_NMEASUPPORTLIST")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd MsgReceiverCmdGetGnssNmeasupportlist {
@@ -200,8 +170,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr MSG_RECEIVER_CMD__GET_GNSS_SATELLITE_CONSTELLATION_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='MSG_RECEIVER_CMD__GET_GNSS_SATELLITE_CONSTELLATION']"
 		[Register ("MSG_RECEIVER_CMD__GET_GNSS_SATELLITE_CONSTELLATION")]
@@ -214,8 +182,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr MSG_RECEIVER_CMD__GET_GNSS_SATELLITE_USEDNUM_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='MSG_RECEIVER_CMD__GET_GNSS_SATELLITE_USEDNUM']"
 		[Register ("MSG_RECEIVER_CMD__GET_GNSS_SATELLITE_USEDNUM")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd MsgReceiverCmdGetGnssSatelliteUsednum {
@@ -226,8 +192,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr MSG_RECEIVER_CMD__RCV_DATA_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='MSG_RECEIVER_CMD__RCV_DATA']"
 		[Register ("MSG_RECEIVER_CMD__RCV_DATA")]
@@ -240,8 +204,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr MSG_RECEIVER_CMD__SEND_RTCMV3_DATA_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='MSG_RECEIVER_CMD__SEND_RTCMV3_DATA']"
 		[Register ("MSG_RECEIVER_CMD__SEND_RTCMV3_DATA")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd MsgReceiverCmdSendRtcmv3Data {
@@ -252,8 +214,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr MSG_RECEIVER_CMD__SET_COMMUNICATION_TYPE_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='MSG_RECEIVER_CMD__SET_COMMUNICATION_TYPE']"
 		[Register ("MSG_RECEIVER_CMD__SET_COMMUNICATION_TYPE")]
@@ -266,8 +226,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr MSG_RECEIVER_CMD__SET_FILERECORD_DOWNLOAD_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='MSG_RECEIVER_CMD__SET_FILERECORD_DOWNLOAD']"
 		[Register ("MSG_RECEIVER_CMD__SET_FILERECORD_DOWNLOAD")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd MsgReceiverCmdSetFilerecordDownload {
@@ -278,8 +236,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr MSG_RECEIVER_CMD__SET_GNSS_DOPSDATA_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='MSG_RECEIVER_CMD__SET_GNSS_DOPSDATA']"
 		[Register ("MSG_RECEIVER_CMD__SET_GNSS_DOPSDATA")]
@@ -292,8 +248,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr MSG_RECEIVER_CMD__SET_GNSS_ELEVMASK_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='MSG_RECEIVER_CMD__SET_GNSS_ELEVMASK']"
 		[Register ("MSG_RECEIVER_CMD__SET_GNSS_ELEVMASK")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd MsgReceiverCmdSetGnssElevmask {
@@ -304,8 +258,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr MSG_RECEIVER_CMD__SET_GNSS_INIT_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='MSG_RECEIVER_CMD__SET_GNSS_INIT']"
 		[Register ("MSG_RECEIVER_CMD__SET_GNSS_INIT")]
@@ -318,8 +270,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr MSG_RECEIVER_CMD__SET_GNSS_PDOPMASK_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='MSG_RECEIVER_CMD__SET_GNSS_PDOPMASK']"
 		[Register ("MSG_RECEIVER_CMD__SET_GNSS_PDOPMASK")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd MsgReceiverCmdSetGnssPdopmask {
@@ -330,8 +280,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr MSG_RECEIVER_CMD__SET_GNSS_SATELLITEDATA_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='MSG_RECEIVER_CMD__SET_GNSS_SATELLITEDATA']"
 		[Register ("MSG_RECEIVER_CMD__SET_GNSS_SATELLITEDATA")]
@@ -344,8 +292,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr MSG_RECEIVER_CMD__SET_GPRS_RESET_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='MSG_RECEIVER_CMD__SET_GPRS_RESET']"
 		[Register ("MSG_RECEIVER_CMD__SET_GPRS_RESET")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd MsgReceiverCmdSetGprsReset {
@@ -356,8 +302,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr MSG_RECEIVER_CMD__SET_INIT_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='MSG_RECEIVER_CMD__SET_INIT']"
 		[Register ("MSG_RECEIVER_CMD__SET_INIT")]
@@ -370,8 +314,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr MSG_RECEIVER_CMD__SET_RECEIVER_REBOOT_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='MSG_RECEIVER_CMD__SET_RECEIVER_REBOOT']"
 		[Register ("MSG_RECEIVER_CMD__SET_RECEIVER_REBOOT")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd MsgReceiverCmdSetReceiverReboot {
@@ -382,8 +324,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr MSG_RECEIVER_CMD__SET_UINIT_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='MSG_RECEIVER_CMD__SET_UINIT']"
 		[Register ("MSG_RECEIVER_CMD__SET_UINIT")]
@@ -396,8 +336,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr MSG_RECEIVER__NOTICE_CNN_FAILED_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='MSG_RECEIVER__NOTICE_CNN_FAILED']"
 		[Register ("MSG_RECEIVER__NOTICE_CNN_FAILED")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd MsgReceiverNoticeCnnFailed {
@@ -408,8 +346,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr MSG_TO_RCVER_CMD_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='MSG_TO_RCVER_CMD']"
 		[Register ("MSG_TO_RCVER_CMD")]

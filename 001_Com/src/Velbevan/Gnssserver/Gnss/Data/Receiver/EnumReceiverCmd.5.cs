@@ -6,8 +6,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 	public sealed partial class EnumReceiverCmd : global::Java.Lang.Enum {
 
 
-		static IntPtr RECEIVER_CMD_GET_GPRS_INFO_jfieldId;
-
 		[global::Android.Runtime.Register ("RECEIVER_CMD_GET_GPRS_INFO")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdGetGprsInfo {
 			get {
@@ -17,8 +15,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_GET_GPRS_STATUS_jfieldId;
 
 		[global::Android.Runtime.Register ("RECEIVER_CMD_GET_GPRS_STATUS")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdGetGprsStatus {
@@ -30,8 +26,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_GET_MODEM_AUTO_DIALON_jfieldId;
-
 		[global::Android.Runtime.Register ("RECEIVER_CMD_GET_MODEM_AUTO_DIALON")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdGetModemAutoDialon {
 			get {
@@ -41,8 +35,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_GET_MODEM_AUTO_POWERON_jfieldId;
 
 		[global::Android.Runtime.Register ("RECEIVER_CMD_GET_MODEM_AUTO_POWERON")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdGetModemAutoPoweron {
@@ -54,8 +46,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_GET_MODEM_BAND_MODE_jfieldId;
-
 		[global::Android.Runtime.Register ("RECEIVER_CMD_GET_MODEM_BAND_MODE")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdGetModemBandMode {
 			get {
@@ -65,8 +55,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_GET_MODEM_COMMUNICATION_MODE_jfieldId;
 
 		[global::Android.Runtime.Register ("RECEIVER_CMD_GET_MODEM_COMMUNICATION_MODE")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdGetModemCommunicationMode {
@@ -78,8 +66,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_GET_MODEM_DIAL_PARAM_jfieldId;
-
 		[global::Android.Runtime.Register ("RECEIVER_CMD_GET_MODEM_DIAL_PARAM")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdGetModemDialParam {
 			get {
@@ -89,8 +75,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_GET_MODEM_DIAL_STATUS_jfieldId;
 
 		[global::Android.Runtime.Register ("RECEIVER_CMD_GET_MODEM_DIAL_STATUS")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdGetModemDialStatus {
@@ -102,8 +86,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_GET_MODEM_GSM_DIAL_STATUS_jfieldId;
-
 		[global::Android.Runtime.Register ("RECEIVER_CMD_GET_MODEM_GSM_DIAL_STATUS")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdGetModemGsmDialStatus {
 			get {
@@ -113,8 +95,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_GET_MODEM_GSM_PARAM_jfieldId;
 
 		[global::Android.Runtime.Register ("RECEIVER_CMD_GET_MODEM_GSM_PARAM")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdGetModemGsmParam {
@@ -126,8 +106,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_GET_MODEM_POWER_STATUS_jfieldId;
-
 		[global::Android.Runtime.Register ("RECEIVER_CMD_GET_MODEM_POWER_STATUS")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdGetModemPowerStatus {
 			get {
@@ -137,8 +115,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_GET_MODEM_SIGNAL_jfieldId;
 
 		[global::Android.Runtime.Register ("RECEIVER_CMD_GET_MODEM_SIGNAL")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdGetModemSignal {
@@ -150,8 +126,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_GET_POS_DATA_FREQUENCY_jfieldId;
-
 		[global::Android.Runtime.Register ("RECEIVER_CMD_GET_POS_DATA_FREQUENCY")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdGetPosDataFrequency {
 			get {
@@ -161,8 +135,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_GET_RADIO_AUTO_POWERON_jfieldId;
 
 		[global::Android.Runtime.Register ("RECEIVER_CMD_GET_RADIO_AUTO_POWERON")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdGetRadioAutoPoweron {
@@ -174,8 +146,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_GET_RADIO_CHANNELLIST_jfieldId;
-
 		[global::Android.Runtime.Register ("RECEIVER_CMD_GET_RADIO_CHANNELLIST")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdGetRadioChannellist {
 			get {
@@ -185,8 +155,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_GET_RADIO_INFO_jfieldId;
 
 		[global::Android.Runtime.Register ("RECEIVER_CMD_GET_RADIO_INFO")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdGetRadioInfo {
@@ -198,8 +166,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_GET_RADIO_POWER_STATUS_jfieldId;
-
 		[global::Android.Runtime.Register ("RECEIVER_CMD_GET_RADIO_POWER_STATUS")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdGetRadioPowerStatus {
 			get {
@@ -209,8 +175,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_GET_RECEIVER_COM_BAUDRATE_jfieldId;
 
 		[global::Android.Runtime.Register ("RECEIVER_CMD_GET_RECEIVER_COM_BAUDRATE")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdGetReceiverComBaudrate {
@@ -222,8 +186,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_GET_RECEIVER_INFO_jfieldId;
-
 		[global::Android.Runtime.Register ("RECEIVER_CMD_GET_RECEIVER_INFO")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdGetReceiverInfo {
 			get {
@@ -233,8 +195,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_GET_REGCODE_jfieldId;
 
 		[global::Android.Runtime.Register ("RECEIVER_CMD_GET_REGCODE")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdGetRegcode {
@@ -246,8 +206,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_GET_SOURCE_TABLE_jfieldId;
-
 		[global::Android.Runtime.Register ("RECEIVER_CMD_GET_SOURCE_TABLE")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdGetSourceTable {
 			get {
@@ -257,8 +215,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_GET_WIFI_AUTO_POWERON_jfieldId;
 
 		[global::Android.Runtime.Register ("RECEIVER_CMD_GET_WIFI_AUTO_POWERON")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdGetWifiAutoPoweron {
@@ -270,8 +226,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_GET_WIFI_PARAM_jfieldId;
-
 		[global::Android.Runtime.Register ("RECEIVER_CMD_GET_WIFI_PARAM")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdGetWifiParam {
 			get {
@@ -281,8 +235,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_GET_WIFI_STATUS_jfieldId;
 
 		[global::Android.Runtime.Register ("RECEIVER_CMD_GET_WIFI_STATUS")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdGetWifiStatus {
@@ -294,8 +246,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_QUERY_POS_DATA_FREQUENCY_jfieldId;
-
 		[global::Android.Runtime.Register ("RECEIVER_CMD_QUERY_POS_DATA_FREQUENCY")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdQueryPosDataFrequency {
 			get {
@@ -305,8 +255,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_QUERY_STATIC_FREQUENCY_jfieldId;
 
 		[global::Android.Runtime.Register ("RECEIVER_CMD_QUERY_STATIC_FREQUENCY")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdQueryStaticFrequency {
@@ -318,8 +266,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_SEND_DIFF_DATA_jfieldId;
-
 		[global::Android.Runtime.Register ("RECEIVER_CMD_SEND_DIFF_DATA")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdSendDiffData {
 			get {
@@ -329,8 +275,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_SET_CORS_INFO_jfieldId;
 
 		[global::Android.Runtime.Register ("RECEIVER_CMD_SET_CORS_INFO")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdSetCorsInfo {
@@ -342,8 +286,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_SET_DATA_ROUTE_jfieldId;
-
 		[global::Android.Runtime.Register ("RECEIVER_CMD_SET_DATA_ROUTE")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdSetDataRoute {
 			get {
@@ -353,8 +295,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_SET_EBUBBLE_CALIBRATION_jfieldId;
 
 		[global::Android.Runtime.Register ("RECEIVER_CMD_SET_EBUBBLE_CALIBRATION")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdSetEbubbleCalibration {
@@ -366,8 +306,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_SET_EBUBBLE_DATA_jfieldId;
-
 		[global::Android.Runtime.Register ("RECEIVER_CMD_SET_EBUBBLE_DATA")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdSetEbubbleData {
 			get {
@@ -377,8 +315,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_SET_FILERECORD_AUTO_START_jfieldId;
 
 		[global::Android.Runtime.Register ("RECEIVER_CMD_SET_FILERECORD_AUTO_START")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdSetFilerecordAutoStart {

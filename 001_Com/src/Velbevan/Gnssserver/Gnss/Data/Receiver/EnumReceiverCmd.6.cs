@@ -4,11 +4,8 @@ using Android.Runtime;
 namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']"
-	[global::Android.Runtime.Register("com/velbevan/gnssserver/gnss/data/receiver/EnumReceiverCmd", DoNotGenerateAcw=true)]
 	public sealed partial class EnumReceiverCmd : global::Java.Lang.Enum {
 
-
-		static IntPtr RECEIVER_CMD_SET_FILERECORD_PARAM_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_FILERECORD_PARAM']"
 		[Register ("RECEIVER_CMD_SET_FILERECORD_PARAM")]
@@ -21,8 +18,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_SET_FILERECORD_START_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_FILERECORD_START']"
 		[Register ("RECEIVER_CMD_SET_FILERECORD_START")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdSetFilerecordStart {
@@ -33,8 +28,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_SET_GNSS_BASEPOSITIONLIST_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_GNSS_BASEPOSITIONLIST']"
 		[Register ("RECEIVER_CMD_SET_GNSS_BASEPOSITIONLIST")]
@@ -47,8 +40,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_SET_GNSS_BASEPOSTIONDIFF_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_GNSS_BASEPOSTIONDIFF']"
 		[Register ("RECEIVER_CMD_SET_GNSS_BASEPOSTIONDIFF")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdSetGnssBasepostiondiff {
@@ -59,8 +50,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_SET_GNSS_CLEARBASEPOSITIONLIST_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_GNSS_CLEARBASEPOSITIONLIST']"
 		[Register ("RECEIVER_CMD_SET_GNSS_CLEARBASEPOSITIONLIST")]
@@ -73,8 +62,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_SET_GNSS_NMEADATA_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_GNSS_NMEADATA']"
 		[Register ("RECEIVER_CMD_SET_GNSS_NMEADATA")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdSetGnssNmeadata {
@@ -85,8 +72,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_SET_GNSS_POSDATA_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_GNSS_POSDATA']"
 		[Register ("RECEIVER_CMD_SET_GNSS_POSDATA")]
@@ -99,8 +84,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_SET_GNSS_REMOVEBASEPOSITIONFROMLIST_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_GNSS_REMOVEBASEPOSITIONFROMLIST']"
 		[Register ("RECEIVER_CMD_SET_GNSS_REMOVEBASEPOSITIONFROMLIST")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdSetGnssRemovebasepositionfromlist {
@@ -111,8 +94,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_SET_GNSS_STARTBASE_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_GNSS_STARTBASE']"
 		[Register ("RECEIVER_CMD_SET_GNSS_STARTBASE")]
@@ -125,8 +106,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_SET_GNSS_STARTROVER_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_GNSS_STARTROVER']"
 		[Register ("RECEIVER_CMD_SET_GNSS_STARTROVER")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdSetGnssStartrover {
@@ -137,8 +116,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_SET_GNSS_UNLOGALL_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_GNSS_UNLOGALL']"
 		[Register ("RECEIVER_CMD_SET_GNSS_UNLOGALL")]
@@ -151,8 +128,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_SET_GPRS_AUTO_LOGIN_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_GPRS_AUTO_LOGIN']"
 		[Register ("RECEIVER_CMD_SET_GPRS_AUTO_LOGIN")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdSetGprsAutoLogin {
@@ -163,8 +138,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_SET_GPRS_BREAK_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_GPRS_BREAK']"
 		[Register ("RECEIVER_CMD_SET_GPRS_BREAK")]
@@ -177,8 +150,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_SET_GPRS_INFO_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_GPRS_INFO']"
 		[Register ("RECEIVER_CMD_SET_GPRS_INFO")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdSetGprsInfo {
@@ -189,8 +160,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_SET_GPRS_LOGIN_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_GPRS_LOGIN']"
 		[Register ("RECEIVER_CMD_SET_GPRS_LOGIN")]
@@ -203,8 +172,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_SET_MAGNETIC_DATA_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_MAGNETIC_DATA']"
 		[Register ("RECEIVER_CMD_SET_MAGNETIC_DATA")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdSetMagneticData {
@@ -215,8 +182,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_SET_MODEM_AUTO_DIALON_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_MODEM_AUTO_DIALON']"
 		[Register ("RECEIVER_CMD_SET_MODEM_AUTO_DIALON")]
@@ -229,8 +194,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_SET_MODEM_AUTO_POWERON_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_MODEM_AUTO_POWERON']"
 		[Register ("RECEIVER_CMD_SET_MODEM_AUTO_POWERON")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdSetModemAutoPoweron {
@@ -241,8 +204,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_SET_MODEM_BAND_MODE_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_MODEM_BAND_MODE']"
 		[Register ("RECEIVER_CMD_SET_MODEM_BAND_MODE")]
@@ -255,8 +216,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_SET_MODEM_COMMUNICATION_MODE_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_MODEM_COMMUNICATION_MODE']"
 		[Register ("RECEIVER_CMD_SET_MODEM_COMMUNICATION_MODE")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdSetModemCommunicationMode {
@@ -267,8 +226,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_SET_MODEM_DIALON_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_MODEM_DIALON']"
 		[Register ("RECEIVER_CMD_SET_MODEM_DIALON")]
@@ -281,8 +238,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_SET_MODEM_DIAL_PARAM_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_MODEM_DIAL_PARAM']"
 		[Register ("RECEIVER_CMD_SET_MODEM_DIAL_PARAM")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdSetModemDialParam {
@@ -293,8 +248,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_SET_MODEM_GSM_PARAM_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_MODEM_GSM_PARAM']"
 		[Register ("RECEIVER_CMD_SET_MODEM_GSM_PARAM")]
@@ -307,8 +260,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_SET_MODEM_POWERON_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_MODEM_POWERON']"
 		[Register ("RECEIVER_CMD_SET_MODEM_POWERON")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdSetModemPoweron {
@@ -319,8 +270,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_SET_OTHER_IO_IDS_DISABLED_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_OTHER_IO_IDS_DISABLED']"
 		[Register ("RECEIVER_CMD_SET_OTHER_IO_IDS_DISABLED")]
@@ -333,8 +282,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_SET_OUTPUT_SATELLITE_CONSTLLITION_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_OUTPUT_SATELLITE_CONSTLLITION']"
 		[Register ("RECEIVER_CMD_SET_OUTPUT_SATELLITE_CONSTLLITION")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdSetOutputSatelliteConstllition {
@@ -345,8 +292,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_SET_PPK_START_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_PPK_START']"
 		[Register ("RECEIVER_CMD_SET_PPK_START")]
@@ -359,8 +304,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_SET_PPK_STOP_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_PPK_STOP']"
 		[Register ("RECEIVER_CMD_SET_PPK_STOP")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdSetPpkStop {
@@ -371,8 +314,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_SET_RADIO_AIRBAUDRATE_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_RADIO_AIRBAUDRATE']"
 		[Register ("RECEIVER_CMD_SET_RADIO_AIRBAUDRATE")]
@@ -385,8 +326,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_SET_RADIO_AUTO_POWERON_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_RADIO_AUTO_POWERON']"
 		[Register ("RECEIVER_CMD_SET_RADIO_AUTO_POWERON")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdSetRadioAutoPoweron {
@@ -398,8 +337,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			}
 		}
 
-		static IntPtr RECEIVER_CMD_SET_RADIO_CALLSIGN_jfieldId;
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_RADIO_CALLSIGN']"
 		[Register ("RECEIVER_CMD_SET_RADIO_CALLSIGN")]
 		public static global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd ReceiverCmdSetRadioCallsign {
@@ -410,8 +347,6 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 				return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumReceiverCmd> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		static IntPtr RECEIVER_CMD_SET_RADIO_FECON_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EnumReceiverCmd']/field[@name='RECEIVER_CMD_SET_RADIO_FECON']"
 		[Register ("RECEIVER_CMD_SET_RADIO_FECON")]
