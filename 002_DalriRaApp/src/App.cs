@@ -2,10 +2,11 @@ using DalriRa.App.Constant;
 using DalriRa.App.FormViews;
 using DalriRa.App.Log;
 using DalriRa.App.ViewModels;
-using DalriRa.App.ViewModels.EventSource;
+using static DalriRa.App.ViewModels.EventSource;
 using Microsoft.AppCenter;
 using Microsoft.AppCenter.Analytics;
 using Microsoft.AppCenter.Crashes;
+using System.Threading.Tasks;
 using Xamarin.Forms;
 
 namespace DalriRa.App
@@ -14,6 +15,10 @@ namespace DalriRa.App
     {
         public static bool isConfigFinished = false;
         public static bool isPushPage = false;
+        /// <summary>
+        /// 应用资源（App.xaml及平台初始化）就绪，在OnStart时完成；欢迎页等待它后才开始启动流程
+        /// </summary>
+        public static TaskCompletionSource<bool> getResourceReady = new TaskCompletionSource<bool>();
         public App()
         {
             InitializeComponent();
@@ -26,6 +31,7 @@ namespace DalriRa.App
             // Handle when your app starts
             AppCenter.Start("android=<android-app-secret>;" + "ios=<ios-app-secret>;", typeof(Analytics), typeof(Crashes));
 #endif
+            getResourceReady.TrySetResult(true);
             AniNavigationPage navigationPage = new AniNavigationPage(new IntroductoryPages(EntryModeEnum.Auto));
             navigationPage.Popped += Page_Popped;
             navigationPage.Pushed += Page_Pushed;

@@ -85,7 +85,7 @@ namespace DalriRa.App.BLL
                 var currentPoint = new Coordinate(item.Points[0].Latitude, item.Points[0].Longitude);
                 var beginPoint = new Coordinate(item.Points[1].Latitude, item.Points[1].Longitude);
                 string length = CoordinateUtils.CalCoodinateDistance(currentPoint, beginPoint).ToString();
-                if (info.EndType != PointTypeConsts.PointTypes[PointTypeConsts.HOUSE])
+                if (info.EndType != PointTypeConsts.PointTypes[PointTypeConsts.House])
                 {
                     _loopBll.UpdateSegmentDetail(info, length);
                 }
@@ -110,7 +110,7 @@ namespace DalriRa.App.BLL
                     item.Info?.StartId == CurPoint.Id)
                 {
                     _loopBll.DeleteSegmentByEndId(item.Info.EndId);
-                    if (item.Info.EndType == PointTypeConsts.PointTypes[PointTypeConsts.ROD])
+                    if (item.Info.EndType == PointTypeConsts.PointTypes[PointTypeConsts.Rod])
                     {
                         _pointBll.UpdetaArrangementInfoRod(item.Info.EndId);
                     }
@@ -165,7 +165,7 @@ namespace DalriRa.App.BLL
             var forCornerLinePins = new List<Pin>();
             var cornerPins = pins
                 .Where(o => parentIds.Contains(o.Info?.Parent)
-                && o.Info?.Type == PointTypeConsts.CORNER);
+                && o.Info?.Type == PointTypeConsts.Corner);
             if (cornerPins != null && cornerPins.Count() > 0)
             {
                 forCornerLinePins.AddRange(cornerPins);
@@ -175,7 +175,7 @@ namespace DalriRa.App.BLL
                 {
                     var _currentCornerPins = new List<Pin>();
                     _currentCornerPins = pins.Where(o => o.Info != null && parentCornerIds.Contains(o.Info.Parent)
-                    && o.Info.Type == PointTypeConsts.CORNER).ToList();
+                    && o.Info.Type == PointTypeConsts.Corner).ToList();
                     if (_currentCornerPins != null && _currentCornerPins.Count() > 0)
                     {
                         forCornerLinePins.AddRange(_currentCornerPins);
@@ -229,10 +229,10 @@ namespace DalriRa.App.BLL
         /// </summary>
         public void UpdatePointCodeText(PinInfo point, IList<Text> pileCodeList)
         {
-            if (point.Type == PointTypeConsts.ROD
-                || point.Type == PointTypeConsts.ELECTRIC
-                || point.Type == PointTypeConsts.CABLE
-                || point.Type == PointTypeConsts.CROSSARM)
+            if (point.Type == PointTypeConsts.Rod
+                || point.Type == PointTypeConsts.Electric
+                || point.Type == PointTypeConsts.Cable
+                || point.Type == PointTypeConsts.Crossarm)
             {
                 var bindingInfo = pileCodeList == null ? null
                 : pileCodeList.FirstOrDefault(p => (string)p.Tag == point.Id);
@@ -252,7 +252,7 @@ namespace DalriRa.App.BLL
         /// </summary>
         public void UpdateTransformPosition(PinInfo point, IList<Pin> pins)
         {
-            var transforms = pins.Where(t => t.Info?.Type == PointTypeConsts.TRANSFORMER);
+            var transforms = pins.Where(t => t.Info?.Type == PointTypeConsts.Transformer);
             if (transforms != null)
             {
                 foreach (var tf in transforms)
@@ -261,7 +261,7 @@ namespace DalriRa.App.BLL
                     foreach (PointInfo info in infoList)
                     {
                         //基于tranfromer,如果采集在箱变下的电杆，那么需要更新箱变的值
-                        if (info.Type == PointTypeConsts.TRANSFORMER && info.Id == tf.Info?.Id)
+                        if (info.Type == PointTypeConsts.Transformer && info.Id == tf.Info?.Id)
                         {
                             var pos = GetTransCoordinate(info.Id);
                             tf.Coordinate = pos;
@@ -279,7 +279,7 @@ namespace DalriRa.App.BLL
         List<TransformerInfo> InitTransformerInfo(IList<Pin> pins)
         {
             var transformerList = new List<TransformerInfo>();
-            var transforms = pins.Where(t => t.Info?.Type == PointTypeConsts.TRANSFORMER);
+            var transforms = pins.Where(t => t.Info?.Type == PointTypeConsts.Transformer);
             foreach (var item in transforms)
             {
                 var info = item.Info;

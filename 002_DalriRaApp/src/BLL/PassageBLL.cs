@@ -51,7 +51,7 @@ namespace DalriRa.App.BLL
         public PassageDetail GetPassageInfoByPoint(string mainId, bool isExist = false)
         {
             List<CellModelInfoForSegment> cellList = CellModelForSegmentDao.Instance().SelectCellModelList(mainId,
-                SegmentTypeEnum.passage.ToString());
+                SegmentTypeConstants.PASSAGE);
             PassageDetail passage = cellList;
             if (!isExist)
             {
@@ -76,7 +76,7 @@ namespace DalriRa.App.BLL
         {
             List<Segment> segmentList = new List<Segment> { segment };
             List<CellModelInfoForSegment> cellModelListBySegment = ConvertPassageDetailToSegemntList(passageDetail);
-            SegmentDao.Instance().SaveSinglePointSegmentInfoByEndId(passageDetail.EndId, segmentList, cellModelListBySegment, SegmentTypeEnum.passage.ToString());
+            SegmentDao.Instance().SaveSinglePointSegmentInfoByEndId(passageDetail.EndId, segmentList, cellModelListBySegment, SegmentTypeConstants.PASSAGE);
         }
 
         private void InitialPassageSegmentCellList(PassageDetail passageDetail, string Id)
@@ -139,7 +139,7 @@ namespace DalriRa.App.BLL
         {
             List<CellModelInfoForPoint> startCellList = PointBLL.GetInstance().GetCellModelByMainId(point.Parent);
             string startType = PointBLL.GetInstance().FindPointInfo(point.Parent).Type;//根据父节点获取父节点的类型
-            Segment segment = InitialSegmentInfo(point.SurveyId, SegmentTypeEnum.passage.ToString(), passageDetail.PassageId,point.ReformFlag);
+            Segment segment = InitialSegmentInfo(point.SurveyId, SegmentTypeConstants.PASSAGE, passageDetail.PassageId,point.ReformFlag);
             passageDetail = FillCellSegmentListInfoPassage(startCellList, cellModelList, passageDetail, segment, startType, point.Type);
             SavePassageInfo(segment, passageDetail);
         }
@@ -161,7 +161,7 @@ namespace DalriRa.App.BLL
                     {
                         Id = Guid.NewGuid().ToString("N"),
                         SurveyId = point.SurveyId,
-                        Type = SegmentTypeEnum.passage.ToString(),
+                        Type = SegmentTypeConstants.PASSAGE,
                         ReformFlag= point.ReformFlag
                     }
                 };

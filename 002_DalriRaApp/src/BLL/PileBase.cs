@@ -13,7 +13,7 @@ namespace DalriRa.App.BLL
     {
         private static ILogger Logger = LoggerFactory.GetLogger(typeof(PileBase));
         protected readonly IPointBLL _pointBll = PointBLL.GetInstance();
-        public List<string> ElecInheritTypeList = new List<string> { PointTypeEnum.cable.ToString(), PointTypeEnum.electric.ToString(), PointTypeEnum.corner.ToString(), PointTypeEnum.substation.ToString() };
+        public List<string> ElecInheritTypeList = new List<string> { PointTypeConsts.Cable, PointTypeConsts.Electric, PointTypeConsts.Corner, PointTypeConsts.Substation };
 
         public PileBase()
         {
@@ -38,7 +38,7 @@ namespace DalriRa.App.BLL
         public string GetBasePileCode(PointInfo basePoint, string surveyId, int reformFlag)
         {
             PointInfo point = null;
-            if (basePoint == null || basePoint.Type == PointTypeEnum.substation.ToString() || basePoint.Type == PointTypeEnum.corner.ToString())//没有基准值
+            if (basePoint == null || basePoint.Type == PointTypeConsts.Substation || basePoint.Type == PointTypeConsts.Corner)//没有基准值
             {
                 point = _pointBll.GetMaxCodePoint(surveyId, reformFlag);
             }
@@ -127,7 +127,7 @@ namespace DalriRa.App.BLL
             point.Code = int.Parse(_pointBll.GenerateCode(point.SurveyId, point.ReformFlag));
             point.Id = System.Guid.NewGuid().ToString("N");
             bool flag = false;
-            if (point.Type == PointTypeEnum.rod.ToString())
+            if (point.Type == PointTypeConsts.Rod)
             {
                 PointMetaEnum stateEnum = PointMetaEnum.SWITCHGEAR_STATE;
                 string state = cellModelList.FirstOrDefault(x => x.Key == stateEnum.ToString())?.FormValue;
@@ -149,7 +149,7 @@ namespace DalriRa.App.BLL
                 {
                     cell.FormValue = point.Code.ToString();
                 }
-                if (cell.Key == PointMetaEnum.LOOP_NUMBER.ToString() || (cell.Key == PointMetaEnum.PARENT.ToString() || (cell.Key == PointMetaEnum.DISTANCE.ToString() && point.Type != PointTypeEnum.house.ToString() && point.Type != PointTypeEnum.crossarm.ToString())))
+                if (cell.Key == PointMetaEnum.LOOP_NUMBER.ToString() || (cell.Key == PointMetaEnum.PARENT.ToString() || (cell.Key == PointMetaEnum.DISTANCE.ToString() && point.Type != PointTypeConsts.House && point.Type != PointTypeConsts.Crossarm)))
                 {
                     cell.FormValue = "0";
                 }

@@ -211,7 +211,7 @@ namespace DalriRa.App.BLL
 								  select x;
 			if (pinInfos_Filter != null && pinInfos_Filter.Count() > 0)
 			{
-				return pinInfos_Filter.OrderByDescending(x => x.Code).First() as PointInfo;
+				return (PointInfo)pinInfos_Filter.OrderByDescending(x => x.Code).First();
 			}
 			return null;
 		}

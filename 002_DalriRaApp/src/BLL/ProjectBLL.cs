@@ -7,6 +7,7 @@ using DalriRa.App.Models;
 using DalriRa.App.DAL;
 using DalriRa.App.Utils;
 using DalriRa.App.CommonUtils;
+using DalriRa.App.Constant;
 using System.Collections.ObjectModel;
 using DalriRa.App.Log;
 using DalriRa.App.BLL;
@@ -39,6 +40,11 @@ namespace DalriRa.App.BLL
         public static ProjectBLL GetInstance()
         {
             return _projectBLL == null ? new ProjectBLL() : _projectBLL;
+        }
+
+        public List<CellModelInfoForZone> GetCellModelForZoneFromPage(ZoneInfoDetail zoneInfoDetail)
+        {
+            return zoneInfoDetail;
         }
 
         /// <summary>
@@ -195,7 +201,7 @@ namespace DalriRa.App.BLL
             if (srcPointInfos != null && srcPointInfos.Count > 0)
             {
                 //本地未上传过
-                var check_local_data = srcPointInfos.Exists(x => x.RecordState == (int)RecordStateEnum.Added);
+                var check_local_data = srcPointInfos.Exists(x => x.RecordState == (int)RecordStateEnum.Normal);
                 if (!check_local_data)
                 {
                     string userid = SharedPreferencesProxy.GetInstance().GetFunc("Userid");
@@ -307,27 +313,27 @@ namespace DalriRa.App.BLL
         public void BatchUpdateServeyState(List<string> surveyIds, string surveyState, List<ZoneInfoDetailExt> zoneInfoFinishs)
         {
             //查询附件表(未上传)是否有处理过的surveyId
-            List<AttachmentInfo> attaches = AttachmentInfoDao.Instance.GetByColumnValue("Status", (int)EnumAttachmentStatus.UpLoadAttachPre);
+            List<AttachmentInfo> attaches = AttachmentInfoDao.Instance.GetByColumnValue("Status", (int)AttachmentStateEnum.WAIT_SUBMIT);
             var surveyIdsLocalAttachment = attaches.Select(x => x.SurveyId).Distinct().ToList();
             List<string> updSurveyIds = new List<string>();
             foreach (var s in surveyIdsLocalAttachment)
             {
                 if (surveyIds.Contains(s))
                 {
-                    CellModelForSurveyDao.Instance().UpdateCheckedStateBySurveyId((int)SurveyCheckStateEnum.UpLoadAttachFinish, s);
+                    CellModelForSurveyDao.Instance().UpdateCheckedStateBySurveyId(SurveyCheckedConstants.Attach_Submiting, s);
                     updSurveyIds.Add(s);
                 }
             }
 
             //批量修改附件状态
             var attachIds = attaches?.Select(x => x.Id).ToList();
-            AttachmentInfoDao.Instance.UpdateAllByColumnValue("Status", (int)EnumAttachmentStatus.UpLoadAttachFinish, "Id", attachIds, "1=1", false);
+            AttachmentInfoDao.Instance.UpdateAllByColumnValue("Status", (int)AttachmentStateEnum.WAIT_UPLOAD, "Id", attachIds, "1=1", false);
 
             foreach (var id in surveyIds)
             {
                 if (!updSurveyIds.Contains(id))
                 {
-                    CellModelForSurveyDao.Instance().UpdateCheckedStateBySurveyId((int)SurveyCheckStateEnum.UpLoadSurveyFinish, id);
+                    CellModelForSurveyDao.Instance().UpdateCheckedStateBySurveyId(SurveyCheckedConstants.Checked_Submitted, id);
 
                     UpdateServeyState(id, surveyState);
                 }
@@ -336,11 +342,11 @@ namespace DalriRa.App.BLL
             {
                 if (updSurveyIds.Contains(z.SurveyId))
                 {
-                    z.IsSurveySubmited = (int)SurveyCheckStateEnum.UpLoadAttachFinish;
+                    z.IsSurveySubmited = SurveyCheckedConstants.Attach_Submiting;
                 }
                 else
                 {
-                    z.IsSurveySubmited = (int)SurveyCheckStateEnum.UpLoadSurveyFinish;
+                    z.IsSurveySubmited = SurveyCheckedConstants.Checked_Submitted;
                 }
             }
         }
@@ -380,7 +386,7 @@ namespace DalriRa.App.BLL
                 cellModel = item.GetDynamicModelByProperty<CellModelInfoForZone>("ID", "Key");
                 if (cellModel != null && cellModel.FormValue != null)
                 {
-                    CellModelInfoForZoneDao.Instance().FirstDeleteThenInsert("MainId", cellModel.FormValue, item, isNeedTransaction: false);
+                    CellModelInfoForZoneDao.Instance().FirstDeleteThenInsert("MainId", cellModel.FormValue, item, runInTransaction: false);
                 }
 
             }
@@ -553,11 +559,11 @@ namespace DalriRa.App.BLL
             {
                 Logger.Logger_Info($"{showTxt},Begin");
                 //修改勘察点状态
-                PointInfoDao.Instance().UpdateAllByColumnValue("RecordState", (int)RecordStateEnum.Deleted, "SurveyId", delSurveyIds, columns: $"RecordState={(int)RecordStateEnum.Added}", isNeedTransaction: false);
+                PointInfoDao.Instance().UpdateAllByColumnValue("RecordState", (int)RecordStateEnum.Delete, "SurveyId", delSurveyIds, sqlCondition: $"RecordState={(int)RecordStateEnum.Normal}", runInTransaction: false);
                 //修改勘察附件状态
-                AttachmentInfoDao.Instance.UpdateAllByColumnValue("RecordState", (int)RecordStateEnum.Deleted, "SurveyId", delSurveyIds, columns: $"RecordState={(int)RecordStateEnum.Added}", isNeedTransaction: false);
+                AttachmentInfoDao.Instance.UpdateAllByColumnValue("RecordState", (int)RecordStateEnum.Delete, "SurveyId", delSurveyIds, sqlCondition: $"RecordState={(int)RecordStateEnum.Normal}", runInTransaction: false);
                 //修改越线表状态
-                SegmentDao.Instance().UpdateAllByColumnValue("RecordState", (int)RecordStateEnum.Deleted, "SurveyId", delSurveyIds, columns: $"RecordState={(int)RecordStateEnum.Added}", isNeedTransaction: false);
+                SegmentDao.Instance().UpdateAllByColumnValue("RecordState", (int)RecordStateEnum.Delete, "SurveyId", delSurveyIds, sqlCondition: $"RecordState={(int)RecordStateEnum.Normal}", runInTransaction: false);
 
                 //删除勘察
                 CellModelInfoForZoneDao.Instance().DeleteByColumnValues("MainId", delZoneIds, false);

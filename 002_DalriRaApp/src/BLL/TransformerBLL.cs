@@ -6,6 +6,7 @@ using System.Windows.Input;
 using Xamarin.Forms;
 using DalriRa.App.BLL;
 using DalriRa.App.CommonUtils;
+using DalriRa.App.Constant;
 using DalriRa.App.DAL;
 using DalriRa.App.Models;
 using DalriRa.App.HttpClients;

@@ -9,7 +9,7 @@ namespace DalriRa.App.BnsCommand{
     public class BnsCommandService:IBnsCommandService{
         static IBnsCommandService instance = null;
 
-        public  StackT<IBnsCommand> undoStack = new StackT<IBnsCommand>();
+        public StackT<IBnsCommand> undoStack { get; } = new StackT<IBnsCommand>();
         public StackT<IBnsCommand> redoStack = new StackT<IBnsCommand>();
         public BnsCommandService() {
         }

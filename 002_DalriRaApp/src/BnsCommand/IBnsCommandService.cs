@@ -1,3 +1,5 @@
+using DalriRa.App.CommonUtils;
+
 namespace DalriRa.App.BnsCommand
 {
     public interface IBnsCommandService
@@ -18,5 +20,8 @@ namespace DalriRa.App.BnsCommand
         bool Redo();
 
         void RecordingCommand(IBnsCommand command);
+
+        // 撤销记录栈
+        StackT<IBnsCommand> undoStack { get; }
     }
 }

@@ -17,7 +17,7 @@ namespace DalriRa.App.DAL
 
         public static DataBaseConfigInfoDal GetInstance(DbEnum dbEnum)
         {
-            _dbConnection = InitConnection(dbEnum);
+            _dbConnection = InitConnection();
             if (_instance == null)
             {
                 _instance = new DataBaseConfigInfoDal();

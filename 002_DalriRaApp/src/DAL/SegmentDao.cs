@@ -2,8 +2,8 @@
  * Stores pipe segments in T_Segment with their attribute cells in T_CellModelInfoForSegment,
  * linked by MainId, where cells keyed START_ID and END_ID hold point ids in FormValue. All queries
  * use the static connection that Instance() refreshes, so Instance() must be called before any
- * other member. Deletion is soft: rows get RecordState STATE_DEL, and reads either keep only
- * STATE_NEW rows or drop STATE_DEL ones.
+ * other member. Deletion is soft: rows get RecordState Delete, and reads either keep only
+ * Normal rows or drop Delete ones.
  */
 using System;
 using System.Linq;
@@ -43,7 +43,7 @@ namespace DalriRa.App.DAL
         }
 
         /// <summary>
-        /// Returns segments whose END_ID cell equals endId and that are still STATE_NEW. The EXISTS
+        /// Returns segments whose END_ID cell equals endId and that are still Normal. The EXISTS
         /// is tied to the outer row, so each segment appears once however many cells match.
         /// </summary>
         public List<Segment> GetSegmentList(string endId)
@@ -51,11 +51,11 @@ namespace DalriRa.App.DAL
             return db.Query<Segment>(@"Select * from T_Segment where exists (  select 1 " +
                             " from T_Segment subTable join T_CellModelInfoForSegment s" +
                             " on subTable.Id = s.MainId where  KEY = 'END_ID' and FormValue = ? " +
-                            " and s.MainId = T_Segment.Id ) AND RecordState=?   ", new object[] { endId, (int)RecordStateEnum.STATE_NEW });
+                            " and s.MainId = T_Segment.Id ) AND RecordState=?   ", new object[] { endId, (int)RecordStateEnum.Normal });
         }
 
         /// <summary>
-        /// Same match for several ids, keeping any state but STATE_DEL. Ids are inlined with their
+        /// Same match for several ids, keeping any state but Delete. Ids are inlined with their
         /// single quotes doubled, so ["P1","O'K"] gives IN ('P1','O''K').
         /// </summary>
         public List<Segment> GetSegmentListByEndIds(List<string> endIds)
@@ -63,7 +63,7 @@ namespace DalriRa.App.DAL
             return db.Query<Segment>(@"Select * from T_Segment where exists (  select 1 " +
                             " from T_Segment subTable join T_CellModelInfoForSegment s" +
                             " on subTable.Id = s.MainId where  KEY = 'END_ID' and FormValue in ('"+ string.Join("','",endIds.Select(x => x?.Replace("'", "''"))) + "')  " +
-                            " and s.MainId = T_Segment.Id and subTable.RecordState!='"+(int)RecordStateEnum.STATE_DEL+"')");
+                            " and s.MainId = T_Segment.Id and subTable.RecordState!='"+(int)RecordStateEnum.Delete+"')");
         }
 
         /// <summary>
@@ -108,7 +108,7 @@ namespace DalriRa.App.DAL
             string sqlDel = string.Join(stringConcat, fetchCoordSegmentList?.Select(x => x.Id).Except(segmentList?.Select(x => x.Id)).Select(x => "'" + x?.Replace("'", "''") + "'"));
 
             db.BeginTransaction();
-            db.Execute(string.Format("UPDATE T_Segment SET RecordState='{0}' WHERE Id IN({1})", (int)RecordStateEnum.STATE_DEL, sqlDel));
+            db.Execute(string.Format("UPDATE T_Segment SET RecordState='{0}' WHERE Id IN({1})", (int)RecordStateEnum.Delete, sqlDel));
 
             // 仅插入外业测量新增的管段以及对应的数据
             this.InsertAll(segmentList?.Where(x => newSegmentIds.Contains(x.Id)).ToList(), true); // T_Segment 
@@ -130,12 +130,12 @@ namespace DalriRa.App.DAL
         }
 
         /// <summary>
-        /// Soft-deletes every STATE_NEW segment whose START_ID or END_ID cell holds one of
+        /// Soft-deletes every Normal segment whose START_ID or END_ID cell holds one of
         /// pointIds.
         /// </summary>
         public void DeleteUnionSegment(List<string> pointIds) {
             db.Execute(string.Format("UPDATE T_Segment SET RecordState='{0}' WHERE Id IN(SELECT MainId FROM T_CellModelInfoForSegment WHERE " +
-                "(Key='START_ID' OR Key='END_ID') AND FormValue IN('{1}')) AND RecordState='{2}'", (int)RecordStateEnum.STATE_DEL, string.Join("','", pointIds.Select(x => x?.Replace("'", "''"))),(int)RecordStateEnum.STATE_NEW));
+                "(Key='START_ID' OR Key='END_ID') AND FormValue IN('{1}')) AND RecordState='{2}'", (int)RecordStateEnum.Delete, string.Join("','", pointIds.Select(x => x?.Replace("'", "''"))),(int)RecordStateEnum.Normal));
         }
 
         /// <summary>
@@ -152,12 +152,12 @@ namespace DalriRa.App.DAL
         }
         
         /// <summary>
-        /// Keeps only those listed segments that are still STATE_NEW.
+        /// Keeps only those listed segments that are still Normal.
         /// </summary>
         public List<Segment> GetSegmentListByRedoUnion(List<string> segmentIds) {
             return db.Query<Segment>(string.Format("SELECT * FROM T_Segment " +
                     " WHERE Id IN ('{0}') AND RecordState='{1}'",
-                    string.Join("','", segmentIds.Select(x => x?.Replace("'", "''"))),(int)RecordStateEnum.STATE_NEW));
+                    string.Join("','", segmentIds.Select(x => x?.Replace("'", "''"))),(int)RecordStateEnum.Normal));
         }
     }
 }

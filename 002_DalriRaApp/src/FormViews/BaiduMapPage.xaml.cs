@@ -9,7 +9,7 @@ using DalriRa.App.ViewModels;
 using DalriRa.App.ContentViews;
 using DalriRa.App.CrossModal;
 using DalriRa.App.Utils;
-using DalriRa.App.ViewModels.EventSource;
+using static DalriRa.App.ViewModels.EventSource;
 using DalriRa.App.Events;
 using DalriRa.App.Models;
 using DalriRa.App.CommonUtils;
@@ -61,6 +61,14 @@ namespace DalriRa.App.FormViews
             AddView.IsVisible = false;
             reformtab.IsVisible = false;
         }
+        /// <summary>
+        /// 拖拽图标移到最上层并重绘
+        /// </summary>
+        public void GoLast()
+        {
+            mapLayout.RaiseChild(dragPoint);
+        }
+
         /// <summary>
         /// 初始化事件添加
         /// </summary>

@@ -1,3 +1,4 @@
+using DalriRa.App.Constant;
 using DalriRa.App.Models;
 using DalriRa.App.UIControlViews;
 using DalriRa.App.ViewModels;
@@ -41,7 +42,7 @@ namespace DalriRa.App.FormViews
                 viewModel.IsSyncSurvey = IsSyncSurvey;
                 //绑定ViewModel到当前页面
                 this.Content.BindingContext = viewModel;
-                if (viewModel.pageModel.pointDetailTypeEnum != PointDetailTypeEnum.SurveyTaskEdit)
+                if (viewModel.pageModel.pointDetailTypeEnum != PointDetailTypeEnum.ViewPointMode)
                 {
                     InitParentTapped();
                 }

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
+using DalriRa.App.Constant;
 using DalriRa.App.Models;
 using DalriRa.App.ViewModels;
 using DalriRa.App.FormViews;
@@ -38,7 +39,7 @@ namespace DalriRa.App.FormViews
                 viewModel = new HouseDetailViewModel(this.ParentId, this.PointDetailTypeEnum);
                 viewModel.IsSyncSurvey = this.IsSyncSurvey;
                 Content.BindingContext = viewModel;
-                if (viewModel.pageModel.pointDetailTypeEnum != PointDetailTypeEnum.HouseNon)
+                if (viewModel.pageModel.pointDetailTypeEnum != PointDetailTypeEnum.ViewPointMode)
                 {
                     InitParentTapped();
                 }

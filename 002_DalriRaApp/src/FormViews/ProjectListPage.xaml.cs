@@ -290,7 +290,7 @@ namespace DalriRa.App.FormViews
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="args"></param>
-        private void SelectItemChanged(object sender, SelectionChangedEventArgs args)
+        private void SelectItemChanged(object sender, UIControlViews.SelectionChangedEventArgs args)
         {
             CompositeSelectorLayout csl = sender as CompositeSelectorLayout;
             this.viewModel.CompositeSelectItems = csl.SelectedItem;

@@ -3,6 +3,7 @@ using System.Linq;
 using DalriRa.App.UIControlViews;
 using Xamarin.Forms;
 using DalriRa.App.ViewModels;
+using DalriRa.App.Constant;
 using DalriRa.App.Models;
 using System.Threading.Tasks;
 using Xamarin.Forms.Xaml;
@@ -59,7 +60,7 @@ namespace DalriRa.App.FormViews
                     rodType.SelectedItem = "1";
                     pullLineNumber.SelectedItem = "0";//默认不打拉线
                 }
-                if (viewModel.pageModel.pointDetailTypeEnum != PointDetailTypeEnum.New)
+                if (viewModel.pageModel.pointDetailTypeEnum != PointDetailTypeEnum.ViewPointMode)
                 {
                     //开关选择框点击事件
                     InitSwitchModelTapped();

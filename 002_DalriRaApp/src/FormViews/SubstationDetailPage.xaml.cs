@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
+using DalriRa.App.Constant;
 using DalriRa.App.Models;
 using DalriRa.App.UIControlViews;
 using DalriRa.App.ViewModels;
@@ -44,7 +45,7 @@ namespace DalriRa.App.FormViews
                 viewModel = new SubstationDetailViewModel(ParentId, DestCoorList, PointDetailTypeEnum);
                 viewModel.IsSyncSurvey = IsSyncSurvey;
                 Content.BindingContext = viewModel;
-                if (viewModel.pageModel.pointDetailTypeEnum != PointDetailTypeEnum.New)
+                if (viewModel.pageModel.pointDetailTypeEnum != PointDetailTypeEnum.ViewPointMode)
                 {
                     //初始化上级点选框的单击事件
                     InitParentTapped();

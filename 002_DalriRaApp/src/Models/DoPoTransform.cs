@@ -139,7 +139,7 @@ namespace DalriRa.App.Models
             while (propertyInfos.MoveNext())
             {
                 retormaAttrsEnumerator =
-                    propertyInfos.Current.GetCustomAttributes(typeof(ModelTransformAttr), true).GetEnumerator();
+                    propertyInfos.Current.GetCustomAttributes<ModelTransformAttr>(true).GetEnumerator();
                 if (retormaAttrsEnumerator.MoveNext())
                 {
                     tmpAttr = retormaAttrsEnumerator.Current as ModelTransformAttr;

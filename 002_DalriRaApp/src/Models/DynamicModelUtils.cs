@@ -4,16 +4,16 @@ using System.Reflection;
 
 namespace DalriRa.App.Models
 {
-    public class DynamicModelUtils
+    public static class DynamicModelUtils
     {
-        public static string GetFieldValueByProperty<T>(List<T> list, string propertyValue,
+        public static string GetFieldValueByProperty<T>(this List<T> list, string propertyValue,
             string property = "Key", string fieldProperty = "FormValue") where T : new()
         {
             var result = GetDynamicModelByProperty(list, propertyValue, property);
             return result.GetType().GetRuntimeProperty(fieldProperty).GetValue(result)?.ToString();
         }
 
-        public static T GetDynamicModelByProperty<T>(List<T> list, string propertyValue,
+        public static T GetDynamicModelByProperty<T>(this List<T> list, string propertyValue,
             string property = "Key") where T : new()
         {
             try
@@ -43,7 +43,7 @@ namespace DalriRa.App.Models
             return new T();
         }
 
-        public static List<T> GetDynamicModelListByProperty<T>(List<T> list, string propertyValue,
+        public static List<T> GetDynamicModelListByProperty<T>(this List<T> list, string propertyValue,
             string property = "Key") where T : new()
         {
             var v = new List<T>();

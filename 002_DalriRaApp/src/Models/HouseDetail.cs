@@ -210,9 +210,9 @@ namespace DalriRa.App.Models
                 // FieldTransform-tagged MainId cell matches the house. This also changes the
                 // nested object itself.
                 p.houseTableDetail.MainId = p.MainId;
-                // AddRange receives the meter box through HouseTableDetail's implicit conversion
-                // to List<CellModelInfoForPoint>.
-                dList.AddRange(p.houseTableDetail);
+                // AddRange takes an IEnumerable, so the cast is needed for HouseTableDetail's
+                // conversion to List<CellModelInfoForPoint> to apply.
+                dList.AddRange((List<CellModelInfoForPoint>)p.houseTableDetail);
             }
             else
             {

@@ -19,6 +19,7 @@ using DalriRa.App.Constant;
 using DalriRa.App.Events;
 using DalriRa.App.FormViews;
 using DalriRa.App.Models;
+using DalriRa.App.Utils;
 
 namespace DalriRa.App.ViewModels
 {
@@ -78,7 +79,7 @@ namespace DalriRa.App.ViewModels
         private void SetRevokeCommandView(object sender, SetRevokeCommandEventArgs args)
         {
             //普通勘测和改造勘测处理
-            IBnsCommandService selectedRevokeService = args.surveyType == SurveyType.NormalSurvey ? normalRevokeService : reformRevokeService;
+            IBnsCommandService selectedRevokeService = args.surveyType == ReformFlagEnum.Normal ? normalRevokeService : reformRevokeService;
 
             if (!args.isExistence || args.state == RecordStateEnum.Delete)
             {
@@ -135,7 +136,7 @@ namespace DalriRa.App.ViewModels
 
         private void UpDateStack(SetRevokeCommandEventArgs args)
         {
-            IBnsCommandService selectedRevokeService = args.surveyType == SurveyType.NormalSurvey ? normalRevokeService : reformRevokeService;
+            IBnsCommandService selectedRevokeService = args.surveyType == ReformFlagEnum.Normal ? normalRevokeService : reformRevokeService;
             var commandList = ((BnsCommandService)selectedRevokeService).redoStack.Select(x => (SurveyRevokeCommand)x).ToList();
             commandList.AddRange(((BnsCommandService)selectedRevokeService).undoStack.Select(x => (SurveyRevokeCommand)x).ToList());
             string curUnionId = args.dictionary.FirstOrDefault().Key;
@@ -150,7 +151,7 @@ namespace DalriRa.App.ViewModels
 
         private void SetRevokeCommandStack(SetRevokeCommandEventArgs args)
         {
-            IBnsCommandService selectedRevokeService = args.surveyType == SurveyType.NormalSurvey ? normalRevokeService : reformRevokeService;
+            IBnsCommandService selectedRevokeService = args.surveyType == ReformFlagEnum.Normal ? normalRevokeService : reformRevokeService;
             IBnsCommand command = new SurveyRevokeCommand
             {
                 dictionary = args.dictionary,
@@ -420,45 +421,20 @@ namespace DalriRa.App.ViewModels
         #endregion
         #endregion
 
-        #region 异步定位中心
+        #region 定位打点
         private async void LocationHandle(object param)
         {
-            await Task.Delay(200);
-            Zoom level = bMapPage.MapView.Zoom;
-            bMapPage.MapView.MoveToRegion(new Span(bMapPage.localPosition, level)); //地图中心定位
-            bMapPage.mapPageModel.IsFollowLocation = true; //开启GPS的数据接收
-            this.bMapPage.mapPageModel.IsCanEdit = false;
-
-            #region 使中心点跟随
-            if (this.bMapPage.MapView.Pins.Contains(this.bMapPage.centerPin))
+            InitialPageClick();
+            SelectLoactionStyle();
+            if (!bMapPage.lazyLocationView.IsValueCreated)
             {
-                this.bMapPage.centerPin.Coordinate = bMapPage.localPosition; //修改重心点坐标
-                this.bMapPage.MapView.Pins.Add(this.bMapPage.centerPin); //修改完中心点坐标后还要再添加进去，才能刷新
+                bMapPage.parentView.Children.Add(bMapPage.lazyLocationView.Value,
+                    Constraint.RelativeToParent(layoutView => 0),
+                    Constraint.RelativeToParent(ViewHeightFun));
             }
-            //使圆也跟随中心点，半径不能改变
-            if (this.bMapPage.mapPageModel.IsCenterButtonStatus == false)
-            {
-                if (this.bMapPage.MapView.Circles.Contains(this.bMapPage.centerCircle))
-                {
-                    this.bMapPage.centerCircle.Coordinate = bMapPage.localPosition; //修改重心点坐标
-                    this.bMapPage.MapView.Circles.Add(this.bMapPage.centerCircle); //修改完中心点坐标后还要再添加进去，才能刷新
-                }
-            }
-            #endregion
-
-            #region 修改中心点 显示并定位中心点  先移除，然后再添加到地图
-            if (this.bMapPage.mapPageModel.IsCenterButtonStatus == true)
-            {
-                //移除中心点和范围
-                RemoveCenterPinAndCircle();
-
-                //新的中心点和范围
-                AddCenterPinAndCircle();
-
-                bMapPage.mapPageModel.IsCenterButtonStatus = false;
-            }
-            #endregion
-        } 
+            await bMapPage.lazyLocationView.Value.TranslateTo(0, -bMapPage.lazyLocationView.Value.Height, 50);
+            bMapPage.MapView.HeightRequest = AppNatureProxy.GetInstance().GetContentHeight() - bMapPage.lazyLocationView.Value.Height - 50;
+        }
         #endregion
     }
     #endregion

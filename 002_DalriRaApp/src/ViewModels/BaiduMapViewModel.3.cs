@@ -54,10 +54,7 @@ namespace DalriRa.App.ViewModels
                 mapPageModel.AddTransSideRodVaule = "请选择";
                 mapPageModel.AddTransSideRod = null;
             }
-            Device.BeginInvokeOnMainThread(async () =>
-            {
-                ZoneInfoResponse response = await _mapBll.GetNetZoneInfoAsync(bMapPage.ZoneInfoParamIn);
-            });
+            ShowAddTransView();
             if (string.IsNullOrEmpty(mapPageModel.AddTransMainRod) || string.IsNullOrEmpty(mapPageModel.AddTransSideRod))
             {
                 mapPageModel.LabelDJText = string.Empty;
@@ -66,16 +63,14 @@ namespace DalriRa.App.ViewModels
 
         public void CancelAddTransHandle(object param)
         {
-            Device.BeginInvokeOnMainThread(async () =>
+            Device.BeginInvokeOnMainThread(() =>
             {
-                mapPageModel.IsSelTransMainRowVisible = false;
-                mapPageModel.IsSelTransSideRowVisible = false;
                 mapPageModel.AddTransMainRodVaule = "请选择";
                 mapPageModel.AddTransMainRod = null;
                 mapPageModel.AddTransSideRodVaule = "请选择";
                 mapPageModel.AddTransSideRod = null;
                 mapPageModel.LabelDJText = string.Empty;
-                await bMapPage.MapContentPage.Content.TranslateTo(0, 0, 200);
+                HideAddTransView();
             });
         }
 
@@ -240,7 +235,7 @@ namespace DalriRa.App.ViewModels
                     AlertUtils.DisplayAlert(new DisplayToastOptionModel("请选择点位类型", false));
                     return;
                 }
-                if ((mapPageModel.AddPointType.Equals("corner") && mapPageModel.AddRefPointType == AssemblyInfor.number0) ||
+                if ((mapPageModel.AddPointType.Equals("corner") && mapPageModel.AddRefPointType == "0") ||
                     (!mapPageModel.AddPointType.Equals("feature") && string.IsNullOrEmpty(mapPageModel.AddRefPointType)))
                 {
                     AlertUtils.DisplayAlert(new DisplayToastOptionModel("连接点不能为空", false));
@@ -282,7 +277,7 @@ namespace DalriRa.App.ViewModels
                 {
                     return;
                 }
-                PointDetailTypeEnum pointDetailTypeEnum = bMapPage.ZoneInfoParamIn.SurveyEnable ? PointDetailTypeEnum.SinglePointMode : PointDetailTypeEnum.ViewMode;
+                PointDetailTypeEnum pointDetailTypeEnum = bMapPage.ZoneInfoParamIn.SurveyEnable ? PointDetailTypeEnum.SinglePointMode : PointDetailTypeEnum.ViewPointMode;
                 if (CurrentPoint.Type == "transformer")
                 {
                     mapPageModel.IsCanFocused = false;
@@ -373,7 +368,7 @@ namespace DalriRa.App.ViewModels
                 IEnumerable<Pin> linkagePins = bMapPage.MapView.Pins.Where(x => x.Info != null && removePointIds.Contains(x.Info.Parent));
                 foreach (Pin pin in linkagePins)
                 {
-                    pin.Info.Parent = AssemblyInfor.number0;
+                    pin.Info.Parent = "0";
                 }
                 if (isPointList)
                 {
@@ -390,7 +385,7 @@ namespace DalriRa.App.ViewModels
                     }
                     List<string> unionIds = GetUnionIdsBySegmentCellModel(segmentCellModel);
                     //撤销
-                    RaiseSetRevokeCommandEventHandler(dictionary, RecordStateEnum.Delete, false, mapPageModel.IsReformSurveyMode ? ReformFlagEnum.ReformFlagTrue : ReformFlagEnum.ReformFlagFalse, true, allDelTransforms, unionIds);
+                    RaiseSetRevokeCommandEventHandler(dictionary, RecordStateEnum.Delete, false, mapPageModel.IsReformSurveyMode ? ReformFlagEnum.Reformed : ReformFlagEnum.Normal, true, allDelTransforms, unionIds);
                 }
             }
             catch (Exception ex)
@@ -436,7 +431,7 @@ namespace DalriRa.App.ViewModels
             return unionIds;
         }
 
-        private void PushPageForPinType(PointDetailTypeEnum pointDetailTypeEnum, string parentId = AssemblyInfor.number0, List<Coordinate> destCoorList = null)
+        private void PushPageForPinType(PointDetailTypeEnum pointDetailTypeEnum, string parentId = "0", List<Coordinate> destCoorList = null)
         {
             mapPageModel.IsCanFocused = false;
             switch (CurrentPoint.Type)
@@ -513,23 +508,15 @@ namespace DalriRa.App.ViewModels
         /// 定位
         /// </summary>
         /// <param name="param"></param>
-        private async void UserLocationHandle(object param)
+        private void UserLocationHandle(object param)
         {
             if (bMapPage.localPosition != null && bMapPage.localPosition.Latitude != 0 && bMapPage.localPosition.Longitude != 0)
             {
-                GeoLocatingReqParams geoLocatingReqParams = CommonUtil.GetInstance().GetGeoParam(bMapPage.localPosition.Latitude, bMapPage.localPosition.Longitude);
-                GeoLocatingResp geoLocatingResp = await _mapBll.GetNetGeoLocatingAsync(geoLocatingReqParams);
-                if (geoLocatingResp == null || geoLocatingResp.Data == null || geoLocatingResp.Data.Distance > 700000)
-                {
-                    string message = string.Format("method:userLocationHandle, details:lat:{0},lng:{1}", bMapPage.localPosition.Latitude, bMapPage.localPosition.Longitude);
-                    NullReferenceException nullReferenceException = new NullReferenceException(message);
-                    LogEvents.OutputLogInfo(new Exception(message, nullReferenceException));
-                }
-                BMapLocationUtils.GetInstance().MoveToLocation(new Xamarin.Forms.CaltadexMap.Position(bMapPage.localPosition.Latitude, bMapPage.localPosition.Longitude), bMapPage.centerCircle);
-                return;
+                bMapPage.MapView.Center = bMapPage.localPosition;
             }
-            UserLocationUtils.GetInstance().IsClickedLocation = true;
-            BMapLocationUtils.GetInstance().RequestLocationPermission(bMapPage);
+            //下一次定位回调时，把中心点、范围和地图中心移到当前定位点
+            bMapPage.isRefreshMapCenter = false;
+            bMapPage.MapView.LocationService.Start();
         }
         #endregion
     }

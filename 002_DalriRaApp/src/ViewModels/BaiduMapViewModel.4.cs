@@ -289,7 +289,11 @@ namespace DalriRa.App.ViewModels
         private async void NavigationHandle(object param)
         {
             NavigationParam navigationParam = InitNaviParam();
-            await NaviApi.OpenRouteAsync(navigationParam);
+            string mapType = await Application.Current.MainPage.DisplayActionSheet("选择导航地图", "取消", null, "百度地图", "高德地图");
+            if (mapType == "百度地图" || mapType == "高德地图")
+            {
+                new MapNavigation().StartNavigation(mapType, navigationParam);
+            }
         }
 
         /// <summary>

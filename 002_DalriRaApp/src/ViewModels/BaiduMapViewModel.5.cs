@@ -363,13 +363,9 @@ namespace DalriRa.App.ViewModels
 			RevertSelectedPin();
 		}
 
-		public async void DeleteNavigationPointHandle(object param)
+		public void DeleteNavigationPointHandle(object param)
 		{
-            if (!await bMapPage.ShowForceAlertAsync(AlertUtils.GetCommonDisplayAlertOption(DisplayAlertOptionTypeEnum.Sure, callBackParam: param)))
-            {
-				return;
-            }
-			ShowDeleteMode();
+			PublishCorrectHandle();
 		}
 
 		#endregion

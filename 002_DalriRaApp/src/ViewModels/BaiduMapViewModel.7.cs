@@ -525,67 +525,21 @@ namespace DalriRa.App.ViewModels
         }
 
         /// <summary>
-        /// 退出矫正模式
+        /// 退出矫正模式：有矫正结果时询问是否保存（BaiduMapViewModel.9 的 ExitHandle()）
         /// </summary>
         /// <param name="param"></param>
-        public async void ExitHandle(object param = null)
+        public void ExitHandle(object param = null)
         {
-            try
-            {
-                if (applyCommand != null && applyCommand.correctContentList != null)
-                {
-                    //调用排序方法
-                    applyCommand.Sort();
-                    //执行纠偏撤销操作
-                    applyCommand.UndoExecute();
-                }
-                else
-                {
-                    //清空所有含有关系的点位的画的线
-                    correctService.DesctructPolylines();
-                }
-
-                InitDefaultModel();
-
-                mapPageModel.IsSelectPin = true;
-                mapPageModel.IsCorrectedModel = false;
-                mapPageModel.IsSelectPin = false;
-
-                await DialogService.ShowConfirmAsync("矫正完成！");
-            }
-            catch (Exception e)
-            {
-                //关闭应用弹框
-                DialogService.ShowConfirmAsync("矫正异常，退出矫正模式失败！");
-                //埋点异常日志
-                Analytics.TrackEvent("关闭地图退出矫正模式异常." + e.Message
-                    + ":" + e.StackTrace);
-            }
+            ExitHandle();
         }
 
-        public async void ResetHandle(object param)
+        /// <summary>
+        /// 重置矫正：点位恢复为最初坐标（BaiduMapViewModel.9 的 ResetHandle()）
+        /// </summary>
+        /// <param name="param"></param>
+        public void ResetHandle(object param)
         {
-            bool isOkReset = await DialogService.ShowConfirmAsync("重置将丢失已完成的矫正，是否继续？", "提醒", "是", "否");
-            if (isOkReset)
-            {
-                //执行重置矫正修改服务
-                correctService.CorrectionReset();
-
-                mapPageModel.IsCanApplyCorrect = false;
-
-                //清空所有画的线
-                correctService.DesctructPolylines();
-
-                //重写加载 切断线路
-                bMapPage.MapView.Polylines.CollectionChanged -= Current_CollectionChanged;
-                MapUtils.DealMapDataSending(bMapPage.MapView.Polylines);
-                bMapPage.MapView.Polylines.CollectionChanged += Current_CollectionChanged;
-
-                mapPageModel.IsShowTips = false;
-                ModalViewFactory.Current.PushModal("", ModalType.LOADING);
-                await MapUtils.GetAllMapPointInfoAndDrawAsync(bMapPage.MapView);
-                ModalViewFactory.Current.PopModal(ViewModalType.LOADING);
-            }
+            ResetHandle();
         }
 
         #region 内部方法

@@ -48,8 +48,8 @@ namespace DalriRa.App.ViewModels
             if (selectedPinList.Count == 0) //选择第一个点
             {
                 mapPageModel.TipsText = "请选择校正终点";
-                bool isLong;
-                var itemIndex = _pointBll.GetRodeAndFetaureTypeValue(info.Id, info.Type, out isLong, mapPageModel.IsOpenSwitchEquip);
+                bool isLong = false;
+                var itemIndex = _pointBll.GetRodeAndFetaureTypeValue(info.Id, info.Type, ref isLong, mapPageModel.IsOpenSwitchEquip);
                 selectedPin.Image = ResourceUtils.GetSelectedPinImageSource(info.Type, itemIndex, isLong);
                 selectedPinList.Add(selectedPin);
             }
@@ -65,8 +65,8 @@ namespace DalriRa.App.ViewModels
                 var selectedRangePins = paths[0].Where(x => !selectedPinList.Contains(x));
                 foreach (var pin in selectedRangePins)
                 {
-                    bool isLong;
-                    var itemIndex = _pointBll.GetRodeAndFetaureTypeValue(pin.Info.Id, pin.Info.Type, out isLong, mapPageModel.IsOpenSwitchEquip);
+                    bool isLong = false;
+                    var itemIndex = _pointBll.GetRodeAndFetaureTypeValue(pin.Info.Id, pin.Info.Type, ref isLong, mapPageModel.IsOpenSwitchEquip);
                     pin.Image = ResourceUtils.GetSelectedPinImageSource(pin.Info.Type, itemIndex, isLong);
                     selectedPinList.Add(pin);
                     mapPageModel.CorrectSaveImageName = "BrataLix.Images.canapply.png";
@@ -241,7 +241,7 @@ namespace DalriRa.App.ViewModels
             //应用的时候刷新相关线路 也要刷新数据库
             if (result != null)
             {
-                HandleApplyCommand(result, type, R2);// 处理Apply命令添加到指令栈中
+                OnCorrectResult(type, R2, result);// 处理Apply命令的矫正结果
             }
         }
 

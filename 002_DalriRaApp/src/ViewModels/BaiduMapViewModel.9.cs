@@ -217,7 +217,7 @@ namespace DalriRa.App.ViewModels
             {
                 bMapPage.parentView.Children.Add(bMapPage.lazyAddTransView.Value,
                     Constraint.RelativeToParent(layoutView => 0),
-                    Constraint.RelativeToParent(GetAddTransViewY));
+                    Constraint.RelativeToParent(ViewHeightFun));
             }
             await bMapPage.lazyAddTransView.Value.TranslateTo(0, -bMapPage.lazyAddTransView.Value.Height, 50);
             bMapPage.MapView.HeightRequest = AppNatureProxy.GetInstance().GetContentHeight() - bMapPage.lazyAddTransView.Value.Height - 50;

@@ -204,7 +204,7 @@ namespace DalriRa.App.ViewModels
             var pointImageFileName = "BrataLix.Images." + pointImageName + ".png";
 
             var dragPoint = bMapPage.FindByName<Image>("dragPoint");
-            dragPoint.Source = ImageSource.FromResource(pointImageFileName, null);
+            dragPoint.Source = ImageSource.FromResource(pointImageFileName);
 
             //Image的BindingContext似乎总是不同，就直接通过Device.BeginInvokeOnMainThread,让MapPage重绘
             Device.BeginInvokeOnMainThread(() =>

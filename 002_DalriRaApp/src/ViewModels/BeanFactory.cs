@@ -59,6 +59,13 @@ namespace DalriRa.App.ViewModels
             return t;
         }
         /// <summary>
+        /// 放入（或替换）type对应的bean
+        /// </summary>
+        public void AddBean(Type type, Object bean)
+        {
+            instance.beanInstances[type] = bean;
+        }
+        /// <summary>
         /// Clears the bean.
         /// </summary>
         /// <remarks>

@@ -180,7 +180,7 @@ namespace DalriRa.App.ViewModels
             Dictionary<string, List<string>> dic = new Dictionary<string, List<string>>();
             dic.Add(pageModel.Corner.MainId, elementInFileIds);
             MapEvents.RaiseSetRevokeCommandEventHandler(dic, RecordStateEnum.Normal, false,
-                reformFlag: (ReformFlagEnum)CurrentPoint.ReformFlag, isExsit: pageModel.Corner.isExistence, waitPointIdsForUpdateRevokeCommands: (oldParentId == pageModel.Corner.Parent) ? null : new List<string>() { CurrentPoint.Parent });
+                reformFlag: (ReformFlagEnum)CurrentPoint.ReformFlag, isExistence: pageModel.Corner.isExistence, extraInfo: (oldParentId == pageModel.Corner.Parent) ? null : new List<string>() { CurrentPoint.Parent });
 
             //移除线路并更新连线
             MapEvents.RaiseRemovePolylineEventHandler(CurrentPoint.Id);
@@ -197,7 +197,7 @@ namespace DalriRa.App.ViewModels
 
         private void InitShow()
         {
-            pageModel.IsEnable = pageModel.pointDetailTypeEnum ==PointDetailTypeEnum.Record ? false : true;
+            pageModel.IsEnable = pageModel.pointDetailTypeEnum ==PointDetailTypeEnum.ViewPointMode ? false : true;
         }
 
         /// <summary>
@@ -325,7 +325,7 @@ namespace DalriRa.App.ViewModels
         private void InitLinkLayout()
         {
             pageModel.LinkageModels = new List<LinkageModel>();
-            string pointType = pageModel.pointDetailTypeEnum == PointDetailTypeEnum.Record ? "corner" : "cable";
+            string pointType = pageModel.pointDetailTypeEnum == PointDetailTypeEnum.ViewPointMode ? "corner" : "cable";
             string metaName = PointTypeConsts.GetPointMetaName(pointType);
             pageModel.LinkageModels.Add(new LinkageModel(new LineModel("电压等级", "LINE_VOLTAGE", "DYDJ"), MetaDataUtils.GetSurveyMetaDataByType(metaName, "DYDJ")));
             pageModel.LinkageModels.Add(new LinkageModel(new LineModel("线路类型", "LINE_TYPE", "XLLX"), MetaDataUtils.GetSurveyMetaDataByType(metaName, "XLLX")));
@@ -363,11 +363,11 @@ namespace DalriRa.App.ViewModels
             List<LoopDetail> loopDetailList = new List<LoopDetail>();
             if (pageModel.Corner.isExistence)
             {
-                loopDetailList = _loopBll.GetLoopListInfoByPoint(pageModel.Corner.MainId, "corner");
+                loopDetailList = _loopBll.GetLoopListInfoByPoint(pageModel.Corner.MainId, "corner", false);
             }
             else
             {
-                loopDetailList = _loopBll.GetInheritsLoopList(pageModel.Corner.Parent, pageModel.Corner.parentType, "corner");
+                loopDetailList = _loopBll.GetInheritsLoopList(pageModel.Corner.Parent, pageModel.Corner.parentType, "corner", pageModel.Corner.Parent != "0");
             }
 
             for (int i = 0; i < loopDetailList.Count; i++)
@@ -411,7 +411,7 @@ namespace DalriRa.App.ViewModels
         /// <param name="parentid"></param>
         private void InitPickerDefinedValue(string parentid)
         {
-            if (pageModel.pointDetailTypeEnum != PointDetailTypeEnum.Record)//初始化（继承初始值）
+            if (pageModel.pointDetailTypeEnum != PointDetailTypeEnum.ViewPointMode)//初始化（继承初始值）
             {
                 if (string.IsNullOrEmpty(pageModel.Corner.Parent))
                 {

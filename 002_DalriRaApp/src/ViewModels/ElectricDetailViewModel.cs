@@ -75,7 +75,7 @@ namespace DalriRa.App.ViewModels
             InitPickerSource();
             InitPickerDefinedValue();
 
-            pageModel.IsEnable = pointDetailTypeEnum == PointDetailTypeEnum.NormalMode ? false : true;
+            pageModel.IsEnable = pointDetailTypeEnum == PointDetailTypeEnum.ViewPointMode ? false : true;
             InitLinkLayout();
             InitLinkageLayoutData();
             InitPassageData();
@@ -286,7 +286,7 @@ namespace DalriRa.App.ViewModels
             //如果是存在的点位 查询关联的数据
             if (pageModel.ElectricDetailEntity.isExistence)
             {
-                loopdetails = _loopBll.GetLoopListInfoByPoint(pageModel.ElectricDetailEntity.MainId, "electric");
+                loopdetails = _loopBll.GetLoopListInfoByPoint(pageModel.ElectricDetailEntity.MainId, "electric", false);
             }
             else
             {
@@ -326,7 +326,7 @@ namespace DalriRa.App.ViewModels
         }
         private void InitPickerDefinedValue()
         {
-            if (pageModel.pointDetailTypeEnum == PointDetailTypeEnum.NormalMode)
+            if (pageModel.pointDetailTypeEnum == PointDetailTypeEnum.ViewPointMode)
             {
                 pageModel.ParentValue = pageModel?.ParentPicker?.FirstOrDefault(x => x.Key == pageModel.ElectricDetailEntity.Parent)?.Value;
             }

@@ -57,7 +57,7 @@ namespace DalriRa.App.ViewModels
 
             pageModel.Feature.MainId = CurrentPoint.Id;
             pageModel.Feature.PointInfoId = CurrentPoint.Id;
-            if (pageModel.pointDetailTypeEnum != PointDetailTypeEnum.View)
+            if (pageModel.pointDetailTypeEnum != PointDetailTypeEnum.ViewPointMode)
             {
                 if (!pageModel.Feature.isExistence)
                 {
@@ -83,7 +83,7 @@ namespace DalriRa.App.ViewModels
             DetermineWhetherToShow(pageModel.Feature.FeatureType);
             //确定附件的值是什么
             _attachmentBll.InitPointAttachmentInfo(pageModel.Feature);
-            pageModel.IsEnable = pointDetailTypeEnum == PointDetailTypeEnum.View ? false : true; ;
+            pageModel.IsEnable = pointDetailTypeEnum == PointDetailTypeEnum.ViewPointMode ? false : true; ;
 
             //显示联动的信息
             InitLinkLayout();
@@ -226,7 +226,7 @@ namespace DalriRa.App.ViewModels
             if (!string.IsNullOrEmpty(entity.FeatureName))
             {
 
-                if (entity.FeatureName.ContainsEmoji())
+                if (UtilsForViewModels.ContainsEmoji(entity.FeatureName))
                 {
                     AlertUtils.DisplayAlert(new DisplayToastOptionModel($"{entity.FeatureNameLabel}不能包含表情符号"));
 
@@ -264,7 +264,7 @@ namespace DalriRa.App.ViewModels
                     AlertUtils.DisplayAlert(new DisplayToastOptionModel($"{entity.RiverWidthLabel}不能为空"));
                     return false;
                 }
-                if (entity.RiverWidth.ContainsEmoji())
+                if (UtilsForViewModels.ContainsEmoji(entity.RiverWidth))
                 {
                     AlertUtils.DisplayAlert(new DisplayToastOptionModel($"{entity.RiverWidthLabel}不能包含表情符号"));
                     return false;
@@ -321,7 +321,7 @@ namespace DalriRa.App.ViewModels
             //备注的校验
             if (!string.IsNullOrEmpty(entity.Remarks))
             {
-                if (entity.Remarks.ContainsEmoji())
+                if (UtilsForViewModels.ContainsEmoji(entity.Remarks))
                 {
                     AlertUtils.DisplayAlert(new DisplayToastOptionModel($"{entity.RemarksLabel}不能包含表情符号"));
 

@@ -285,7 +285,7 @@ namespace DalriRa.App.ViewModels
                 return;
             }
             //如果是查看状态
-            if (pageModel.pointDetailTypeEnum == PointDetailTypeEnum.ViewPoint)
+            if (pageModel.pointDetailTypeEnum == PointDetailTypeEnum.ViewPointMode)
             {
                 pageModel.ParentValue = pageModel.ParentPicker?.FirstOrDefault(x => x.Key == pageModel.House.Parent)?.Value;
                 return;
@@ -331,7 +331,7 @@ namespace DalriRa.App.ViewModels
         /// </summary>
         private void InitShow()
         {
-            pageModel.IsEnable = pageModel.pointDetailTypeEnum == PointDetailTypeEnum.ViewPoint ? false : true;
+            pageModel.IsEnable = pageModel.pointDetailTypeEnum == PointDetailTypeEnum.ViewPointMode ? false : true;
         }
 
         /// <summary>
@@ -372,7 +372,7 @@ namespace DalriRa.App.ViewModels
 
             if (!string.IsNullOrEmpty(entity.Remarks))
             {
-                if (entity.Remarks.ContainsEmoji())
+                if (UtilsForViewModels.ContainsEmoji(entity.Remarks))
                 {
                     AlertUtils.DisplayAlert(new DisplayToastOptionModel(entity.RemarksLabel + "不能包含表情符号"));
                     return false;
@@ -393,7 +393,7 @@ namespace DalriRa.App.ViewModels
                     return false;
                 }
 
-                if (entity.HouseName.ContainsEmoji())
+                if (UtilsForViewModels.ContainsEmoji(entity.HouseName))
                 {
                     AlertUtils.DisplayAlert(new DisplayToastOptionModel(entity.HouseNameLabel + "不能包含表情符号"));
                     return false;

@@ -159,7 +159,7 @@ namespace DalriRa.App.ViewModels
                 startCoor = endCoor;
                 List<CellModelInfoForPoint> cellList = cellListForPoint.Where(x => x.MainId == pointList[i].Id).ToList();
                 string pointCode = PointTypeConsts.GetPointCode(cellList);
-                if (pointList[i].Type != DeviceType.substation.ToString())
+                if (pointList[i].Type != PointTypeConsts.Substation)
                 {
                     Text pointCodeText = pointList[i].GetMapText(pointCode);
                     allText.Add(pointCodeText);

@@ -69,7 +69,7 @@ namespace DalriRa.App.ViewModels
             pageModel.ParentPicker = _pointBll.GetParentSourceByCurrentPoint(CurrentPoint);
             InitPickerSource();
             InitPickerDefineValue();
-            pageModel.IsEnable = pointDetailTypeEnum == PointDetailTypeEnum.None ? false : true;
+            pageModel.IsEnable = pointDetailTypeEnum == PointDetailTypeEnum.ViewPointMode ? false : true;
             InitLinkLayout();
             InitLinkageLayoutData();
             InitShow();
@@ -197,7 +197,7 @@ namespace DalriRa.App.ViewModels
         private void UpdateTransformRelationRodCode()
         {
             //根据绑定关系，同时更改杆塔属性中绑定的台区ID
-            IEnumerable<Pin> transformerPins = bMapPage.MapView.Pins.Where(p => p.Info?.Type == PointTypeEnum.transformer.ToString());
+            IEnumerable<Pin> transformerPins = bMapPage.MapView.Pins.Where(p => p.Info?.Type == PointTypeConsts.Transformer);
             if (transformerPins != null && transformerPins.Count() > 0)
             {
                 foreach (Pin tpin in transformerPins)
@@ -253,17 +253,17 @@ namespace DalriRa.App.ViewModels
             List<LoopDetail> loopDetails = new List<LoopDetail>();
             if (pageModel.Rod.isExistence)
             {
-                loopDetails = _loopBll.GetLoopListInfoByPoint(pageModel.Rod.MainId, PointTypeEnum.rod.ToString(), false);
+                loopDetails = _loopBll.GetLoopListInfoByPoint(pageModel.Rod.MainId, PointTypeConsts.Rod, false);
             }
             else
             {
                 bool isHasParent = pageModel.Rod.Parent != "0";
-                loopDetails = _loopBll.GetInheritsLoopList(pageModel.Rod.Parent, pageModel.Rod.parentType, PointTypeEnum.rod.ToString(), isHasParent);
+                loopDetails = _loopBll.GetInheritsLoopList(pageModel.Rod.Parent, pageModel.Rod.parentType, PointTypeConsts.Rod, isHasParent);
             }
 
             if (loopDetails.Count == 0 )
             {
-                loopDetails.Add(_loopBll.InitialSegmentPickerDefaultValue(new LoopDetail(), PointTypeEnum.rod.ToString()));
+                loopDetails.Add(_loopBll.InitialSegmentPickerDefaultValue(new LoopDetail(), PointTypeConsts.Rod));
             }
             if (pageModel.IsEnable)
             {
@@ -402,7 +402,7 @@ namespace DalriRa.App.ViewModels
         /// </summary>
         private void InitPickerDefineValue()
         {
-            if (pageModel.pointDetailTypeEnum == PointDetailTypeEnum.None)
+            if (pageModel.pointDetailTypeEnum == PointDetailTypeEnum.ViewPointMode)
             {
                 pageModel.ParentValue = pageModel.ParentPicker?.FirstOrDefault(x => x.Key == pageModel.Rod.Parent)?.Value;
                 return;
@@ -431,7 +431,7 @@ namespace DalriRa.App.ViewModels
 
         public void UpateSortModePickSource()
         {
-            if (pageModel.pointDetailTypeEnum == PointDetailTypeEnum.None)
+            if (pageModel.pointDetailTypeEnum == PointDetailTypeEnum.ViewPointMode)
             {
                 return;
             }
@@ -699,7 +699,7 @@ namespace DalriRa.App.ViewModels
 
         public void GetNewLoopDetailList()
         {
-            var loopDetails = _loopBll.GetNewLoopDetailList(PointTypeEnum.rod.ToString());
+            var loopDetails = _loopBll.GetNewLoopDetailList(PointTypeConsts.Rod);
             pageModel.LinkageItemsList = _loopBll.GetLinkageDataByLoops(loopDetails, pageModel.LinkageModels);
         }
         #endregion
@@ -772,7 +772,7 @@ namespace DalriRa.App.ViewModels
         {
             try
             {
-                if (pageModel.pointDetailTypeEnum == PointDetailTypeEnum.None)
+                if (pageModel.pointDetailTypeEnum == PointDetailTypeEnum.ViewPointMode)
                 {
                     return;
                 }
@@ -783,7 +783,7 @@ namespace DalriRa.App.ViewModels
                 }
                 var ruleKeys = GetRuleDicKey();
                 //杆塔根据规则初始化杆塔高度
-                List<PullDownListEntity> rodHeightSource = LinkingRuleDataUtils.GetSurveyRuleDataByKey(PointTypeEnum.rod.ToString(), ruleKeys, LineModelEnum.ROD_HEIGHT.ToString(), "rodMeta", "GTGD");
+                List<PullDownListEntity> rodHeightSource = LinkingRuleDataUtils.GetSurveyRuleDataByKey(PointTypeConsts.Rod, ruleKeys, LineModelEnum.ROD_HEIGHT.ToString(), "rodMeta", "GTGD");
                 if(InitEditPageMode && RuleSourceIsContainSelectKey(rodHeightSource, pageModel.Rod.RodHeight))
                 {
                     pageModel.Rod.RodHeight = rodHeightSource.FirstOrDefault()?.Key;
@@ -801,7 +801,7 @@ namespace DalriRa.App.ViewModels
         {
             try
             {
-                if (string.IsNullOrEmpty(pageModel.Rod.RodHeight) || pageModel.pointDetailTypeEnum == PointDetailTypeEnum.None)
+                if (string.IsNullOrEmpty(pageModel.Rod.RodHeight) || pageModel.pointDetailTypeEnum == PointDetailTypeEnum.ViewPointMode)
                 {
                     return;
                 }
@@ -813,14 +813,14 @@ namespace DalriRa.App.ViewModels
                 var ruleKeys = GetRuleDicKey();
                 ruleKeys.Add(LineModelEnum.ROD_HEIGHT.ToString(), pageModel.Rod.RodHeight);
                 //根据规则杆塔梢径初始化
-                List<PullDownListEntity> rodTipDiameterSource = LinkingRuleDataUtils.GetSurveyRuleDataByKey(PointTypeEnum.rod.ToString(), ruleKeys, LineModelEnum.ROD_TIP_DIAMETER.ToString(), "rodMeta", "GSJ");
+                List<PullDownListEntity> rodTipDiameterSource = LinkingRuleDataUtils.GetSurveyRuleDataByKey(PointTypeConsts.Rod, ruleKeys, LineModelEnum.ROD_TIP_DIAMETER.ToString(), "rodMeta", "GSJ");
                 if (InitEditPageMode && RuleSourceIsContainSelectKey(rodTipDiameterSource, pageModel.Rod.RodTipDiameter))
                 {
                     pageModel.Rod.RodTipDiameter = rodTipDiameterSource.FirstOrDefault()?.Key;
                 }
                 pageModel.RodTipDiameterPicker = rodTipDiameterSource;
                 //如果没有初始化默认值     
-                string segmentModeDefaultValue = LinkingRuleDataUtils.GetSurveyRuleDefaultValueByKey(PointTypeEnum.rod.ToString(), ruleKeys, LineModelEnum.SEGMENT_MODE.ToString());
+                string segmentModeDefaultValue = LinkingRuleDataUtils.GetSurveyRuleDefaultValueByKey(PointTypeConsts.Rod, ruleKeys, LineModelEnum.SEGMENT_MODE.ToString());
                 if(!string.IsNullOrEmpty(segmentModeDefaultValue) && InitEditPageMode)
                 {                    
                     pageModel.Rod.SegmentMode = segmentModeDefaultValue;                 
@@ -853,7 +853,7 @@ namespace DalriRa.App.ViewModels
         #region 开关设备初始化
         public void InitSwitchgearInfo()
         {            
-            if (string.IsNullOrEmpty(pageModel.Rod.Switchgear) || pageModel.pointDetailTypeEnum == PointDetailTypeEnum.None)
+            if (string.IsNullOrEmpty(pageModel.Rod.Switchgear) || pageModel.pointDetailTypeEnum == PointDetailTypeEnum.ViewPointMode)
             {
                 return;
             }            

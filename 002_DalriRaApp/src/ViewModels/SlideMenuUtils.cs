@@ -206,7 +206,7 @@ namespace DalriRa.App.ViewModels
             //图片
             var rightMenuMapTypeBtn = new Image
             {
-                Source = ImageSource.FromResource(mapTypeImagePath, null),
+                Source = ImageSource.FromResource(mapTypeImagePath),
                 Margin = isSetBtn ? 2 : 5,
                 WidthRequest = width,
                 HeightRequest = 40
@@ -317,7 +317,7 @@ namespace DalriRa.App.ViewModels
             // 箭头按钮
             var operateImage = new Image
             {
-                Source = ImageSource.FromResource(operateImagePath, null),
+                Source = ImageSource.FromResource(operateImagePath),
             };
             contentStackLayout.Children.Add(operateImage);
 

@@ -168,7 +168,7 @@ namespace DalriRa.App.ViewModels
                 // 修改地图相关信息
                 UpdatePinAndPolylineOnMap(loopDetailList, passageDetail);                
                 LastPoint = CurrentPoint;
-                bMapPage.Pop(includeAnimation: true);
+                bMapPage.Pop(true);
             }
             catch (Exception ex)
             {
@@ -300,7 +300,7 @@ namespace DalriRa.App.ViewModels
 
         private void InitPickerDefinedValue(string parentid)
         {
-            if (pageModel.pointDetailTypeEnum == PointDetailTypeEnum.LocationMode)
+            if (pageModel.pointDetailTypeEnum == PointDetailTypeEnum.ViewPointMode)
             {
                 pageModel.ParentValue = pageModel?.ParentPicker?.FirstOrDefault(x => x.Key == pageModel.substation.Parent)?.Value;
             }
@@ -457,7 +457,7 @@ namespace DalriRa.App.ViewModels
                 }
 
                 // 返回地图视图
-                bMapPage.Pop(includeAnimation: true);
+                bMapPage.Pop(true);
 
                 Logger.Logger_Debug($@"分档/射线 打点，开始时间：{DateTime.Now}");
                 CrossModalViewFactory.Current.PushCustomModal("正在绘制...", 160, 100);

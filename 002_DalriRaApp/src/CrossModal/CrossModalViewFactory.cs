@@ -1,7 +1,8 @@
 /*
  * Forwards modal dialog requests to the platform's IModalView, which is looked up once per proxy
  * through DependencyService. When no platform implementation is registered, every call does
- * nothing and CheckDialogShowing returns false.
+ * nothing and CheckDialogShowing returns false. Current is the one proxy the app uses, made on
+ * first use.
  */
 using DalriRa.App.Models;
 using Xamarin.Forms;
@@ -9,11 +10,17 @@ using Xamarin.Forms.Xaml;
 
 namespace DalriRa.App.CrossModal
 {
-    internal class CrossModalViewProxy : IModalView
+    internal class CrossModalViewFactory : IModalView
     {
+        private static CrossModalViewFactory current;
         private IModalView modalService = DependencyService.Get<IModalView>();
 
-        public CrossModalViewProxy() { 
+        public static IModalView Current
+        {
+            get { return current ?? (current = new CrossModalViewFactory()); }
+        }
+
+        public CrossModalViewFactory() { 
         }
         
         public void PopCustomModal()
