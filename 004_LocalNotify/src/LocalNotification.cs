@@ -16,6 +16,8 @@ namespace LocalNotify
         Indeterminate,
         LocalNotifyModel,
         DownNotifyModel,
+        NotificationJson,
+        DownNotificationJson,
     }
 
     /// <summary>

@@ -9,6 +9,7 @@ using Android.Support.V4.App;
 using Android.Content.PM;
 using Android.Net;
 
+[assembly: Xamarin.Forms.Dependency(typeof(LocalNotify.Droid.LocalNotifyAndroid))]
 namespace LocalNotify.Droid
 {
     public class LocalNotifyAndroid : ILocalNoty

@@ -189,8 +189,9 @@ class Store
 
     JToken UpdatePwd(Call c)
     {
-        if (string.IsNullOrEmpty((string)c.Body["password"])) throw new Fail("新密码不能为空");
-        c.User["pwd"] = c.Body["password"];
+        if ((string)c.Body["password"] != (string)c.User["pwd"]) throw new Fail("原密码错误");
+        if (string.IsNullOrEmpty((string)c.Body["newPassword"])) throw new Fail("新密码不能为空");
+        c.User["pwd"] = c.Body["newPassword"];
         c.User["needChangePwd"] = false;
         return new JObject();
     }

@@ -12,6 +12,7 @@ using Android.App;
 
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(DalriRa.App.CrossModal.Droid.ModalViewAndroidImplementation))]
 namespace DalriRa.App.CrossModal.Droid
 {
     public class ModalViewAndroidImplementation : IModalView
@@ -39,12 +40,12 @@ namespace DalriRa.App.CrossModal.Droid
             _dialog.Window.SetBackgroundDrawable(new ColorDrawable(global::Android.Graphics.Color.Transparent));
             _dialog.SetCancelable(false);
 
-            global::Android.Views.View view = LayoutInflater.From(Forms.Context).Inflate(DalriRa.App.Android.Resource.Layout.ModalView, null);
-            LinearLayout layout = view.FindViewById<LinearLayout>(DalriRa.App.Android.Resource.Id.progressbox);
+            global::Android.Views.View view = LayoutInflater.From(Forms.Context).Inflate(Resource.Layout.ModalView, null);
+            LinearLayout layout = view.FindViewById<LinearLayout>(Resource.Id.progressbox);
             layout.LayoutParameters.Width = DpToPx(width);
             layout.LayoutParameters.Height = DpToPx(height);
 
-            TextView txtTips = view.FindViewById<TextView>(DalriRa.App.Android.Resource.Id.message);
+            TextView txtTips = view.FindViewById<TextView>(Resource.Id.message);
             txtTips.Text = tips;
 
             _dialog.SetContentView(view);
@@ -86,8 +87,8 @@ namespace DalriRa.App.CrossModal.Droid
             _dialog.Window.SetBackgroundDrawable(new ColorDrawable(global::Android.Graphics.Color.Transparent));
             _dialog.SetCancelable(true);
 
-            global::Android.Views.View view = LayoutInflater.From(Forms.Context).Inflate(DalriRa.App.Android.Resource.Layout.ModalImageView, null);
-            ImageView imgView = view.FindViewById<ImageView>(DalriRa.App.Android.Resource.Id.img_item);
+            global::Android.Views.View view = LayoutInflater.From(Forms.Context).Inflate(Resource.Layout.ModalImageView, null);
+            ImageView imgView = view.FindViewById<ImageView>(Resource.Id.img_item);
             imgView.Click += (sender, e) =>
             {
                 PopCustomModal();

@@ -5,6 +5,7 @@ using System.IO;
 using DalriRa.App.Utils;
 using DalriRa.App.Log;
 
+[assembly: Xamarin.Forms.Dependency(typeof(DalriRa.App.Log.Droid.LogFileHandlerForAndroid))]
 namespace DalriRa.App.Log.Droid
 {
     public class LogFileHandlerForAndroid : ILogerFileHandler,ILogerHandler
@@ -26,25 +27,25 @@ namespace DalriRa.App.Log.Droid
         public void LoggerMessage(Type classType, String message)
         {
             String content = OrganizeLogContent(classType, message);
-            LogFile(content, LogLevel.Message.ToString());
+            LogFile(content, LogLevel.DEBUG.ToString());
         }
 
         public void LoggerMessageInfo(Type classType, String message)
         {
             String content = OrganizeLogContent(classType, message);
-            LogFile(content, LogLevel.Info.ToString());
+            LogFile(content, LogLevel.INFO.ToString());
         }
 
         public void LoggerMessageWarning(Type classType, String message)
         {
             String content = OrganizeLogContent(classType, message);
-            LogFile(content, LogLevel.Warning.ToString());
+            LogFile(content, LogLevel.WARN.ToString());
         }
 
         public void LoggerMessageException(Type classType, Exception ex)
         {
             String content = OrganizeLogContent(classType, ex);
-            LogFile(content, LogLevel.Error.ToString());
+            LogFile(content, LogLevel.ERROR.ToString());
         }
 
         /// <summary>

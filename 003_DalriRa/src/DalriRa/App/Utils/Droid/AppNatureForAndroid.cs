@@ -12,6 +12,7 @@ using Android.Content.PM;
 using DalriRa.App.Log;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(DalriRa.App.Utils.Droid.AppNatureForAndroid))]
 namespace DalriRa.App.Utils.Droid
 {
     public class AppNatureForAndroid : IAppNature

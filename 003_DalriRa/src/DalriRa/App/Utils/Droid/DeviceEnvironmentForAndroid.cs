@@ -5,6 +5,7 @@ using Android.OS;
 using Android.Graphics;
 using Java.Lang.Ref;
 using System.IO;
+[assembly: Xamarin.Forms.Dependency(typeof(DalriRa.App.Utils.Droid.DeviceEnvironmentForAndroid))]
 namespace DalriRa.App.Utils.Droid
 {
     public class DeviceEnvironmentForAndroid : IDeviceEnvironment

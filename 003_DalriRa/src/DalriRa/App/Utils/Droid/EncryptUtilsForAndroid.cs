@@ -2,6 +2,7 @@ using System;
 using System.Security.Cryptography;
 using System.Text;
 
+[assembly: Xamarin.Forms.Dependency(typeof(DalriRa.App.Utils.Droid.EncryptUtilsForAndroid))]
 namespace DalriRa.App.Utils.Droid
 {
     public class EncryptUtilsForAndroid: IEncryptUtils

@@ -20,7 +20,7 @@ using DalriRa.App.Log;
 using DalriRa.App.Andrioid;
 using DalriRa.App.CommonUtils;
 
-[assembly: Dependency(typeof(MapNavigationForDroid))]
+[assembly: Dependency(typeof(DalriRa.App.Utils.Droid.MapNavigationForDroid))]
 namespace DalriRa.App.Utils.Droid
 {
     /// <summary>

@@ -8,6 +8,7 @@ using System;
 using System.IO;
 using Java.Lang;
 
+[assembly: Xamarin.Forms.Dependency(typeof(DalriRa.App.Utils.Droid.MediaHandleForAndroid))]
 namespace DalriRa.App.Utils.Droid
 {
     public class MediaHandleForAndroid : IMediaHandleProxy

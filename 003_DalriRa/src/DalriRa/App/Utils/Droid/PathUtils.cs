@@ -7,6 +7,8 @@ using DalriRa.App.Models;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
+[assembly: Xamarin.Forms.Dependency(typeof(DalriRa.App.Utils.Droid.FilePathUtilsProxyForAndroid))]
+[assembly: Xamarin.Forms.Dependency(typeof(DalriRa.App.Utils.Droid.SerializeUserDataUtilsForAndroid))]
 namespace DalriRa.App.Utils.Droid
 {
     /// <summary>

@@ -7,7 +7,7 @@ using Android.OS;
 using DalriRa.App.Andrioid;
 using DalriRa.App.CommonUtils;
 
-[assembly: Xamarin.Forms.Dependency(typeof(QuitAppForAndroid))]
+[assembly: Xamarin.Forms.Dependency(typeof(DalriRa.App.Utils.Droid.QuitAppForAndroid))]
 namespace DalriRa.App.Utils.Droid
 {
     /// <summary>

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Android.Content;
 using Android.Content.Res;
 using Android.OS;
+[assembly: Xamarin.Forms.Dependency(typeof(DalriRa.App.Utils.Droid.SharedPreferencesForAndroid))]
 namespace DalriRa.App.Utils.Droid
 {
     public class SharedPreferencesForAndroid : ISharedPreferences

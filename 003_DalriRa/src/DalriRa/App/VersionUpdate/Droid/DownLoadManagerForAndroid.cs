@@ -13,6 +13,7 @@ using Xamarin.Forms.Platform.Android;
 using Net = Java.Net;
 using IO = Java.IO;
 
+[assembly: Xamarin.Forms.Dependency(typeof(DalriRa.App.VersionUpdate.Droid.DownLoadManagerForAndroid))]
 namespace DalriRa.App.VersionUpdate.Droid
 {
     /// <summary>
