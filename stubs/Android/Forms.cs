@@ -4,7 +4,8 @@
  * is the main thread (BeginInvokeOnMainThread runs at once), timers are real, and GetAssemblies holds the app's parts
  * (DalriRa*, LocalNotify*, Xamarin.Forms.CaltadexMap, Plugins next to the entry), so [assembly: Dependency] classes are
  * found. DisplayAlert and DisplayActionSheet wait in StandIn.Alerts / StandIn.ActionSheets for the phone's answer.
- * LoadApplication sets Application.Current, runs its start, and then, as Android's renderers would, sends Appearing and
+ * LoadApplication sets Application.Current; the activity's OnStart runs the app's start (as on Android, after OnCreate), and,
+ * as Android's renderers would, Appearing and
  * Disappearing to the main page, to the pages a NavigationPage pushes and pops, and to modal pages. Renderers draw nothing here.
  */
 using System;
@@ -61,15 +62,22 @@ namespace Xamarin.Forms.Platform.Android
 {
     public class FormsApplicationActivity : global::Android.App.Activity
     {
-        /// <summary>Makes application the current one and starts it; its pages then appear as they are shown.</summary>
+        Application application;
+
+        /// <summary>Makes application the current one; OnStart starts it, and its pages then appear as they are shown.</summary>
         protected void LoadApplication(Application application)
         {
-            Application.Current = application;
-            application.SendStart();
+            Application.Current = this.application = application;
             application.PropertyChanging += (s, e) => { if (e.PropertyName == nameof(Application.MainPage)) application.MainPage?.SendDisappearing(); };
             application.PropertyChanged += (s, e) => { if (e.PropertyName == nameof(Application.MainPage)) Show(application.MainPage); };
             application.ModalPushed += (s, e) => { Top(application, 1).SendDisappearing(); Show(e.Modal); };
             application.ModalPopped += (s, e) => { e.Modal.SendDisappearing(); Top(application, 0).SendAppearing(); };
+        }
+
+        protected override void OnStart()
+        {
+            base.OnStart();
+            application.SendStart();
             Show(application.MainPage);
         }
 

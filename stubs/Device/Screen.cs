@@ -139,7 +139,7 @@ namespace Device
 
         void WalkList(ListView lv, int depth)
         {
-            var items = lv.TemplatedItems;
+            ITemplatedItemsList<Cell> items = lv.TemplatedItems;
             if (lv.IsGroupingEnabled)
             {
                 for (int g = 0; g < items.Count; g++)
