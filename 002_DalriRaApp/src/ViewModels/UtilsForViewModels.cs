@@ -135,6 +135,8 @@ namespace DalriRa.App.ViewModels
                 Device.BeginInvokeOnMainThread(delegate
                 {
                     uppage = Application.Current.MainPage.Navigation.NavigationStack[0];
+                    if (uppage.GetType() == typeof(LoginPage))
+                        return;
                     var loginPage = BeanFactory.Instance().GetBean<LoginPage>(typeof(LoginPage));
                     Application.Current.MainPage.Navigation.InsertPageBefore(loginPage, uppage);
                     Application.Current.MainPage.Navigation.PopAsync();
