@@ -60,6 +60,7 @@ namespace Device
                     var item = Item(w[1]);
                     if (item.MapItem != null) { MapScreen.TapItem(item); break; }
                     if (item.Tap == null) throw new ArgumentException("element " + w[1] + " does not take a tap");
+                    if (item.Element is VisualElement { IsEnabled: false }) break; // a disabled view takes no touch, as on Android
                     item.Tap();
                     break;
                 case "long": Gestures.LongPress(Item(w[1]).Element); break;

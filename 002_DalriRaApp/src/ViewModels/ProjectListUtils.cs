@@ -91,7 +91,7 @@ namespace DalriRa.App.ViewModels
         public static bool SaveSurvey(Dictionary<string, List<CellModelInfoForZone>> surveys, Dictionary<string, List<CellModelInfoForZone>> zones, List<string> zoneIds)
         {
             List<string> ids = zoneIds ?? zones.Keys.ToList();
-            List<SurveyInfo> surveyInfos = ids.Select(id => new SurveyInfo { Id = surveys[id].GetFieldValueByProperty("ID"), ZoneId = id }).ToList();
+            List<SurveyInfo> surveyInfos = ids.Select(id => new SurveyInfo { Id = surveys[id].GetFieldValueByProperty("ID"), Checked = 1, ZoneId = id }).ToList();
             ProjectBLL.GetInstance().InsertSurveyInfoAndDetail(ids.SelectMany(id => surveys[id]).ToList(), surveyInfos);
             return surveyInfos.Count > 0;
         }
