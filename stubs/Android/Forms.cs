@@ -1,7 +1,7 @@
 /*
  * Stands in for Xamarin.Forms.Platform.Android (Forms.Init, FormsApplicationActivity, the renderers 003 derives from,
  * ExportRendererAttribute, ColorExtensions), as 003 calls it. Forms.Init sets Device.PlatformServices: the caller's thread
- * is the main thread (BeginInvokeOnMainThread runs at once), timers are real, and GetAssemblies holds the app's parts
+ * is the main thread (BeginInvokeOnMainThread runs at once, one action at a time), timers are real, and GetAssemblies holds the app's parts
  * (DalriRa*, LocalNotify*, Xamarin.Forms.CaltadexMap, Plugins next to the entry), so [assembly: Dependency] classes are
  * found. DisplayAlert and DisplayActionSheet wait in StandIn.Alerts / StandIn.ActionSheets for the phone's answer.
  * LoadApplication sets Application.Current; the activity's OnStart runs the app's start (as on Android, after OnCreate), and,
@@ -158,7 +158,8 @@ namespace Xamarin.Forms.Platform.Android
         public bool IsInvokeRequired => false;
         public string RuntimePlatform => Device.Android;
         public OSAppTheme RequestedTheme => OSAppTheme.Light;
-        public void BeginInvokeOnMainThread(Action action) => action();
+        static readonly object mainThread = new object();
+        public void BeginInvokeOnMainThread(Action action) { lock (mainThread) action(); }
         public Ticker CreateTicker() => new AndroidTicker();
         public Assembly[] GetAssemblies() => AppDomain.CurrentDomain.GetAssemblies();
         public string GetHash(string input) => GetMD5Hash(input);

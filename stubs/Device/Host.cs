@@ -1,6 +1,6 @@
 // Phone stand-in (stubs/Device): the host's part. Starts MainActivity as Android's launcher would, feeds the device's
 // sensors, camera and notifications, and prints what the Android stand-in shows over the page (toasts, dialogs,
-// alerts, action sheets, notifications).
+// alerts, action sheets, notifications, started activities, opened addresses, the clipboard).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -17,7 +17,8 @@ namespace Device
     public static class Host
     {
         static MainActivity activity;
-        static int toastsSeen;
+        static int toastsSeen, startedSeen, openedSeen;
+        static Android.Content.ClipData clipSeen;
         static readonly HashSet<int> notificationsSeen = new HashSet<int>();
 
         public static bool Ended => activity.IsFinishing;
@@ -97,7 +98,7 @@ namespace Device
             if (v is Android.Views.ViewGroup g) for (int i = 0; i < g.ChildCount; i++) Texts(g.GetChildAt(i), into);
         }
 
-        /// <summary>What the host shows over the page: new toasts, dialogs, alerts, action sheets and new notifications.</summary>
+        /// <summary>What the host shows over the page: new toasts, dialogs, alerts, action sheets, new notifications, new started activities and opened addresses, a new clipboard.</summary>
         public static string State()
         {
             var s = new StringBuilder();
@@ -114,15 +115,21 @@ namespace Device
                 }
             lock (StandIn.Alerts) foreach (var a in StandIn.Alerts) s.AppendLine("(alert) " + a.Title + ": " + a.Message + " [" + a.Accept + "]" + (a.Cancel == null ? "" : " [" + a.Cancel + "]"));
             lock (StandIn.ActionSheets) foreach (var a in StandIn.ActionSheets) s.AppendLine("(choose) " + a.Title + " [" + string.Join("] [", a.Buttons ?? Enumerable.Empty<string>()) + "]" + (a.Cancel == null ? "" : " [" + a.Cancel + "]"));
+            lock (StandIn.StartedActivities) foreach (var i in StandIn.StartedActivities.Skip(startedSeen)) s.AppendLine("(start) " + i.Action + " " + i.Data + " " + i.Type);
+            lock (StandIn.OpenedUris) foreach (var u in StandIn.OpenedUris.Skip(openedSeen)) s.AppendLine("(open) " + u.OriginalString);
+            if (StandIn.Clipboard != clipSeen) s.AppendLine("(clipboard) " + StandIn.Clipboard.Text);
             foreach (var n in StandIn.Notifications.OrderBy(n => n.Key))
                 s.AppendLine((notificationsSeen.Contains(n.Key) ? "(notification " : "(new notification ") + n.Key + ") " + n.Value.Title + ": " + n.Value.Text);
             return s.ToString();
         }
 
-        /// <summary>After a screen is printed: its toasts and notifications are no longer new.</summary>
+        /// <summary>After a screen is printed: its toasts, notifications, started activities, opened addresses and clipboard are no longer new.</summary>
         public static void Seen()
         {
             lock (StandIn.Toasts) toastsSeen = StandIn.Toasts.Count;
+            lock (StandIn.StartedActivities) startedSeen = StandIn.StartedActivities.Count;
+            lock (StandIn.OpenedUris) openedSeen = StandIn.OpenedUris.Count;
+            clipSeen = StandIn.Clipboard;
             foreach (var id in StandIn.Notifications.Keys) notificationsSeen.Add(id);
         }
     }

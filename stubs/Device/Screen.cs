@@ -125,6 +125,9 @@ namespace Device
                 case ListView lv:
                     WalkList(lv, depth);
                     return;
+                case CarouselView cv:
+                    Line("(slide " + (cv.Position + 1) + " of " + cv.ItemsSource?.Cast<object>().Count() + ")", depth);
+                    return;
             }
             if (MapScreen.IsMap(e)) { MapScreen.Walk(e, this, depth); return; }
             if (taps.Count > 0 || gestureTap != null)

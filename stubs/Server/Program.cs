@@ -214,7 +214,7 @@ class Store
         foreach (var group in (JObject)meta["groups"])
         {
             var types = ((JObject)group.Value).Properties();
-            if (group.Key != "surveyMeta" && group.Key != "projectMeta") types = types.Concat(((JObject)meta["shared"]).Properties());
+            if (group.Key != "surveyMeta" && group.Key != "projectMeta") types = types.Concat(((JObject)meta["shared"]).Properties().Where(t => group.Value[t.Name] == null));
             data[group.Key] = new JObject(types.Select(t => new JProperty(t.Name, new JArray(t.Value.Select(e => new JObject
             {
                 ["key"] = e[0], ["formValue"] = e[1], ["parentKey"] = e.ElementAtOrDefault(2), ["parentCode"] = e.ElementAtOrDefault(3),

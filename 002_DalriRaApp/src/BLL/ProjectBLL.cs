@@ -313,7 +313,7 @@ namespace DalriRa.App.BLL
         public void BatchUpdateServeyState(List<string> surveyIds, string surveyState, List<ZoneInfoDetailExt> zoneInfoFinishs)
         {
             //查询附件表(未上传)是否有处理过的surveyId
-            List<AttachmentInfo> attaches = AttachmentInfoDao.Instance.GetByColumnValue("Status", (int)AttachmentStateEnum.WAIT_SUBMIT);
+            List<AttachmentInfo> attaches = AttachmentInfoDao.Instance.GetByColumnValue("Status", (int)AttachmentStateEnum.WAIT_SUBMIT).FindAll(x => surveyIds.Contains(x.SurveyId));
             var surveyIdsLocalAttachment = attaches.Select(x => x.SurveyId).Distinct().ToList();
             List<string> updSurveyIds = new List<string>();
             foreach (var s in surveyIdsLocalAttachment)

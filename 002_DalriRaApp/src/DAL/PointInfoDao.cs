@@ -137,7 +137,7 @@ namespace DalriRa.App.DAL
             if (Get(point.Id) == null)
             {
                 // 、增加养护点的信息到CellModelInfoForPoint表中
-                CellModelInfoForPointDao.Instance().InsertAll(cellModelList);
+                CellModelInfoForPointDao.Instance().InsertAll(cellModelList, true);
             }
             else
             {

@@ -153,14 +153,14 @@ namespace DalriRa.App.FormViews
         }
 
         /// <summary>
-        /// Keeps this page in the object pool first, then acts only when the slides are shown,
-        /// waiting for App.getResourceReady before choosing the online or offline path.
+        /// Keeps this page in the object pool first, then, with the slides or the waiting view shown,
+        /// waits for App.getResourceReady before choosing the online or offline path.
         /// </summary>
         public async Task InitialPage()
         {
             //对象池保留欢迎页面引用，使用完及时移除
             BeanFactory.Instance().AddBean(this.GetType(), this);
-            if (IsShowIntroductionPage())
+            if (IsShowIntroductionPage() || App.isPushPage)
             {
                 //在config.txt配置成功加载以及未启动第一次使用欢迎过程页面后，方可跳过欢迎页面；
                 //初始化页面,app加载。。。

@@ -125,7 +125,7 @@ namespace DalriRa.App.HttpClients
                     }
                     else
                     {
-                        result = logDataType == "操作成功";
+                        result = responseData["message"].ToString() == "操作成功";
                     }
                 }
                 changePasswordDelegate(result, ex);
