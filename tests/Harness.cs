@@ -4,6 +4,10 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
+using Xunit;
+
+// One phone or app at a time: each runs the app's own timing, which a loaded machine would stretch.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace DalriRa.Tests
 {

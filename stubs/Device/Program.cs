@@ -24,6 +24,7 @@ namespace Device
                 if (args[i] == "--server") server = args[i + 1];
                 else if (args[i] == "--storage") storage = args[i + 1];
             }
+            Network.Watch();
             Host.Start(server.TrimEnd('/'), storage);
             Show();
             string line;
@@ -108,16 +109,16 @@ namespace Device
             }
         }
 
-        /// <summary>Waits until the page stops changing (the app's own work settles), then prints it with the host's state.</summary>
+        /// <summary>Waits until no request is in flight and the page stops changing (the app's own work settles), then prints it with the host's state.</summary>
         static void Show()
         {
             string last = null;
             int same = 0;
-            for (int i = 0; i < 100 && same < 3; i++)
+            for (int i = 0; i < 400 && (same < 3 || Network.Busy); i++)
             {
                 Thread.Sleep(150);
                 string now = Render();
-                same = now == last ? same + 1 : 0;
+                same = now == last && !Network.Busy ? same + 1 : 0;
                 last = now;
             }
             Console.WriteLine(last);
