@@ -247,7 +247,7 @@ namespace DalriRa.App.CommonUtils
 
         private static MapCoordType GetMapCoordType(string surveyCoordType)
         {
-            if (surveyCoordType == null || surveyCoordType == MapCoordType.BD09.ToString())
+            if (surveyCoordType == null || surveyCoordType == ((int)MapCoordType.BD09).ToString())
             {
                 return MapCoordType.BD09;
             }
