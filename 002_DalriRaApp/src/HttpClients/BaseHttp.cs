@@ -133,9 +133,9 @@ namespace DalriRa.App.HttpClients
                 responseMessage = await httpClient.PostAsync(url, content);
                 result = await responseMessage.Content.ReadAsStringAsync();
             }
-            catch (Exception)
+            catch (Exception e)
             {
-                throw new Exception("请求发送异常，请稍后再试!");
+                ex = new Exception("请求发送异常，请稍后再试!", e);
             }
         }
 
