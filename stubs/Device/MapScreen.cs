@@ -50,7 +50,10 @@ namespace Device
         public static void Drag(ScreenItem item, double lat, double lng)
         {
             if (!(item.MapItem is Pin pin)) throw new ArgumentException("that element is no pin");
-            ((Map)item.Element).SimulateDrag(pin, new Coordinate(lat, lng));
+            // The app holds the dragged point under a marker at the map's centre: the person pans the map to the new place.
+            var map = (Map)item.Element;
+            map.SimulateDrag(pin, new Coordinate(lat, lng));
+            map.Center = new Coordinate(lat, lng);
         }
     }
 }

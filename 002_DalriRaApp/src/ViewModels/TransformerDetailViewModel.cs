@@ -134,8 +134,13 @@ namespace DalriRa.App.ViewModels
                     return;
                 }
 
-                this.UpdateTransformBindingContext(CurrentPoint);
                 this._transformerBll.SaveSinglePointInfo(CurrentPoint, this.pageModel.transformerDetail);
+                // It stands between its rods, where the map puts it when a zone opens (read from the rods just saved).
+                var position = MapBLL.GetInstance().GetTransCoordinate(CurrentPoint.Id);
+                CurrentPoint.Latitude = position.Latitude;
+                CurrentPoint.Longitude = position.Longitude;
+                this._transformerBll.SaveSinglePointInfo(CurrentPoint, this.pageModel.transformerDetail);
+                this.UpdateTransformBindingContext(CurrentPoint);
                 Dictionary<string, List<string>> dicFiles = new Dictionary<string, List<string>>();
                
                 dicFiles.Add("0", this.pageModel.transformerDetail.PhotoList); //照片
