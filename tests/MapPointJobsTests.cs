@@ -86,6 +86,15 @@ namespace DalriRa.Tests
         }
 
         [Fact]
+        public void J22_ADraggedRodIsSavedWhereTheMapWasPannedTo()
+        {
+            // R1002 dragged (the map pans under it), then 保存
+            string map = Harness.After(Run(out var phone, "drag 5 31.9291 118.8419", "tap 7"), "tap 7");
+            Assert.Contains("line  31.928500,118.841000 -> 31.929100,118.841900", map);
+            Assert.Equal("31.9291,118.8419", Db(phone, "select Latitude || ',' || Longitude from T_PointInfo where Id = 'R1002'"));
+        }
+
+        [Fact]
         public void J23_UndoBringsADeletedRodBackAndRedoTakesItAgain()
         {
             // delete R1003, 撤销, 恢复
