@@ -297,8 +297,17 @@ namespace Android.Media
         public void SetAudioEncoder(AudioEncoder encoder) => AudioEncoder = encoder;
         public void SetOutputFile(string path) => OutputFile = path;
         public void Prepare() { }
-        public void Start() => Recording = true;
-        public void Stop() => Recording = false;
+        DateTime started;
+
+        public void Start() { Recording = true; started = DateTime.Now; }
+
+        /// <summary>There is no microphone: the file holds silence, stamped with when and how long it was recorded.</summary>
+        public void Stop()
+        {
+            Recording = false;
+            if (OutputFile != null) File.WriteAllText(OutputFile, $"silence {started:O} {DateTime.Now - started}");
+        }
+
         public void Reset() => OutputFile = null;
         public void Release() { }
     }
