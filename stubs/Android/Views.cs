@@ -283,7 +283,7 @@ namespace Android.Media
         public static Android.Net.Uri GetDefaultUri(RingtoneType type) => Android.Net.Uri.Parse("content://settings/system/notification_sound");
     }
 
-    /// <summary>Keeps the recorder's settings and whether it records; no sound is captured, so the output file stays as the app made it.</summary>
+    /// <summary>Keeps the recorder's settings and whether it records; no sound is captured (see Stop).</summary>
     public class MediaRecorder : Java.Lang.Object
     {
         public AudioSource AudioSource { get; private set; }
