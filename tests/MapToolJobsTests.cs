@@ -9,8 +9,6 @@ namespace DalriRa.Tests
     /// <summary>J24-J35: the map page's tools on Z1001 (rods R1001 -> R1002 -> R1003, marker M1001), through the phone against the server.</summary>
     public class MapToolJobsTests
     {
-        static readonly string[] Open = Phone.Login.Concat(new[] { "tap 4", "tap 11", "tap 16", "tap 10" }).ToArray();
-
         // a free rod A (connection 无), then rod B hung on A: a second line A -> B beside R1001 -> R1003
         static readonly string[] TwoRods = { "map-long 31.9297 118.8425", "pick 17 杆塔", "tap 18", "tap 23", "tap 28", "tap 19", "tap 18",
             "map-long 31.9301 118.8430", "tap 19", "tap 27", "tap 30", "tap 20", "tap 23" };
@@ -19,7 +17,7 @@ namespace DalriRa.Tests
         {
             using var server = new Server();
             phone = new Phone(server);
-            return phone.Run(Open.Concat(lines).ToArray());
+            return phone.Run(MapJobs.OpenZ1001.Concat(lines).ToArray());
         }
 
         static string Db(Phone phone, string sql)
