@@ -13,23 +13,10 @@ namespace DalriRa.Tests
         static readonly string[] TwoRods = { "map-long 31.9297 118.8425", "pick 17 杆塔", "tap 18", "tap 23", "tap 28", "tap 19", "tap 18",
             "map-long 31.9301 118.8430", "tap 19", "tap 27", "tap 30", "tap 20", "tap 23" };
 
-        static string Run(out Phone phone, params string[] lines)
-        {
-            using var server = new Server();
-            phone = new Phone(server);
-            return phone.Run(MapJobs.OpenZ1001.Concat(lines).ToArray());
-        }
-
-        static string Db(Phone phone, string sql)
-        {
-            using var db = new SQLiteConnection(Path.Combine(phone.Storage, "boowayapp/db/U1001/db.db3"));
-            return string.Join(",", db.QueryScalars<string>(sql));
-        }
-
         [Fact]
         public void J24_ConnectHangsTheOldLineOnTheNewRod()
         {
-            string shown = Run(out _, TwoRods.Concat(new[] { "tap 2", "tap 30", "pin 7", "pin 4", "tap 8" }).ToArray());
+            string shown = MapJobs.Run(out _, TwoRods.Concat(new[] { "tap 2", "tap 30", "pin 7", "pin 4", "tap 8" }).ToArray());
             Assert.Contains("请选择连接终点", Harness.After(shown, "pin 7"));
             var map = Harness.After(shown, "tap 8");
             Assert.Contains("31.930100,118.843000 -> 31.929300,118.842000", map);
@@ -39,33 +26,33 @@ namespace DalriRa.Tests
         [Fact]
         public void J25_LinearCorrectionFitsTheRodsToALineAndRoadCorrectionReportsNone()
         {
-            string shown = Run(out var phone, "map-long 31.9300 118.8420", "pick 17 杆塔", "tap 19", "tap 23",
+            string shown = MapJobs.Run(out var phone, "map-long 31.9300 118.8420", "pick 17 杆塔", "tap 19", "tap 23",
                 "tap 2", "tap 24", "pin 3", "pin 6", "tap 8", "tap 10", "answer 保存", "tap 2", "tap 25", "pin 3", "pin 6", "tap 8");
             Assert.Contains("31.929358,118.841815 rod  #R1003", Harness.After(shown, "answer 保存"));
-            Assert.StartsWith("31.92935", Db(phone, "select Latitude from T_PointInfo where Id='R1003'"));
+            Assert.StartsWith("31.92935", MapJobs.Db(phone, "select Latitude from T_PointInfo where Id='R1003'"));
             Assert.Contains("沿路矫正失败", Harness.After(shown, "tap 8"));
         }
 
         [Fact]
         public void J26_BatchCodesNumberTheRodsAlongTheLine()
         {
-            string shown = Run(out _, "tap 2", "tap 21", "pin 3", "pin 5", "type 20 DS", "type 21 10", "tap 24", "tap 8");
+            string shown = MapJobs.Run(out _, "tap 2", "tap 21", "pin 3", "pin 5", "type 20 DS", "type 21 10", "tap 24", "tap 8");
             Assert.Matches("(?s)DS12 .*R1003.*DS11 .*R1002.*DS10 .*R1001", Harness.After(shown, "tap 8"));
         }
 
         [Fact]
         public void J27_BatchLoopsSetEverySegmentBetweenTheRods()
         {
-            string shown = Run(out var phone, "tap 2", "tap 22", "pin 3", "pin 5", "tap 21", "pick 4 JKLYJ-10/120", "pick 5 利旧", "tap 7");
+            string shown = MapJobs.Run(out var phone, "tap 2", "tap 22", "pin 3", "pin 5", "tap 21", "pick 4 JKLYJ-10/120", "pick 5 利旧", "tap 7");
             Assert.Contains("批量导线设置", Harness.After(shown, "tap 21"));
-            Assert.Equal("JKLYJ-10/120,JKLYJ-10/120", Db(phone, "select FormValue from T_CellModelInfoForSegment where Key='LINE_MODEL' order by MainId"));
-            Assert.Equal("2,2", Db(phone, "select FormValue from T_CellModelInfoForSegment where Key='LINE_STATE' order by MainId"));
+            Assert.Equal("JKLYJ-10/120,JKLYJ-10/120", MapJobs.Db(phone, "select FormValue from T_CellModelInfoForSegment where Key='LINE_MODEL' order by MainId"));
+            Assert.Equal("2,2", MapJobs.Db(phone, "select FormValue from T_CellModelInfoForSegment where Key='LINE_STATE' order by MainId"));
         }
 
         [Fact]
         public void J28_PointListFiltersByTypeAndCentresTheMap()
         {
-            string shown = Run(out _, "tap 8", "tap 4", "tap 10");
+            string shown = MapJobs.Run(out _, "tap 8", "tap 4", "tap 10");
             Assert.Equal(3, Regex.Matches(Harness.After(shown, "tap 4"), @"\[row\] \d 终端杆|\[row\] \d 直线杆").Count);
             Assert.Contains("center 31.928500,118.841000", Harness.After(shown, "tap 10"));
         }
@@ -73,7 +60,7 @@ namespace DalriRa.Tests
         [Fact]
         public void J29_ZoneDetailsSyncFromTheServer()
         {
-            string shown = Run(out _, "tap 9", "tap 2");
+            string shown = MapJobs.Run(out _, "tap 9", "tap 2");
             var page = Harness.After(shown, "tap 2");
             Assert.Contains("== ZoneDetailsPage", page);
             Assert.Contains("江苏省电力公司-南京供电公司-江宁供电公司-东山供电所", page);
@@ -95,7 +82,7 @@ namespace DalriRa.Tests
         [Fact]
         public void J31_AidedNavigationPointIsSavedAndShown()
         {
-            string shown = Run(out _, "tap 2", "tap 26", "type 6 118", "type 7 50", "type 8 30", "type 9 31", "type 10 55", "type 11 45", "tap 12", "pin 8");
+            string shown = MapJobs.Run(out _, "tap 2", "tap 26", "type 6 118", "type 7 50", "type 8 30", "type 9 31", "type 10 55", "type 11 45", "tap 12", "pin 8");
             Assert.Contains("[pin]  31.929167,118.841667 navigationpoint", Harness.After(shown, "tap 12"));
             var view = Harness.After(shown, "pin 8");
             Assert.Contains("118°50′30″", view);
@@ -105,7 +92,7 @@ namespace DalriRa.Tests
         [Fact]
         public void J32_NavigationOpensTheMapAppFromTheOwnLocation()
         {
-            string shown = Run(out _, "gps 31.9250 118.8350", "pin 6", "tap 19", "answer 百度地图");
+            string shown = MapJobs.Run(out _, "gps 31.9250 118.8350", "pin 6", "tap 19", "answer 百度地图");
             Assert.Contains("(choose) 选择导航地图 [百度地图] [高德地图] [取消]", Harness.After(shown, "tap 19"));
             Assert.Matches(@"\(start\) android.intent.action.VIEW http://api.map.baidu.com/direction\?origin=latlng:31.92288\d*,118.84009\d*\|name:我的位置&destination=latlng:31.92340\d*,118.83546",
                 Harness.After(shown, "answer 百度地图"));
@@ -114,7 +101,7 @@ namespace DalriRa.Tests
         [Fact]
         public void J33_MarkersHideShowAndOpen()
         {
-            string shown = Run(out _, "tap 2", "toggle 27", "tap 2", "toggle 26", "pin 7");
+            string shown = MapJobs.Run(out _, "tap 2", "toggle 27", "tap 2", "toggle 26", "pin 7");
             Assert.DoesNotContain("#M1001", Harness.After(shown, "toggle 27"));
             Assert.Contains("marker 变压器预留位 #M1001", Harness.After(shown, "toggle 26"));
             Assert.Contains("待现场确认", Harness.After(shown, "pin 7"));
@@ -123,7 +110,7 @@ namespace DalriRa.Tests
         [Fact]
         public void J34_ZoomOwnLocationAndCompass()
         {
-            string shown = Run(out _, "tap 10", "gps 31.9250 118.8350", "tap 12", "tap 11", "tap 15", "tap 17", "pick 19 罗盘定位", "compass 90");
+            string shown = MapJobs.Run(out _, "tap 10", "gps 31.9250 118.8350", "tap 12", "tap 11", "tap 15", "tap 17", "pick 19 罗盘定位", "compass 90");
             Assert.Contains("zoom 19", Harness.After(shown, "tap 10"));
             Assert.Contains("[pin]  31.928708,118.846646", Harness.After(shown, "tap 12")); // the fix in the zone's BD09
             Assert.Contains("zoom 18", Harness.After(shown, "tap 11"));
@@ -133,10 +120,10 @@ namespace DalriRa.Tests
         [Fact]
         public void J35_ReformAndSyncSurveySwitchesAreStored()
         {
-            string shown = Run(out var phone, "tap 2", "toggle 28", "toggle 31", "answer 确定", "tap 9");
+            string shown = MapJobs.Run(out var phone, "tap 2", "toggle 28", "toggle 31", "answer 确定", "tap 9");
             Assert.Contains("同步勘测", Harness.After(shown, "toggle 28"));
             Assert.Contains("现状中勘测的原有、换装点位将自动同步至新建", Harness.After(shown, "toggle 31"));
-            Assert.Equal("1,1", Db(phone, "select FormValue from T_CellModelInfoForZone where Key in ('REFORM_FLAG','SYNC_FLAG')"));
+            Assert.Equal("1,1", MapJobs.Db(phone, "select FormValue from T_CellModelInfoForZone where Key in ('REFORM_FLAG','SYNC_FLAG')"));
             Assert.DoesNotContain(" rod ", Harness.After(shown, "tap 9"));
         }
     }
