@@ -40,7 +40,7 @@ namespace DalriRa.App.HttpClients {
             else
             {
                 // The outcome is read afterwards from the inherited ex and result fields.
-                await this.SendRequestAndGetResponse(HttpConstant.GET_RULE, model, false, false);
+                await this.SendRequestAndGetResponse(HttpConstant.GET_RULE, model);
 
                 if (this.ex == null)
                 {

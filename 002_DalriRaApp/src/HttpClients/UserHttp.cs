@@ -30,7 +30,7 @@ namespace DalriRa.App.HttpClients
         {
             if (model != null)
             {
-                await this.SendRequestAndGetResponse(HttpConstant.LOGIN, model, false, false);
+                await this.SendRequestAndGetResponse(HttpConstant.LOGIN, model);
 
                 UserDetails userDetails = null;
                 if (ex == null)
@@ -72,7 +72,7 @@ namespace DalriRa.App.HttpClients
         {
             if (model != null)
             {
-                await this.SendRequestAndGetResponse(HttpConstant.LOGOUT, model, false, false);
+                await this.SendRequestAndGetResponse(HttpConstant.LOGOUT, model);
 
                 bool result = true;
                 if (ex == null)
@@ -107,7 +107,7 @@ namespace DalriRa.App.HttpClients
         {
             if (model != null)
             {
-                await this.SendRequestAndGetResponse(HttpConstant.UPDATE_PWD, model, false, false);
+                await this.SendRequestAndGetResponse(HttpConstant.UPDATE_PWD, model);
 
                 bool result = true;
                 if (ex == null)
