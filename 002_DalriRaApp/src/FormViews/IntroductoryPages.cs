@@ -1,6 +1,6 @@
 /*
- * Decides at construction whether to show the welcome slides or a waiting view. When the slides
- * are shown in Auto mode, OnAppearing runs the startup sequence: it waits for resources, then
+ * Decides at construction whether to show the welcome slides or a waiting view. In Auto mode,
+ * with either shown, OnAppearing runs the startup sequence: it waits for resources, then
  * either runs the update check and one-time initialisation online, or, when offline, continues
  * only if no forced update is pending and metadata matches, and otherwise warns and quits.
  * EnterApp_Handle ends the slides, either popping back in Manual mode or starting the app, and
