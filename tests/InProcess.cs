@@ -57,7 +57,12 @@ namespace DalriRa.Tests
             return found;
         }
 
-        public static void Tap(Button b) => ((IButtonController)b).SendClicked();
+        /// <summary>A person's tap: the app ignores a second tap within half a second (ClickUtils), so none comes sooner.</summary>
+        public static void Tap(Button b)
+        {
+            System.Threading.Thread.Sleep(600);
+            ((IButtonController)b).SendClicked();
+        }
 
         /// <summary>A request as the app's view models build one (token, device).</summary>
         public ProjectRequestModel Request(params string[] zoneIds) => new ProjectRequestModel
