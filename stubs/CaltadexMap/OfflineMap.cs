@@ -1,5 +1,6 @@
 // Stands in for the offline map packages of the map library Xamarin.Forms.CaltadexMap (IOfflineMap, found through DependencyService).
-// The city catalogue is offline-cities.json in this folder (embedded). Start downloads a package a fifth per second (there are no
+// The city catalogue is offline-cities.json in this folder (embedded); a municipality stands in it twice under its ID, as a city and as
+// the group of its districts, as OfflineMapPage reads it. Start downloads a package a fifth per second (there are no
 // tiles to fetch), Pause stops it, Remove drops it, Update downloads it afresh; each step raises Downloading. The phone stand-in
 // announces new data for a downloaded package with PublishUpdate, which raises HasUpdate.
 using System;

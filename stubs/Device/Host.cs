@@ -37,7 +37,14 @@ namespace Device
         /// <summary>Runs on the app's main thread (the Android stand-in runs main-thread work inline) and hands back the result.</summary>
         public static T OnMain<T>(Func<T> read) => read();
 
-        public static void Back() => activity.OnBackPressed();
+        /// <summary>Back, as Android gives it: an open dialog takes it first (a cancelable one closes), else the activity.</summary>
+        public static void Back()
+        {
+            Android.App.Dialog open;
+            lock (StandIn.Dialogs) open = StandIn.Dialogs.LastOrDefault(d => d.IsShowing);
+            if (open == null) activity.OnBackPressed();
+            else if (open.Cancelable) open.Cancel();
+        }
 
         /// <summary>Answers the open alert or action sheet by the text of a button, or the open Android dialog.</summary>
         public static void Answer(string button)

@@ -26,7 +26,7 @@ namespace Device
             }
             Network.Watch();
             Host.Start(server.TrimEnd('/'), storage);
-            Show();
+            Show(true);
             string line;
             while ((line = Console.ReadLine()) != null)
             {
@@ -109,21 +109,31 @@ namespace Device
             }
         }
 
-        /// <summary>Waits until no request is in flight and the page stops changing (the app's own work settles), then prints it with the host's state.</summary>
-        static void Show()
+        /// <summary>Waits until no request is in flight and the page stops changing (the app's own work settles), then prints it with the host's state.
+        /// The first screen also waits for the start sequence, which the app runs on the thread pool before its first request.</summary>
+        static void Show(bool start = false)
         {
             string last = null;
             int same = 0;
-            for (int i = 0; i < 400 && (same < 3 || Network.Busy); i++)
+            bool Busy() => Network.Busy || start && PoolBusy();
+            for (int i = 0; i < 400 && (same < 3 || Busy()); i++)
             {
                 Thread.Sleep(150);
                 string now = Render();
-                same = now == last && !Network.Busy ? same + 1 : 0;
+                same = now == last && !Busy() ? same + 1 : 0;
                 last = now;
             }
             Console.WriteLine(last);
             Console.Out.Flush();
             Host.Seen();
+        }
+
+        /// <summary>Work queued on the thread pool or running there.</summary>
+        static bool PoolBusy()
+        {
+            ThreadPool.GetAvailableThreads(out int free, out _);
+            ThreadPool.GetMaxThreads(out int max, out _);
+            return free < max || ThreadPool.PendingWorkItemCount > 0;
         }
 
         static string Render()

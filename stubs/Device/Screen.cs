@@ -65,6 +65,24 @@ namespace Device
         static IEnumerable<TapGestureRecognizer> Taps(Element e) =>
             e is View v ? v.GestureRecognizers.OfType<TapGestureRecognizer>() : Enumerable.Empty<TapGestureRecognizer>();
 
+        /// <summary>What a tap on the element does (its tap gestures), or, for an element without, on the first shown element inside that has them.</summary>
+        static Action FirstTap(Element e)
+        {
+            if (!Shown(e)) return null;
+            var taps = Taps(e).ToList();
+            Action gestureTap = Gestures.TapAction(e);
+            if (taps.Count > 0 || gestureTap != null) return () => { taps.ForEach(t => t.SendTapped((View)e)); gestureTap?.Invoke(); };
+            return ((IElementController)e).LogicalChildren.Select(FirstTap).FirstOrDefault(a => a != null);
+        }
+
+        // Cells that have come on screen: a list raises ItemAppearing once for each, as a screen does when it shows the row.
+        static readonly HashSet<Cell> appeared = new HashSet<Cell>();
+
+        static void Appear(ListView lv, Cell cell)
+        {
+            if (appeared.Add(cell)) lv.SendCellAppearing(cell);
+        }
+
         /// <summary>The texts a person reads inside an element, joined.</summary>
         public static string Texts(Element e)
         {
@@ -148,7 +166,9 @@ namespace Device
                 for (int g = 0; g < items.Count; g++)
                 {
                     var group = items.GetGroup(g);
-                    Line("-- " + CellText(items[g]) + " --", depth);
+                    Cell header = items[g];
+                    Appear(lv, header);
+                    Add(new ScreenItem { Text = "[group] " + CellText(header), Element = header, List = lv, Group = g, Cell = header, Tap = (header as ViewCell)?.View is View v ? FirstTap(v) : null }, depth);
                     for (int i = 0; i < group.Count; i++) Row(lv, g, i, group[i], depth + 1);
                 }
             }
@@ -160,6 +180,7 @@ namespace Device
 
         void Row(ListView lv, int group, int row, Cell cell, int depth)
         {
+            Appear(lv, cell);
             Add(new ScreenItem
             {
                 Text = "[row] " + CellText(cell), Element = cell, List = lv, Group = group, Row = row, Cell = cell,

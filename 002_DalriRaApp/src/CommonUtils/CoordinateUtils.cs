@@ -313,12 +313,12 @@ namespace DalriRa.App.CommonUtils
 
         public static string GetD2Dms(double lng, double lat, string mapType)
         {
-            if (mapType == MapCoordType.GCJ02.ToString())
+            if (mapType == ((int)MapCoordType.GCJ02).ToString())
             {
                 var wgs = Gcj02ConvertToGps84(lat, lng);
                 return CoordinateUtils.D2Dms(wgs.Latitude) + " , " + CoordinateUtils.D2Dms(wgs.Longitude);
             }
-            else if (mapType == MapCoordType.BD09.ToString())
+            else if (mapType == ((int)MapCoordType.BD09).ToString())
             {
                 var gcj02 = new Coordinate(lat, lng);
                 var iCalculate = DependencyService.Get<ICalculateUtils>();

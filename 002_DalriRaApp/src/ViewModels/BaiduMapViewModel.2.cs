@@ -425,6 +425,7 @@ namespace DalriRa.App.ViewModels
         private async void LocationHandle(object param)
         {
             InitialPageClick();
+            isClickedConfirm = false;
             SelectLoactionStyle();
             if (!bMapPage.lazyLocationView.IsValueCreated)
             {
