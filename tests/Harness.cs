@@ -17,9 +17,14 @@ namespace DalriRa.Tests
         readonly Process process;
         public readonly string Url;
 
-        public Server()
+        public Server() : this(null) { }
+
+        /// <summary>A server seeded from that file in place of its own seed.json.</summary>
+        public static Server Seeded(string seed) => new Server(seed);
+
+        Server(string seed)
         {
-            process = Process.Start(Harness.Dotnet(Harness.Built("Server"), "--urls http://127.0.0.1:0"));
+            process = Process.Start(Harness.Dotnet(Harness.Built("Server"), "--urls http://127.0.0.1:0" + (seed == null ? "" : $" --seed \"{seed}\"")));
             string line;
             while ((line = process.StandardOutput.ReadLine()) != null)
             {

@@ -9,7 +9,7 @@ namespace DalriRa.Tests
     public static class MapJobs
     {
         /// <summary>Logs in, downloads Z1001 (获取列表, select it, 确定) and opens it on the map from the project list.</summary>
-        public static readonly string[] OpenZ1001 = Phone.Login.Concat(new[] { "tap 4", "tap 11", "tap 16", "tap 10" }).ToArray();
+        public static readonly string[] OpenZ1001 = Phone.Login.Concat(new[] { "tap 4", "tap 13", "tap 18", "tap 11" }).ToArray();
 
         /// <summary>A fresh phone against a fresh server: Z1001 opened on the map, then the lines.</summary>
         public static string Run(out Phone phone, params string[] lines)
@@ -49,6 +49,16 @@ namespace DalriRa.Tests
             Assert.Contains("[picker] 请选择: 0.4kV  {0.4kV|0.22kV}", Harness.After(shown, "tap 22"));
             Assert.Contains("line  31.929300,118.842000 -> ", Harness.After(shown, "tap 19"));
             Assert.Equal("R1003", MapJobs.Db(phone, "select Parent from T_PointInfo where Type = 'house'"));
+        }
+
+        [Fact]
+        public void J18_ARiverAsksItsWidthAndASecondPlacementOpensItsPage()
+        {
+            // 定位打点 → 原地定位, 地物 → 河流 → 保存; at a second fix 定位打点 (its menu stays open), 杆塔 → its page
+            string shown = MapJobs.Run(out _, "gps 31.9315 118.8370", "tap 15", "tap 17", "pick 19 原地定位", "pick 20 地物", "tap 21", "pick 2 河流", "tap 10",
+                "gps 31.9320 118.8375", "tap 18", "pick 20 原地定位", "pick 21 杆塔", "tap 23");
+            Assert.Contains("[entry] 河流宽度", Harness.After(shown, "pick 2 河流"));
+            Assert.Contains("== RodDetailPage", Harness.After(shown, "tap 23"));
         }
 
         [Fact]

@@ -36,6 +36,7 @@ namespace DalriRa.Tests
             var gcj = MapBLL.GetInstance().InitRangeList(ring, "1")[0][0];
             Assert.InRange(31.80 - gcj.Latitude, 0.005, 0.008);
             Assert.InRange(118.70 - gcj.Longitude, 0.005, 0.008);
+            Assert.Equal("31°55′28.906″ , 118°49′45.747″", CoordinateUtils.GetD2Dms(118.841, 31.9285, "0")); // R1001 of a BD09 zone in WGS84
         }
 
         [Fact]

@@ -168,5 +168,22 @@ namespace DalriRa.Tests
             Xamarin.Forms.Application.Current.MainPage.Navigation.PopAsync(false);
             Xamarin.Forms.Application.Current.MainPage.Navigation.PopAsync(false);
         }
+
+        [Fact]
+        public void J36_AMunicipalityAmongTheHotCitiesDownloadsWithItsDistricts()
+        {
+            var offline = Xamarin.Forms.DependencyService.Get<Xamarin.Forms.CaltadexMap.IOfflineMap>();
+            Xamarin.Forms.Application.Current.MainPage.Navigation.PushAsync(new DalriRa.App.FormViews.OfflineMapPage(), false);
+            Assert.True(InProcess.Until(() => InProcess.Current is DalriRa.App.FormViews.OfflineMapPage));
+            var header = (Xamarin.Forms.View)((Xamarin.Forms.ViewCell)Items[0]).View; // 热门城市
+            ((Xamarin.Forms.TapGestureRecognizer)header.GestureRecognizers[0]).SendTapped(header);
+            int row = List.ItemsSource.Cast<DalriRa.App.Models.OfflineGroup>().First().ToList().FindIndex(c => c.CityId == 131);
+            var status = ((Xamarin.Forms.ViewCell)Items.GetGroup(0)[row]).View.LogicalChildren.OfType<Xamarin.Forms.Label>().ElementAt(1);
+            ((Xamarin.Forms.TapGestureRecognizer)status.GestureRecognizers[0]).SendTapped(status); // 北京市
+            Assert.Contains(offline.Current, c => c.ID == 131);
+            var districts = ((DalriRa.App.ViewModels.OfflineMapViewModel)List.BindingContext).RemoveCityList.Single(g => g.Id == 131);
+            Assert.All(districts, c => Assert.Equal("已下载", c.Status));
+            Xamarin.Forms.Application.Current.MainPage.Navigation.PopAsync(false);
+        }
     }
 }

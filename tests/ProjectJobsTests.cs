@@ -37,11 +37,35 @@ namespace DalriRa.Tests
         }
 
         [Fact]
-        public void J7_DownloadSavesTheZoneWithItsPointsSegmentsAndAttachments()
+        public void J6_TheListLoadsItsNextPageWhenThePageEndAppears()
         {
+            // the seed and five more projects: 7, in pages of 5
+            var seed = JObject.Parse(File.ReadAllText(Path.Combine(Path.GetDirectoryName(Harness.Built("Server")), "seed.json")));
+            var projects = (JArray)seed["projects"];
+            for (int k = 0; k < 5; k++)
+            {
+                var p = projects[0].DeepClone();
+                p["form"]["ID"] = "P300" + k;
+                p["form"]["NAME"] = "测试工程" + k;
+                foreach (var z in p["zones"]) z["form"]["ID"] += "x" + k;
+                projects.Add(p);
+            }
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, seed.ToString());
+            using var many = Server.Seeded(file);
+            string list = Harness.After(new Phone(many).Run(Phone.Login.Concat(new[] { "tap 4" }).ToArray()), "tap 4");
+            Assert.Contains("测试工程0", list);
+            Assert.Contains("测试工程4", list);
+        }
+
+        [Fact]
+        public void J7_DownloadSavesTheZonesWithTheirPointsSegmentsAndAttachments()
+        {
+            // ticks the project P1001: its free zones Z1001 and Z1003
             var phone = new Phone(server);
-            string shown = phone.Run(Phone.Login.Concat(new[] { "tap 4", "tap 11", "tap 16" }).ToArray());
-            Assert.Contains("[row] 东山镇1号台区 待勘察", Harness.After(shown, "tap 16"));
+            string shown = phone.Run(Phone.Login.Concat(new[] { "tap 4", "tap 11", "tap 18" }).ToArray());
+            Assert.Contains("[row] 东山镇1号台区 待勘察", Harness.After(shown, "tap 18"));
+            Assert.Contains("[row] 秣陵街道3号台区 已退回", Harness.After(shown, "tap 18"));
             using var db = new SQLiteConnection(Path.Combine(phone.Storage, "boowayapp/db/U1001/db.db3"));
             Assert.Equal(3, db.ExecuteScalar<int>("select count(*) from T_PointInfo where SurveyId = 'S1001'"));
             Assert.Equal(2, db.ExecuteScalar<int>("select count(*) from T_Segment where SurveyId = 'S1001'"));

@@ -108,10 +108,12 @@ namespace DalriRa.Tests
         {
             using var server = new Server();
             var phone = new Phone(server);
-            // R1001 on the map → 查看 → its picture → 浏览.
-            string shown = Run(phone, "tap 11", "pin 4", "tap 16", "tap 16", "answer 浏览");
+            // R1001 on the map → 查看 → its picture → 浏览; back closes the viewer.
+            string shown = Run(phone, "tap 11", "pin 4", "tap 16", "tap 16", "answer 浏览", "back");
             string file = Path.Combine(phone.Storage, "boowayapp/db/image/8F4341201A23609636243F91F2447E95.jpg");
             Assert.Contains("[image] File: " + file, Harness.After(shown, "answer 浏览"));
+            Assert.Contains("== RodDetailPage", Harness.After(shown, "back"));
+            Assert.DoesNotContain("(dialog)", Harness.After(shown, "back"));
             Assert.Equal(Convert.FromBase64String(Jpeg), File.ReadAllBytes(file));
             Assert.Equal((int)AttachmentStateEnum.FINISH_UPLOAD, Db<int>(phone, "select Status from T_AttachmentInfo where AttachId = ?", "8F4341201A23609636243F91F2447E95"));
         }
