@@ -92,9 +92,9 @@ namespace DalriRa.Tests
         public void J37_ExceptionReportSendsAChosenZoneOfTheDatabase()
         {
             using var server = new Server();
-            string shown = new Phone(server).Run(LoggedIn("tap 4", "tap 11", "tap 16", "tap 1", "long 4", "tap 2", "tap 3", "tap 2", "tap 3"));
+            string shown = new Phone(server).Run(LoggedIn("tap 4", "tap 13", "tap 18", "tap 1", "long 4", "tap 2", "tap 4", "tap 3", "tap 4"));
             Assert.Contains("(toast) 请选择台区！", shown);
-            string after = Harness.After(shown, "tap 3");
+            string after = Harness.After(shown, "tap 4");
             Assert.Contains("(toast) 上报成功", after);
             Assert.Contains("== SettingPage", after);
         }

@@ -33,7 +33,7 @@ namespace DalriRa.Tests
         [Fact]
         public void J17_TheZoneOpensWithItsPinsLinesMarkerRangeAndCircle()
         {
-            string map = Harness.After(MapJobs.Run(out _), "tap 10");
+            string map = Harness.After(MapJobs.Run(out _), "tap 11");
             Assert.Contains("[pin]  31.928900,118.841500 rod  #R1002", map);
             Assert.Contains("[pin]  31.928000,118.843000 marker 变压器预留位 #M1001", map);
             Assert.Contains("line  31.928900,118.841500 -> 31.929300,118.842000", map);

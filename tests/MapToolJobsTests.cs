@@ -71,10 +71,10 @@ namespace DalriRa.Tests
         public void J30_CopySurveyDataToAnotherZone()
         {
             using var server = new Server();
-            string shown = new Phone(server).Run(Phone.Login.Concat(new[] { "tap 4", "tap 7", "tap 11", "tap 16", "tap 11",
-                "tap 2", "tap 25", "tap 3", "tap 2", "tap 3", "answer 确定", "wait 1", "back", "tap 10" }).ToArray());
+            string shown = new Phone(server).Run(Phone.Login.Concat(new[] { "tap 4", "tap 8", "tap 13", "tap 18", "tap 13",
+                "tap 2", "tap 25", "tap 4", "tap 3", "tap 4", "answer 确定", "wait 1", "back", "tap 11" }).ToArray());
             Assert.Contains("请选择目标台区", shown);
-            var map = Harness.After(shown, "tap 10");
+            var map = Harness.After(shown, "tap 11");
             Assert.Contains("永阳镇1号台区", map);
             Assert.Equal(3, Regex.Matches(map, @"\[pin\]  \S+ rod ").Count);
         }

@@ -20,14 +20,14 @@ namespace DalriRa.Tests
         readonly Server server;
         public ProjectJobsTests(Server server) { this.server = server; }
 
-        // On GetProjectListPage (获取列表): [11] Z1001, [13] Z1002 (locked), [15] Z1003, [7] Z2001, [16] 确定.
+        // On GetProjectListPage (获取列表): [11] P1001, [13] Z1001, [15] Z1002 (locked), [17] Z1003, [8] Z2001, [18] 确定.
         string Run(params string[] lines) => new Phone(server).Run(Phone.Login.Concat(lines).ToArray());
 
         [Fact]
         public void J6_ServerListSearchesFiltersAndTheLockedZoneCannotBeChosen()
         {
-            string shown = Run("tap 4", "tap 13", "type 2 东山", "type 2", "tap 3", "tap 8");
-            Assert.Contains("img:Z1002 False 东山镇2号台区 （已锁定）", Harness.After(shown, "tap 13"));
+            string shown = Run("tap 4", "tap 15", "type 2 东山", "type 2", "tap 3", "tap 8");
+            Assert.Contains("img:Z1002 False 东山镇2号台区 （已锁定）", Harness.After(shown, "tap 15"));
             string found = Harness.After(shown, "type 2 东山");
             Assert.Contains("东山镇1号台区", found);
             Assert.DoesNotContain("永阳镇", found);
@@ -93,14 +93,14 @@ namespace DalriRa.Tests
             Assert.Contains("二维码识别失败，请重新扫描！", shown);
             Assert.Contains("是否获取扫码台区工程？", shown);
             string list = Harness.After(shown, "answer 确定");
-            Assert.Contains("-- 扫码工程 --", list);
+            Assert.Contains("[group] 扫码工程", list);
             Assert.Contains("[row] 扫码台区 待勘察", list);
         }
 
         [Fact]
         public void J9_LocalListSearchesAndFilters()
         {
-            string shown = Run("tap 4", "tap 11", "tap 15", "tap 16", "type 6 秣陵", "type 6", "tap 7", "tap 13");
+            string shown = Run("tap 4", "tap 13", "tap 17", "tap 18", "type 6 秣陵", "type 6", "tap 7", "tap 13");
             string found = Harness.After(shown, "type 6 秣陵");
             Assert.Contains("秣陵街道3号台区", found);
             Assert.DoesNotContain("东山镇1号台区", found);
@@ -113,23 +113,23 @@ namespace DalriRa.Tests
         public void J10_ASurveyedZoneTogglesBetweenSurveyingAndFinished()
         {
             // Z2001 (no points) and Z1001 each opened on the map once, which sets them surveying (6).
-            string shown = Run("tap 4", "tap 7", "tap 11", "tap 16", "tap 10", "back", "tap 11", "tap 12", "back", "tap 13", "tap 13");
-            Assert.Contains("(toast) 没有勘察数据，不能修改状态！", Harness.After(shown, "tap 11"));
+            string shown = Run("tap 4", "tap 8", "tap 13", "tap 18", "tap 11", "back", "tap 12", "tap 14", "back", "tap 15", "tap 15");
+            Assert.Contains("(toast) 没有勘察数据，不能修改状态！", Harness.After(shown, "tap 12"));
             Assert.Contains("[row] 东山镇1号台区 勘察完成", shown);
-            Assert.Contains("[row] 东山镇1号台区 勘察中", Harness.After(shown, "tap 13"));
+            Assert.Contains("[row] 东山镇1号台区 勘察中", Harness.After(shown, "tap 15"));
         }
 
         [Fact]
         public void J11_AReturnedZoneShowsWhoReturnedItWhenAndWhy()
         {
-            string shown = Run("tap 4", "tap 15", "tap 16", "tap 11");
-            Assert.Contains("(alert) 退回意见: 王审核\n2024-05-10 15:30:00\n杆塔位置与现场不符", Harness.After(shown, "tap 11"));
+            string shown = Run("tap 4", "tap 17", "tap 18", "tap 12");
+            Assert.Contains("(alert) 退回意见: 王审核\n2024-05-10 15:30:00\n杆塔位置与现场不符", Harness.After(shown, "tap 12"));
         }
 
         [Fact]
         public void J12_DeletingALocalZoneUnlocksItOnTheServer()
         {
-            string shown = Run("tap 4", "tap 11", "tap 16", "tap 2", "tap 8", "tap 2", "answer 确定");
+            string shown = Run("tap 4", "tap 13", "tap 18", "tap 2", "tap 9", "tap 2", "answer 确定");
             Assert.Contains("暂无数据", Harness.After(shown, "answer 确定"));
             Assert.DoesNotContain("东山镇1号台区", Harness.After(shown, "answer 确定"));
             // another device sees Z1001 free again ("2" while this phone held it)

@@ -13,9 +13,9 @@ namespace DalriRa.Tests
     public class SubmitJobsTests
     {
         // Logs in, downloads Z1001 and Z2001 (获取列表, select both, 确定).
-        static readonly string[] Downloaded = Phone.Login.Concat(new[] { "tap 4", "tap 11", "tap 7", "tap 16" }).ToArray();
+        static readonly string[] Downloaded = Phone.Login.Concat(new[] { "tap 4", "tap 13", "tap 8", "tap 18" }).ToArray();
         // Opens Z1001 on the map (state 6), goes back and toggles it finished (state 7), then 提交 and 确定.
-        static readonly string[] Submit = { "tap 1", "tap 12", "tap 5", "tap 8" };
+        static readonly string[] Submit = { "tap 1", "tap 14", "tap 5", "tap 9" };
 
         static string Run(Phone phone, params string[] lines) => phone.Run(Downloaded.Concat(lines).ToArray());
 
@@ -48,9 +48,9 @@ namespace DalriRa.Tests
         public void J13_SubmitSendsTheFinishedZoneAndTheServerListsItSubmitted()
         {
             using var server = new Server();
-            string shown = Run(new Phone(server), new[] { "tap 11" }.Concat(Submit).Concat(new[] { "tap 4" }).ToArray());
+            string shown = Run(new Phone(server), new[] { "tap 13" }.Concat(Submit).Concat(new[] { "tap 4" }).ToArray());
             Assert.Contains("[row] img:Z1001 True 东山镇1号台区 勘察完成", Harness.After(shown, "tap 5"));
-            Assert.Contains("[row] 东山镇1号台区 已提交", Harness.After(shown, "tap 8"));
+            Assert.Contains("[row] 东山镇1号台区 已提交", Harness.After(shown, "tap 9"));
             Assert.Contains("img:Z1001 False 东山镇1号台区 已提交", Harness.After(shown, "tap 4"));
         }
 
@@ -69,9 +69,9 @@ namespace DalriRa.Tests
             var phone = new Phone(server);
             Run(phone);
             Forget(phone, "Z1001");
-            string shown = phone.Run("answer 取消", "tap 11", "tap 1", "tap 12", "tap 5", "tap 8", "tap 8");
+            string shown = phone.Run("answer 取消", "tap 13", "tap 1", "tap 14", "tap 5", "tap 9", "tap 9");
             Assert.Contains("(toast) 台区Z9999不存在或已删除", shown);
-            Assert.Contains("[row] 东山镇1号台区 已删除", Harness.After(shown, "tap 8"));
+            Assert.Contains("[row] 东山镇1号台区 已删除", Harness.After(shown, "tap 9"));
         }
 
         [Fact]
@@ -81,8 +81,8 @@ namespace DalriRa.Tests
             var phone = new Phone(server);
             string photo = Photo();
             // R1002 on the map → 编辑 → the add-photo image → 拍照 → 保存.
-            string shown = Run(phone, new[] { "tap 11", "pin 5", "tap 17", "photo " + photo, "tap 21", "answer 拍照", "tap 24" }.Concat(Submit).ToArray());
-            Assert.Contains("(toast) 附件全部上传成功！", Harness.After(shown, "tap 8"));
+            string shown = Run(phone, new[] { "tap 13", "pin 5", "tap 17", "photo " + photo, "tap 21", "answer 拍照", "tap 24" }.Concat(Submit).ToArray());
+            Assert.Contains("(toast) 附件全部上传成功！", Harness.After(shown, "tap 9"));
             string attachId = Db<string>(phone, "select AttachId from T_AttachmentInfo where PointId = ? and Status = ?", "R1002", (int)AttachmentStateEnum.FINISH_UPLOAD);
             string token = (string)JObject.Parse(File.ReadAllText(Path.Combine(phone.Storage, "Android/data/dalrira.pwkc/shared_prefs/default.json")))["Token"];
             var reply = await new HttpClient().PostAsync(server.Url + "/project/v11/downloadAttach",
@@ -98,8 +98,8 @@ namespace DalriRa.Tests
             var phone = new Phone(server);
             string photo = Photo();
             // A rod placed on Z2001 with a photo, then Z1001 alone is finished and submitted.
-            Run(phone, new[] { "tap 10", "gps 31.93 118.84", "tap 11", "tap 13", "pick 15 原地定位", "pick 16 杆塔", "tap 18", "photo " + photo,
-                "tap 16", "answer 拍照", "tap 19", "tap 1", "tap 12", "tap 1", "tap 13", "tap 5", "tap 8" });
+            Run(phone, new[] { "tap 11", "gps 31.93 118.84", "tap 11", "tap 13", "pick 15 原地定位", "pick 16 杆塔", "tap 18", "photo " + photo,
+                "tap 16", "answer 拍照", "tap 19", "tap 1", "tap 14", "tap 1", "tap 15", "tap 5", "tap 9" });
             Assert.Equal((int)AttachmentStateEnum.WAIT_SUBMIT, Db<int>(phone, "select Status from T_AttachmentInfo where SurveyId = ?", "S2001"));
         }
 
@@ -109,7 +109,7 @@ namespace DalriRa.Tests
             using var server = new Server();
             var phone = new Phone(server);
             // R1001 on the map → 查看 → its picture → 浏览; back closes the viewer.
-            string shown = Run(phone, "tap 11", "pin 4", "tap 16", "tap 16", "answer 浏览", "back");
+            string shown = Run(phone, "tap 13", "pin 4", "tap 16", "tap 16", "answer 浏览", "back");
             string file = Path.Combine(phone.Storage, "boowayapp/db/image/8F4341201A23609636243F91F2447E95.jpg");
             Assert.Contains("[image] File: " + file, Harness.After(shown, "answer 浏览"));
             Assert.Contains("== RodDetailPage", Harness.After(shown, "back"));
