@@ -78,13 +78,22 @@ namespace Device
                     case Button b: if (!string.IsNullOrWhiteSpace(b.Text)) parts.Add("<" + b.Text + ">"); return;
                     case Entry en: parts.Add("'" + en.Text + "'"); return;
                     case Switch sw: parts.Add(sw.IsToggled ? "(on)" : "(off)"); return;
-                    case Image img when !string.IsNullOrEmpty(img.ClassId): parts.Add("img:" + img.ClassId); return;
+                    case CheckBox cb: parts.Add(cb.IsChecked ? "[x]" : "[ ]"); return;
+                    case Image img when ImageText(img) != "": parts.Add("img:" + ImageText(img)); return;
                 }
                 foreach (var c in ((IElementController)x).LogicalChildren) Collect(c);
             }
             Collect(e);
             return string.Join(" ", parts);
         }
+
+        // What an image shows beside its ClassId: a resource by its name, a file by its path.
+        static string ImageText(Image img) => string.Join(" ", new[] { img.ClassId,
+            img.Source is StreamImageSource s ? ResourceName(s.Stream?.Target) : img.Source?.ToString() }.Where(t => !string.IsNullOrEmpty(t)));
+
+        // ImageSource.FromResource keeps the resource's name only in the closures behind its stream.
+        static string ResourceName(object closure) => closure?.GetType().GetFields().Select(f => f.GetValue(closure))
+            .Select(v => v as string ?? ResourceName((v as Delegate)?.Target)).FirstOrDefault(t => t != null);
 
         static string LabelText(Label l) =>
             l.FormattedText != null ? string.Concat(l.FormattedText.Spans.Select(s => s.Text)) : l.Text;
@@ -120,7 +129,11 @@ namespace Device
                     Add(new ScreenItem { Text = "[switch] " + (sw.IsToggled ? "on" : "off") + (string.IsNullOrEmpty(sw.ClassId) ? "" : " #" + sw.ClassId), Element = sw }, depth);
                     return;
                 case CheckBox cb:
-                    Add(new ScreenItem { Text = "[check] " + (cb.IsChecked ? "x" : " "), Element = cb }, depth);
+                    if (cb.InputTransparent) Line("[check] " + (cb.IsChecked ? "x" : " "), depth);
+                    else Add(new ScreenItem { Text = "[check] " + (cb.IsChecked ? "x" : " "), Element = cb }, depth);
+                    return;
+                case Image img when taps.Count == 0 && gestureTap == null:
+                    if (img.Source != null) Line("[image] " + ImageText(img), depth);
                     return;
                 case ListView lv:
                     WalkList(lv, depth);
@@ -132,7 +145,7 @@ namespace Device
             if (MapScreen.IsMap(e)) { MapScreen.Walk(e, this, depth); return; }
             if (taps.Count > 0 || gestureTap != null)
             {
-                string label = e is Image img ? "[image] " + (img.ClassId ?? img.Source?.ToString()) : "[tap] " + Texts(e);
+                string label = e is Image img ? "[image] " + ImageText(img) : "[tap] " + Texts(e);
                 Add(new ScreenItem { Text = label, Element = e, Tap = () => { taps.ForEach(t => t.SendTapped((View)e)); gestureTap?.Invoke(); } }, depth);
                 if (e is Image) return;
                 depth++;
