@@ -152,7 +152,7 @@ namespace DalriRa.Tests
             var header = (Xamarin.Forms.View)((Xamarin.Forms.ViewCell)Items[g]).View;
             ((Xamarin.Forms.TapGestureRecognizer)header.GestureRecognizers[0]).SendTapped(header);
             int row = List.ItemsSource.Cast<DalriRa.App.Models.OfflineGroup>().ElementAt(g).ToList().FindIndex(c => c.CityId == 257);
-            var status = ((Xamarin.Forms.ViewCell)Items.GetGroup(g)[row]).View.LogicalChildren.OfType<Xamarin.Forms.Label>().ElementAt(1);
+            var status = ((Xamarin.Forms.ViewCell)Items.GetGroup(g)[row]).View.LogicalChildren.OfType<Xamarin.Forms.Image>().First();
             ((Xamarin.Forms.TapGestureRecognizer)status.GestureRecognizers[0]).SendTapped(status); // 广州市
             Xamarin.Forms.CaltadexMap.OfflinePackageInfo guangzhou() => offline.Current.FirstOrDefault(c => c.ID == 257);
             Assert.True(InProcess.Until(() => guangzhou() != null));

@@ -6,6 +6,7 @@ using DalriRa.App.Config;
 using DalriRa.App.Constant;
 using DalriRa.App.FormViews;
 using DalriRa.App.Models;
+using DalriRa.App.UIControlViews;
 using DalriRa.App.Utils;
 using DalriRa.App.ViewModels;
 using Xamarin.Forms;
@@ -49,6 +50,30 @@ namespace DalriRa.Tests
         }
 
         [Fact]
+        public void FeatureDetailLabelsItsNameAndHeightAndInViewModeTakesNoPhotoEdits()
+        {
+            MapBaseViewModel.CurrentPoint = new PointInfo { Id = Guid.NewGuid().ToString("N"), SurveyId = "S1001", Type = "feature", Latitude = 31.5, Longitude = 118.75 };
+            var page = new FeatureDetailPage { PointDetailTypeEnum = PointDetailTypeEnum.ViewPointMode };
+            page.SendAppearing();
+            var placeholders = InProcess.All<Entry>(page).Select(e => e.Placeholder).ToList();
+            Assert.Equal(new[] { "地物名称", "地物高度" }, placeholders.Take(2));
+            Assert.False(InProcess.All<ChooseMultiPicture>(page).Single().IsEnabledEdit);
+            Assert.DoesNotContain("addimage", global::Device.Screen.Texts(page.Content));
+        }
+
+        [Fact]
+        public void PointListTickFollowsTheRowsTap()
+        {
+            var page = new PointListPage();
+            var point = new PointListEntity { PointId = "P1", PointCode = "1", IsShowCheckBox = true };
+            page.viewModel.PageModel.PointListEntity.Add(point);
+            var row = ((ViewCell)InProcess.All<ListView>(page)[0].TemplatedItems[0]).View;
+            var tick = InProcess.All<Image>(row)[0];
+            ((TapGestureRecognizer)tick.GestureRecognizers[0]).SendTapped(tick);
+            Assert.StartsWith("img:P1 BrataLix.Images.checked.png 1", global::Device.Screen.Texts(row));
+        }
+
+        [Fact]
         public void UserInfoShowsTheUserAndTellsTheMetadataVersion()
         {
             var page = new UserInfo();
@@ -76,7 +101,8 @@ namespace DalriRa.Tests
             Assert.Equal(new[] { "浙江省", "杭州市", "宁波市" }, groups.Single().Select(c => c.CityName));
             var cell = (ViewCell)list.ItemTemplate.CreateContent();
             cell.BindingContext = groups[0][1];
-            var status = InProcess.All<Label>(cell.View)[1];
+            Assert.Equal("杭州市 img:BrataLix.Images.download.png", global::Device.Screen.Texts(cell.View)); // not yet downloaded: its image to tap
+            var status = InProcess.All<Image>(cell.View)[0];
             ((TapGestureRecognizer)status.GestureRecognizers[0]).SendTapped(status);
             search.Text = "不存在";
             Assert.True(page.FindByName<RelativeLayout>("DataNullView").IsVisible);

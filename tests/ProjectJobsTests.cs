@@ -27,7 +27,7 @@ namespace DalriRa.Tests
         public void J6_ServerListSearchesFiltersAndTheLockedZoneCannotBeChosen()
         {
             string shown = Run("tap 4", "tap 13", "type 2 东山", "type 2", "tap 3", "tap 8");
-            Assert.Contains("img:Z1002 False 东山镇2号台区 （已锁定）", Harness.After(shown, "tap 13"));
+            Assert.Contains("img:Z1002 [ ] 东山镇2号台区 （已锁定）", Harness.After(shown, "tap 13"));
             string found = Harness.After(shown, "type 2 东山");
             Assert.Contains("东山镇1号台区", found);
             Assert.DoesNotContain("永阳镇", found);

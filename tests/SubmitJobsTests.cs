@@ -49,9 +49,9 @@ namespace DalriRa.Tests
         {
             using var server = new Server();
             string shown = Run(new Phone(server), new[] { "tap 11" }.Concat(Submit).Concat(new[] { "tap 4" }).ToArray());
-            Assert.Contains("[row] img:Z1001 True 东山镇1号台区 勘察完成", Harness.After(shown, "tap 5"));
+            Assert.Contains("[row] img:Z1001 [x] 东山镇1号台区 勘察完成", Harness.After(shown, "tap 5"));
             Assert.Contains("[row] 东山镇1号台区 已提交", Harness.After(shown, "tap 8"));
-            Assert.Contains("img:Z1001 False 东山镇1号台区 已提交", Harness.After(shown, "tap 4"));
+            Assert.Contains("img:Z1001 [ ] 东山镇1号台区 已提交", Harness.After(shown, "tap 4"));
         }
 
         [Fact]
