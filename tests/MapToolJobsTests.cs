@@ -152,7 +152,7 @@ namespace DalriRa.Tests
             var header = (Xamarin.Forms.View)((Xamarin.Forms.ViewCell)Items[g]).View;
             ((Xamarin.Forms.TapGestureRecognizer)header.GestureRecognizers[0]).SendTapped(header);
             int row = List.ItemsSource.Cast<DalriRa.App.Models.OfflineGroup>().ElementAt(g).ToList().FindIndex(c => c.CityId == 257);
-            var status = ((Xamarin.Forms.ViewCell)Items.GetGroup(g)[row]).View.LogicalChildren.OfType<Xamarin.Forms.Label>().ElementAt(1);
+            var status = ((Xamarin.Forms.ViewCell)Items.GetGroup(g)[row]).View.LogicalChildren.OfType<Xamarin.Forms.Image>().First();
             ((Xamarin.Forms.TapGestureRecognizer)status.GestureRecognizers[0]).SendTapped(status); // 广州市
             Xamarin.Forms.CaltadexMap.OfflinePackageInfo guangzhou() => offline.Current.FirstOrDefault(c => c.ID == 257);
             Assert.True(InProcess.Until(() => guangzhou() != null));
@@ -178,7 +178,7 @@ namespace DalriRa.Tests
             var header = (Xamarin.Forms.View)((Xamarin.Forms.ViewCell)Items[0]).View; // 热门城市
             ((Xamarin.Forms.TapGestureRecognizer)header.GestureRecognizers[0]).SendTapped(header);
             int row = List.ItemsSource.Cast<DalriRa.App.Models.OfflineGroup>().First().ToList().FindIndex(c => c.CityId == 131);
-            var status = ((Xamarin.Forms.ViewCell)Items.GetGroup(0)[row]).View.LogicalChildren.OfType<Xamarin.Forms.Label>().ElementAt(1);
+            var status = ((Xamarin.Forms.ViewCell)Items.GetGroup(0)[row]).View.LogicalChildren.OfType<Xamarin.Forms.Image>().First();
             ((Xamarin.Forms.TapGestureRecognizer)status.GestureRecognizers[0]).SendTapped(status); // 北京市
             Assert.Contains(offline.Current, c => c.ID == 131);
             var districts = ((DalriRa.App.ViewModels.OfflineMapViewModel)List.BindingContext).RemoveCityList.Single(g => g.Id == 131);
