@@ -65,15 +65,17 @@ namespace Device
         static IEnumerable<TapGestureRecognizer> Taps(Element e) =>
             e is View v ? v.GestureRecognizers.OfType<TapGestureRecognizer>() : Enumerable.Empty<TapGestureRecognizer>();
 
-        /// <summary>What a tap on the element does (its tap gestures), or, for an element without, on the first shown element inside that has them.</summary>
-        static Action FirstTap(Element e)
+        /// <summary>What a tap on the element does (its tap gestures and MR.Gestures tap), or null when it takes none.</summary>
+        static Action TapOf(Element e)
         {
-            if (!Shown(e)) return null;
             var taps = Taps(e).ToList();
             Action gestureTap = Gestures.TapAction(e);
-            if (taps.Count > 0 || gestureTap != null) return () => { taps.ForEach(t => t.SendTapped((View)e)); gestureTap?.Invoke(); };
-            return ((IElementController)e).LogicalChildren.Select(FirstTap).FirstOrDefault(a => a != null);
+            return taps.Count > 0 || gestureTap != null ? () => { taps.ForEach(t => t.SendTapped((View)e)); gestureTap?.Invoke(); } : null;
         }
+
+        /// <summary>What a tap on the element does, or, for an element without, on the first shown element inside that has them.</summary>
+        static Action FirstTap(Element e) =>
+            !Shown(e) ? null : TapOf(e) ?? ((IElementController)e).LogicalChildren.Select(FirstTap).FirstOrDefault(a => a != null);
 
         // Cells that have come on screen: a list raises ItemAppearing once for each, as a screen does when it shows the row.
         static readonly HashSet<Cell> appeared = new HashSet<Cell>();
@@ -119,16 +121,15 @@ namespace Device
         void Walk(Element e, int depth)
         {
             if (e == null || !Shown(e)) return;
-            var taps = Taps(e).ToList();
-            Action gestureTap = Gestures.TapAction(e);
+            Action tap = TapOf(e), gestureTap = Gestures.TapAction(e);
             switch (e)
             {
                 case Button b:
                     Add(new ScreenItem { Text = "[button] " + b.Text + (string.IsNullOrEmpty(b.ClassId) ? "" : " #" + b.ClassId), Element = b, Tap = () => { b.SendClicked(); gestureTap?.Invoke(); } }, depth);
                     return;
                 case Label l:
-                    if (taps.Count > 0 || gestureTap != null)
-                        Add(new ScreenItem { Text = "[tap] " + LabelText(l), Element = l, Tap = () => { taps.ForEach(t => t.SendTapped(l)); gestureTap?.Invoke(); } }, depth);
+                    if (tap != null)
+                        Add(new ScreenItem { Text = "[tap] " + LabelText(l), Element = l, Tap = tap }, depth);
                     else if (!string.IsNullOrWhiteSpace(LabelText(l))) Line(LabelText(l).Trim(), depth);
                     return;
                 case SearchBar sb:
@@ -147,10 +148,11 @@ namespace Device
                     Add(new ScreenItem { Text = "[switch] " + (sw.IsToggled ? "on" : "off") + (string.IsNullOrEmpty(sw.ClassId) ? "" : " #" + sw.ClassId), Element = sw }, depth);
                     return;
                 case CheckBox cb:
-                    if (cb.InputTransparent) Line("[check] " + (cb.IsChecked ? "x" : " "), depth);
-                    else Add(new ScreenItem { Text = "[check] " + (cb.IsChecked ? "x" : " "), Element = cb }, depth);
+                    string check = "[check] " + (cb.IsChecked ? "x" : " ");
+                    if (cb.InputTransparent) Line(check, depth);
+                    else Add(new ScreenItem { Text = check, Element = cb }, depth);
                     return;
-                case Image img when taps.Count == 0 && gestureTap == null:
+                case Image img when tap == null:
                     if (img.Source != null) Line("[image] " + ImageText(img), depth);
                     return;
                 case ListView lv:
@@ -161,10 +163,10 @@ namespace Device
                     return;
             }
             if (MapScreen.IsMap(e)) { MapScreen.Walk(e, this, depth); return; }
-            if (taps.Count > 0 || gestureTap != null)
+            if (tap != null)
             {
                 string label = e is Image img ? "[image] " + ImageText(img) : "[tap] " + Texts(e);
-                Add(new ScreenItem { Text = label, Element = e, Tap = () => { taps.ForEach(t => t.SendTapped((View)e)); gestureTap?.Invoke(); } }, depth);
+                Add(new ScreenItem { Text = label, Element = e, Tap = tap }, depth);
                 if (e is Image) return;
                 depth++;
             }
@@ -207,7 +209,7 @@ namespace Device
         void WalkInRow(Element e, int depth)
         {
             if (!Shown(e)) return;
-            if (e is Button || e is Entry || e is Switch || e is Picker || Taps(e).Any() || Gestures.TapAction(e) != null) { Walk(e, depth); return; }
+            if (e is Button || e is Entry || e is Switch || e is Picker || TapOf(e) != null) { Walk(e, depth); return; }
             foreach (var child in ((IElementController)e).LogicalChildren) WalkInRow(child, depth);
         }
 
