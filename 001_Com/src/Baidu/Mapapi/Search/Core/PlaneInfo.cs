@@ -123,6 +123,24 @@ namespace Com.Baidu.Mapapi.Search.Core
         static IntPtr id_setAirlines_Ljava_lang_String_;
         public virtual unsafe string Airlines
         {
+            [Register("setAirlines", "(Ljava/lang/String;)V", "GetSetAirlines_Ljava_lang_String_Handler")]
+            set
+            {
+                if (id_setAirlines_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setAirlines_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setAirlines", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString(value);
+                try
+                {
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setAirlines_Ljava_lang_String_, new JValue(native_value));
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setAirlines", "(Ljava/lang/String;)V"), new JValue(native_value));
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_value);
+                }
+            }
             [Register("getAirlines", "()Ljava/lang/String;", "GetGetAirlinesHandler")]
             get
             {
@@ -178,6 +196,24 @@ namespace Com.Baidu.Mapapi.Search.Core
         static IntPtr id_setBooking_Ljava_lang_String_;
         public virtual unsafe string Booking
         {
+            [Register("setBooking", "(Ljava/lang/String;)V", "GetSetBooking_Ljava_lang_String_Handler")]
+            set
+            {
+                if (id_setBooking_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setBooking_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setBooking", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString(value);
+                try
+                {
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setBooking_Ljava_lang_String_, new JValue(native_value));
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setBooking", "(Ljava/lang/String;)V"), new JValue(native_value));
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_value);
+                }
+            }
             [Register("getBooking", "()Ljava/lang/String;", "GetGetBookingHandler")]
             get
             {
@@ -232,6 +268,16 @@ namespace Com.Baidu.Mapapi.Search.Core
         static IntPtr id_setDiscount_D;
         public virtual unsafe double Discount
         {
+            [Register("setDiscount", "(D)V", "GetSetDiscount_DHandler")]
+            set
+            {
+                if (id_setDiscount_D == IntPtr.Zero)
+                    id_setDiscount_D = JNIEnv.GetMethodID(class_ref, "setDiscount", "(D)V");
+                if (GetType() == ThresholdType)
+                    JNIEnv.CallVoidMethod(Handle, id_setDiscount_D, new JValue(value));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setDiscount", "(D)V"), new JValue(value));
+            }
             [Register("getDiscount", "()D", "GetGetDiscountHandler")]
             get
             {
@@ -286,6 +332,16 @@ namespace Com.Baidu.Mapapi.Search.Core
         static IntPtr id_setPrice_D;
         public virtual unsafe double Price
         {
+            [Register("setPrice", "(D)V", "GetSetPrice_DHandler")]
+            set
+            {
+                if (id_setPrice_D == IntPtr.Zero)
+                    id_setPrice_D = JNIEnv.GetMethodID(class_ref, "setPrice", "(D)V");
+                if (GetType() == ThresholdType)
+                    JNIEnv.CallVoidMethod(Handle, id_setPrice_D, new JValue(value));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setPrice", "(D)V"), new JValue(value));
+            }
             [Register("getPrice", "()D", "GetGetPriceHandler")]
             get
             {
