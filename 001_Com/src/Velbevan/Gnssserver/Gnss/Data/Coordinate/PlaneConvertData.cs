@@ -67,6 +67,21 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Coordinate {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setDr", "(D)V", "GetSetDr_DHandler")]
+			set {
+				if (id_setDr_D == IntPtr.Zero)
+					id_setDr_D = JNIEnv.GetMethodID (class_ref, "setDr", "(D)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setDr_D, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDr", "(D)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getDxX;
@@ -83,6 +98,21 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Coordinate {
 						return JNIEnv.CallDoubleMethod  (Handle, id_getDxX);
 					else
 						return JNIEnv.CallNonvirtualDoubleMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDxX", "()D"));
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setDxX", "(D)V", "GetSetDxX_DHandler")]
+			set {
+				if (id_setDxX_D == IntPtr.Zero)
+					id_setDxX_D = JNIEnv.GetMethodID (class_ref, "setDxX", "(D)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setDxX_D, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDxX", "(D)V"), __args);
 				} finally {
 				}
 			}
@@ -105,6 +135,21 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Coordinate {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setDyY", "(D)V", "GetSetDyY_DHandler")]
+			set {
+				if (id_setDyY_D == IntPtr.Zero)
+					id_setDyY_D = JNIEnv.GetMethodID (class_ref, "setDyY", "(D)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setDyY_D, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDyY", "(D)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getRatio;
@@ -121,6 +166,21 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Coordinate {
 						return JNIEnv.CallDoubleMethod  (Handle, id_getRatio);
 					else
 						return JNIEnv.CallNonvirtualDoubleMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRatio", "()D"));
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setRatio", "(D)V", "GetSetRatio_DHandler")]
+			set {
+				if (id_setRatio_D == IntPtr.Zero)
+					id_setRatio_D = JNIEnv.GetMethodID (class_ref, "setRatio", "(D)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setRatio_D, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRatio", "(D)V"), __args);
 				} finally {
 				}
 			}
@@ -143,6 +203,21 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Coordinate {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setTransModel", "(S)V", "GetSetTransModel_SHandler")]
+			set {
+				if (id_setTransModel_S == IntPtr.Zero)
+					id_setTransModel_S = JNIEnv.GetMethodID (class_ref, "setTransModel", "(S)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setTransModel_S, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTransModel", "(S)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getX0;
@@ -162,6 +237,21 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Coordinate {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setX0", "(D)V", "GetSetX0_DHandler")]
+			set {
+				if (id_setX0_D == IntPtr.Zero)
+					id_setX0_D = JNIEnv.GetMethodID (class_ref, "setX0", "(D)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setX0_D, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setX0", "(D)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getY0;
@@ -178,6 +268,21 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Coordinate {
 						return JNIEnv.CallDoubleMethod  (Handle, id_getY0);
 					else
 						return JNIEnv.CallNonvirtualDoubleMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getY0", "()D"));
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setY0", "(D)V", "GetSetY0_DHandler")]
+			set {
+				if (id_setY0_D == IntPtr.Zero)
+					id_setY0_D = JNIEnv.GetMethodID (class_ref, "setY0", "(D)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setY0_D, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setY0", "(D)V"), __args);
 				} finally {
 				}
 			}
