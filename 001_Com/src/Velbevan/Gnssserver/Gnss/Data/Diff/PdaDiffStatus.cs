@@ -104,6 +104,20 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Diff
 				} finally {
 				}
 			}
+			[Register ("setEnumDiffSourceType", "(Lcom/velbevan/gnssserver/gnss/data/diff/EnumDiffSourceType;)V", "GetSetEnumDiffSourceType_Lcom_velbevan_gnssserver_gnss_data_diff_EnumDiffSourceType_Handler")]
+			set {
+				if (id_setEnumDiffSourceType_Lcom_velbevan_gnssserver_gnss_data_diff_EnumDiffSourceType_ == IntPtr.Zero)
+					id_setEnumDiffSourceType_Lcom_velbevan_gnssserver_gnss_data_diff_EnumDiffSourceType_ = JNIEnv.GetMethodID (class_ref, "setEnumDiffSourceType", "(Lcom/velbevan/gnssserver/gnss/data/diff/EnumDiffSourceType;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setEnumDiffSourceType_Lcom_velbevan_gnssserver_gnss_data_diff_EnumDiffSourceType_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEnumDiffSourceType", "(Lcom/velbevan/gnssserver/gnss/data/diff/EnumDiffSourceType;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_setEnumPdaDiffStatue_Lcom_velbevan_gnssserver_gnss_data_diff_EnumPdaDiffStatus_;
@@ -123,6 +137,20 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Diff
 						return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Diff.EnumPdaDiffStatus> (JNIEnv.CallObjectMethod  (Handle, id_getEnumPdaDiffStatue), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Diff.EnumPdaDiffStatus> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEnumPdaDiffStatue", "()Lcom/velbevan/gnssserver/gnss/data/diff/EnumPdaDiffStatus;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[Register ("setEnumPdaDiffStatue", "(Lcom/velbevan/gnssserver/gnss/data/diff/EnumPdaDiffStatus;)V", "GetSetEnumPdaDiffStatue_Lcom_velbevan_gnssserver_gnss_data_diff_EnumPdaDiffStatus_Handler")]
+			set {
+				if (id_setEnumPdaDiffStatue_Lcom_velbevan_gnssserver_gnss_data_diff_EnumPdaDiffStatus_ == IntPtr.Zero)
+					id_setEnumPdaDiffStatue_Lcom_velbevan_gnssserver_gnss_data_diff_EnumPdaDiffStatus_ = JNIEnv.GetMethodID (class_ref, "setEnumPdaDiffStatue", "(Lcom/velbevan/gnssserver/gnss/data/diff/EnumPdaDiffStatus;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setEnumPdaDiffStatue_Lcom_velbevan_gnssserver_gnss_data_diff_EnumPdaDiffStatus_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEnumPdaDiffStatue", "(Lcom/velbevan/gnssserver/gnss/data/diff/EnumPdaDiffStatus;)V"), __args);
 				} finally {
 				}
 			}
