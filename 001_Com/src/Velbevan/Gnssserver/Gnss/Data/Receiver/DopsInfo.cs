@@ -110,6 +110,22 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='DopsInfo']/method[@name='setGdop' and count(parameter)=1 and parameter[1][@type='double']]"
+			[Register ("setGdop", "(D)V", "GetSetGdop_DHandler")]
+			set {
+				if (id_setGdop_D == IntPtr.Zero)
+					id_setGdop_D = JNIEnv.GetMethodID (class_ref, "setGdop", "(D)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setGdop_D, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGdop", "(D)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getHdop;
@@ -158,6 +174,22 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver {
 						return JNIEnv.CallDoubleMethod (Handle, id_getHdop);
 					else
 						return JNIEnv.CallNonvirtualDoubleMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getHdop", "()D"));
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='DopsInfo']/method[@name='setHdop' and count(parameter)=1 and parameter[1][@type='double']]"
+			[Register ("setHdop", "(D)V", "GetSetHdop_DHandler")]
+			set {
+				if (id_setHdop_D == IntPtr.Zero)
+					id_setHdop_D = JNIEnv.GetMethodID (class_ref, "setHdop", "(D)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setHdop_D, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHdop", "(D)V"), __args);
 				} finally {
 				}
 			}
@@ -212,6 +244,22 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='DopsInfo']/method[@name='setPdop' and count(parameter)=1 and parameter[1][@type='double']]"
+			[Register ("setPdop", "(D)V", "GetSetPdop_DHandler")]
+			set {
+				if (id_setPdop_D == IntPtr.Zero)
+					id_setPdop_D = JNIEnv.GetMethodID (class_ref, "setPdop", "(D)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setPdop_D, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPdop", "(D)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getTdop;
@@ -263,6 +311,22 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='DopsInfo']/method[@name='setTdop' and count(parameter)=1 and parameter[1][@type='double']]"
+			[Register ("setTdop", "(D)V", "GetSetTdop_DHandler")]
+			set {
+				if (id_setTdop_D == IntPtr.Zero)
+					id_setTdop_D = JNIEnv.GetMethodID (class_ref, "setTdop", "(D)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setTdop_D, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTdop", "(D)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getVdop;
@@ -311,6 +375,22 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver {
 						return JNIEnv.CallDoubleMethod (Handle, id_getVdop);
 					else
 						return JNIEnv.CallNonvirtualDoubleMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getVdop", "()D"));
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='DopsInfo']/method[@name='setVdop' and count(parameter)=1 and parameter[1][@type='double']]"
+			[Register ("setVdop", "(D)V", "GetSetVdop_DHandler")]
+			set {
+				if (id_setVdop_D == IntPtr.Zero)
+					id_setVdop_D = JNIEnv.GetMethodID (class_ref, "setVdop", "(D)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setVdop_D, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setVdop", "(D)V"), __args);
 				} finally {
 				}
 			}
