@@ -140,6 +140,23 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
                 } finally {
                 }
             }
+            // Metadata.xml XPath method reference: path="/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EbubbleDipAngle']/method[@name='setAzimuthAngle' and count(parameter)=1 and parameter[1][@type='int']]"
+            [Register("setAzimuthAngle", "(I)V", "GetSetAzimuthAngle_IHandler")]
+            set
+            {
+                if (id_setAzimuthAngle_I == IntPtr.Zero)
+                    id_setAzimuthAngle_I = JNIEnv.GetMethodID(class_ref, "setAzimuthAngle", "(I)V");
+                try {
+                    JValue* __args = stackalloc JValue [1];
+                    __args [0] = new JValue (value);
+
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod  (Handle, id_setAzimuthAngle_I, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAzimuthAngle", "(I)V"), __args);
+                } finally {
+                }
+            }
         }
 
         static Delegate cb_getMagDis;
@@ -192,6 +209,23 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
                         return JNIEnv.CallDoubleMethod  (Handle, id_getMagDis);
                     else
                         return JNIEnv.CallNonvirtualDoubleMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMagDis", "()D"));
+                } finally {
+                }
+            }
+            // Metadata.xml XPath method reference: path="/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EbubbleDipAngle']/method[@name='setMagDis' and count(parameter)=1 and parameter[1][@type='double']]"
+            [Register("setMagDis", "(D)V", "GetSetMagDis_DHandler")]
+            set
+            {
+                if (id_setMagDis_D == IntPtr.Zero)
+                    id_setMagDis_D = JNIEnv.GetMethodID(class_ref, "setMagDis", "(D)V");
+                try {
+                    JValue* __args = stackalloc JValue [1];
+                    __args [0] = new JValue (value);
+
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod  (Handle, id_setMagDis_D, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMagDis", "(D)V"), __args);
                 } finally {
                 }
             }
@@ -250,6 +284,23 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
                 } finally {
                 }
             }
+            // Metadata.xml XPath method reference: path="/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EbubbleDipAngle']/method[@name='setMagVar' and count(parameter)=1 and parameter[1][@type='double']]"
+            [Register("setMagVar", "(D)V", "GetSetMagVar_DHandler")]
+            set
+            {
+                if (id_setMagVar_D == IntPtr.Zero)
+                    id_setMagVar_D = JNIEnv.GetMethodID(class_ref, "setMagVar", "(D)V");
+                try {
+                    JValue* __args = stackalloc JValue [1];
+                    __args [0] = new JValue (value);
+
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod  (Handle, id_setMagVar_D, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMagVar", "(D)V"), __args);
+                } finally {
+                }
+            }
         }
 
         static Delegate cb_getPitchAngle;
@@ -305,6 +356,23 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
                 } finally {
                 }
             }
+            // Metadata.xml XPath method reference: path="/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EbubbleDipAngle']/method[@name='setPitchAngle' and count(parameter)=1 and parameter[1][@type='int']]"
+            [Register("setPitchAngle", "(I)V", "GetSetPitchAngle_IHandler")]
+            set
+            {
+                if (id_setPitchAngle_I == IntPtr.Zero)
+                    id_setPitchAngle_I = JNIEnv.GetMethodID(class_ref, "setPitchAngle", "(I)V");
+                try {
+                    JValue* __args = stackalloc JValue [1];
+                    __args [0] = new JValue (value);
+
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod  (Handle, id_setPitchAngle_I, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPitchAngle", "(I)V"), __args);
+                } finally {
+                }
+            }
         }
 
         static Delegate cb_getRollAngle;
@@ -357,6 +425,23 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
                         return JNIEnv.CallIntMethod  (Handle, id_getRollAngle);
                     else
                         return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRollAngle", "()I"));
+                } finally {
+                }
+            }
+            // Metadata.xml XPath method reference: path="/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='EbubbleDipAngle']/method[@name='setRollAngle' and count(parameter)=1 and parameter[1][@type='int']]"
+            [Register("setRollAngle", "(I)V", "GetSetRollAngle_IHandler")]
+            set
+            {
+                if (id_setRollAngle_I == IntPtr.Zero)
+                    id_setRollAngle_I = JNIEnv.GetMethodID(class_ref, "setRollAngle", "(I)V");
+                try {
+                    JValue* __args = stackalloc JValue [1];
+                    __args [0] = new JValue (value);
+
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod  (Handle, id_setRollAngle_I, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRollAngle", "(I)V"), __args);
                 } finally {
                 }
             }
