@@ -121,9 +121,12 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
 				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/velbevan/gnssserver/gnss/data/receiver/EnumNetworkProtocol;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumNetworkProtocol __ret = global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumNetworkProtocol> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumNetworkProtocol __ret = global::Java.Lang.Object.GetObject<global::Com.Velbevan.Gnssserver.Gnss.Data.Receiver.EnumNetworkProtocol> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static IntPtr id_values;
