@@ -115,6 +115,21 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
                 } finally {
                 }
             }
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='SatellitePrecision']/method[@name='setHpre' and count(parameter)=1 and parameter[1][@type='double']]"
+            [Register ("setHpre", "(D)V", "GetSetHpre_DHandler")]
+            set {
+                if (id_setHpre_D == IntPtr.Zero)
+                    id_setHpre_D = JNIEnv.GetMethodID (class_ref, "setHpre", "(D)V");
+                try {
+                    JValue* __args = stackalloc JValue [1];
+                    __args [0] = new JValue (value);
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod  (Handle, id_setHpre_D, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHpre", "(D)V"), __args);
+                } finally {
+                }
+            }
         }
 
         static Delegate cb_getRms;
@@ -161,6 +176,21 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
                         return JNIEnv.CallDoubleMethod  (Handle, id_getRms);
                     else
                         return JNIEnv.CallNonvirtualDoubleMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRms", "()D"));
+                } finally {
+                }
+            }
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='SatellitePrecision']/method[@name='setRms' and count(parameter)=1 and parameter[1][@type='double']]"
+            [Register ("setRms", "(D)V", "GetSetRms_DHandler")]
+            set {
+                if (id_setRms_D == IntPtr.Zero)
+                    id_setRms_D = JNIEnv.GetMethodID (class_ref, "setRms", "(D)V");
+                try {
+                    JValue* __args = stackalloc JValue [1];
+                    __args [0] = new JValue (value);
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod  (Handle, id_setRms_D, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRms", "(D)V"), __args);
                 } finally {
                 }
             }
@@ -216,6 +246,21 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
                 } finally {
                 }
             }
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='SatellitePrecision']/method[@name='setVpre' and count(parameter)=1 and parameter[1][@type='double']]"
+            [Register ("setVpre", "(D)V", "GetSetVpre_DHandler")]
+            set {
+                if (id_setVpre_D == IntPtr.Zero)
+                    id_setVpre_D = JNIEnv.GetMethodID (class_ref, "setVpre", "(D)V");
+                try {
+                    JValue* __args = stackalloc JValue [1];
+                    __args [0] = new JValue (value);
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod  (Handle, id_setVpre_D, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setVpre", "(D)V"), __args);
+                } finally {
+                }
+            }
             
         }
 
@@ -268,6 +313,21 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
                 } finally {
                 }
             }
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='SatellitePrecision']/method[@name='setXpre' and count(parameter)=1 and parameter[1][@type='double']]"
+            [Register ("setXpre", "(D)V", "GetSetXpre_DHandler")]
+            set {
+                if (id_setXpre_D == IntPtr.Zero)
+                    id_setXpre_D = JNIEnv.GetMethodID (class_ref, "setXpre", "(D)V");
+                try {
+                    JValue* __args = stackalloc JValue [1];
+                    __args [0] = new JValue (value);
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod  (Handle, id_setXpre_D, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setXpre", "(D)V"), __args);
+                } finally {
+                }
+            }
             
         }
 
@@ -317,6 +377,21 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
                         return JNIEnv.CallDoubleMethod  (Handle, id_getYpre);
                     else
                         return JNIEnv.CallNonvirtualDoubleMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getYpre", "()D"));
+                } finally {
+                }
+            }
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='SatellitePrecision']/method[@name='setYpre' and count(parameter)=1 and parameter[1][@type='double']]"
+            [Register ("setYpre", "(D)V", "GetSetYpre_DHandler")]
+            set {
+                if (id_setYpre_D == IntPtr.Zero)
+                    id_setYpre_D = JNIEnv.GetMethodID (class_ref, "setYpre", "(D)V");
+                try {
+                    JValue* __args = stackalloc JValue [1];
+                    __args [0] = new JValue (value);
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod  (Handle, id_setYpre_D, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setYpre", "(D)V"), __args);
                 } finally {
                 }
             }
