@@ -116,6 +116,22 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
                 } finally {
                 }
             }
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.velbevan.gnssserver.gnss.data.receiver']/class[@name='Sensitivity']/method[@name='setEnumSensitivity' and count(parameter)=1 and parameter[1][@type='com.velbevan.gnssserver.gnss.data.receiver.EnumSensitivity']]"
+            [Register ("setEnumSensitivity", "(Lcom/velbevan/gnssserver/gnss/data/receiver/EnumSensitivity;)V", "GetSetEnumSensitivity_Lcom_velbevan_gnssserver_gnss_data_receiver_EnumSensitivity_Handler")]
+            set {
+                if (id_setEnumSensitivity_Lcom_velbevan_gnssserver_gnss_data_receiver_EnumSensitivity_ == IntPtr.Zero)
+                    id_setEnumSensitivity_Lcom_velbevan_gnssserver_gnss_data_receiver_EnumSensitivity_ = JNIEnv.GetMethodID (class_ref, "setEnumSensitivity", "(Lcom/velbevan/gnssserver/gnss/data/receiver/EnumSensitivity;)V");
+                try {
+                    JValue* __args = stackalloc JValue [1];
+                    __args [0] = new JValue (value);
+
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod  (Handle, id_setEnumSensitivity_Lcom_velbevan_gnssserver_gnss_data_receiver_EnumSensitivity_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEnumSensitivity", "(Lcom/velbevan/gnssserver/gnss/data/receiver/EnumSensitivity;)V"), __args);
+                } finally {
+                }
+            }
             
         }
 
