@@ -56,7 +56,7 @@ namespace DalriRa.App.BLL
         {
             List<LoopDetail> loopList = new List<LoopDetail>();
             List<CellModelInfoForSegment> bindModelForSegmentList = CellModelForSegmentDao.Instance().SelectCellModelList(mainId, "loop");
-            var sortList = bindModelForSegmentList.FindAll(x => x.Key == "SORT").OrderBy(x => x.FormValue);
+            var sortList = bindModelForSegmentList.FindAll(x => x.Key == "SORT").OrderBy(x => ParseSortValue(x.FormValue)).ThenBy(x => x.FormValue);
             foreach (var sortItem in sortList)
             {
                 List<CellModelInfoForSegment> dynamicModelInfoForPointList = DynamicModelUtils.GetDynamicModelListByProperty(bindModelForSegmentList, sortItem.MainId, "MainId");
@@ -466,7 +466,7 @@ namespace DalriRa.App.BLL
         public List<LoopDetail> GetLoopListByPointIds(List<CellModelInfoForSegment> segmentList)
         {
             List<LoopDetail> loopList = new List<LoopDetail>();
-            var sortList = segmentList.FindAll(x => x.Key == "SORT").OrderBy(x => x.FormValue);
+            var sortList = segmentList.FindAll(x => x.Key == "SORT").OrderBy(x => ParseSortValue(x.FormValue)).ThenBy(x => x.FormValue);
             foreach (var sortItem in sortList)
             {
                 List<CellModelInfoForSegment> dynamicModelInfoForPointList = DynamicModelUtils.GetDynamicModelListByProperty(segmentList, sortItem.MainId, "MainId");
@@ -474,6 +474,12 @@ namespace DalriRa.App.BLL
                 loopList.Add(loopDetail.CopyModel());
             }
             return loopList;
+        }
+
+        private static int ParseSortValue(string value)
+        {
+            int number;
+            return int.TryParse(value, out number) ? number : int.MaxValue;
         }
 
         public List<CellModelInfoForSegment> GetSegmentCellByPointIds(List<string> pointIds)
