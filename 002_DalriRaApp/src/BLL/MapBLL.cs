@@ -273,8 +273,8 @@ namespace DalriRa.App.BLL
 
         /// <summary>
         /// Pairs each transformer pin with its rods: points[0] becomes the main rod, and points[1]
-        /// the sub rod only when exactly two come back. Each transformer needs at least one stored
-        /// rod, because points[0] is always read.
+        /// the sub rod only when exactly two come back. A transformer with no stored rod is
+        /// left out of the list.
         /// </summary>
         List<TransformerInfo> InitTransformerInfo(IList<Pin> pins)
         {
@@ -286,6 +286,10 @@ namespace DalriRa.App.BLL
                 var transformerModel = new TransformerInfo();
                 transformerModel.transformerId = info.Id;
                 List<PointInfo> points = PointInfoDao.Instance().GetMainAndSubRodInfo(info.Id);
+                if (points == null || points.Count == 0)
+                {
+                    continue;
+                }
                 transformerModel.mainRodId = points[0].Id;
                 if (points.Count == 2)
                 {
