@@ -59,9 +59,9 @@ namespace DalriRa.App.BLL
 
             ZoneInfoDetail zoneDetail = list_CellModelForZone;
             CellModelInfoForZone surveyStateModel = list_CellModelForSurvey.GetDynamicModelByProperty<CellModelInfoForZone>("STATE", "Key");
-            zoneDetail.SurveyStateLabel = surveyStateModel.FormLabel;
+            zoneDetail.SurveyStateLabel = surveyStateModel?.FormLabel;
 
-            string surveyStateValue = surveyStateModel.FormValue;
+            string surveyStateValue = surveyStateModel?.FormValue;
             if (surveyStateValue == "8")
             {
                 zoneDetail.SurveyState = "已删除";
@@ -245,6 +245,10 @@ namespace DalriRa.App.BLL
         {
 
             SurveyInfo surveyInfo = SurveyInfoDao.Instance().GetByColumnValue("ZoneId", zoneId).FirstOrDefault();
+            if (surveyInfo == null)
+            {
+                return new List<CellModelInfoForZone>();
+            }
             string surveyId = surveyInfo.Id;
 
             List<CellModelInfoForZone> list_SurveyMain = CellModelForSurveyDao.Instance().GetAllSurveyInfoList();
@@ -452,7 +456,7 @@ namespace DalriRa.App.BLL
 
                 tmpZoneInfoDetail.MainId = tmpCellModelList[0].MainId;
 
-                tmpZoneInfoDetail.SurveyId = list_CellModelZone.Find(x => x.Key == "PROJECT_ID" && x.FormValue == tmpZoneInfoDetail.ProjectId).MainId;
+                tmpZoneInfoDetail.SurveyId = list_CellModelZone.Find(x => x.Key == "PROJECT_ID" && x.FormValue == tmpZoneInfoDetail.ProjectId && x.MainId != tmpZoneInfoDetail.MainId)?.MainId;
 
                 List<CellModelInfoForProject> list_CellModelProjectMainId = list_CellModelProject.GetDynamicModelListByProperty<CellModelInfoForProject>(upperProjectId, "MainId");
                 if (list_CellModelProjectMainId != null)
