@@ -43,9 +43,9 @@ namespace DalriRa.App.CommonUtils
             }
 
             var metaTypeValue = metaTypeAttr.Length > 0 ? metaTypeAttr[0].Value : null;
-            if (metaDataByGroup.Keys.Contains(metaTypeValue))
+            if (metaTypeValue != null && metaDataByGroup.Keys.Contains(metaTypeValue))
             {
-                property = GetPullDownListEntity(metaDataByGroup, metaTypeValue).Key;
+                property = GetPullDownListEntity(metaDataByGroup, metaTypeValue)?.Key;
 
             }
             if (!(property is null))
@@ -60,10 +60,10 @@ namespace DalriRa.App.CommonUtils
 
             var metaDatas = metaDataByGroup[metaType];
 
-            var parentCode = metaDatas.FirstOrDefault().ParentCode;
-            if (parentCode != "null" && metaDataByGroup.Keys.Contains(parentCode))
+            var parentCode = metaDatas.FirstOrDefault()?.ParentCode;
+            if (parentCode != null && parentCode != "null" && metaDataByGroup.Keys.Contains(parentCode))
             {
-                var parentVal = GetPullDownListEntity(metaDataByGroup, parentCode).Key;
+                var parentVal = GetPullDownListEntity(metaDataByGroup, parentCode)?.Key;
                 metaDatas = metaDatas.FindAll(x => x.ParentValue == parentVal);
             }
 
