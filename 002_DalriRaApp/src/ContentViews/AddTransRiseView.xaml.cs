@@ -117,13 +117,16 @@ namespace DalriRa.App.ContentViews
             {
                 PullDownListEntity mainRode = DynamicModelUtils.GetDynamicModelByProperty<PullDownListEntity>(this.viewModel.mapPageModel.ZGPickerSource, this.viewModel.mapPageModel.AddTransMainRod, "Key");
                 PullDownListEntity sideRode = DynamicModelUtils.GetDynamicModelByProperty<PullDownListEntity>(this.viewModel.mapPageModel.FGPickerSource, this.viewModel.mapPageModel.AddTransSideRod, "Key");
-                // If either pole's value is the marker string, LabelDJText is left as it was, not
-                // cleared.
+                // If either pole's value is the marker string, LabelDJText is cleared.
                 if (mainRode.Value != "无" && sideRode.Value != "无")
                 {
                     // Distance between the two poles' EndLatLng points, shown through the number's
                     // default ToString formatting.
                     this.viewModel.mapPageModel.LabelDJText = CoordinateUtils.CalCoodinateDistance(mainRode.EndLatLng, sideRode.EndLatLng).ToString();
+                }
+                else
+                {
+                    this.viewModel.mapPageModel.LabelDJText = string.Empty;
                 }
             }
            
