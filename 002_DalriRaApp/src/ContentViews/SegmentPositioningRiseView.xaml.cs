@@ -34,13 +34,19 @@ namespace DalriRa.App.ContentViews
                 return;
             }
             int normalNum;
-            if(!int.TryParse(entry.Text, out normalNum) || normalNum>100)
+            if(!int.TryParse(entry.Text, out normalNum) || normalNum>100 || normalNum==0)
             {
                 baiduMapViewModel.mapPageModel.EntryDFSText = oldEquiscore;
                 return;
             }
             oldEquiscore = entry.Text;
-            AverageSpan.Text = System.Math.Round((double.Parse(baiduMapViewModel.mapPageModel.EntryDJText) / normalNum), 2).ToString();
+            double totalDistance;
+            if(!double.TryParse(baiduMapViewModel.mapPageModel.EntryDJText, out totalDistance))
+            {
+                AverageSpan.Text = "";
+                return;
+            }
+            AverageSpan.Text = System.Math.Round((totalDistance / normalNum), 2).ToString();
         }
 
         void BindingSizeChangeEventOnIOS()
