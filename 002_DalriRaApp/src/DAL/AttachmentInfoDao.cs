@@ -59,6 +59,7 @@ namespace DalriRa.App.DAL
                 db.Rollback();
                 string msg = string.Format("method:AttachmentInfoDao UpdateAll,errormsg:{0},Update all in Transaction failed", e.Message);
                 Logger.Logger_Error(new Exception(msg, e));
+                throw;
             }
         }
 
