@@ -345,7 +345,7 @@ namespace DalriRa.App.DAL
             {
                 // Rollback is needed only for the transaction opened above; RunInTransaction rolls
                 // its own work back before rethrowing.
-                if (!runInTransaction) db.Rollback();
+                if (!runInTransaction) db?.Rollback();
                 var msg = $"method:InsertAll, details: ex:{e.Message} Insert all data failed";
                 Logger.Logger_Error(new Exception(msg, e));
                 return ret;
@@ -422,7 +422,7 @@ namespace DalriRa.App.DAL
             }
             catch (Exception e)
             {
-                if (!runInTransaction) db.Rollback();
+                if (!runInTransaction) db?.Rollback();
                 var msg = $"method:UpdateAll, details: ex:{e.Message}";
                 Logger.Logger_Error(new Exception(msg, e));
                 return ret;
@@ -460,7 +460,7 @@ namespace DalriRa.App.DAL
             }
             catch (Exception e)
             {
-                if (!runInTransaction) db.Rollback();
+                if (!runInTransaction) db?.Rollback();
                 var msg = $"method:FirstDeleteThenInsertForPrimaryKey, details:primaryKey:{primaryKey}, ex:{e.Message}";
                 Logger.Logger_Error(new Exception(msg, e));
             }
@@ -479,7 +479,7 @@ namespace DalriRa.App.DAL
                     {
                         InitDelAndInsertSql(columnName, columnValue, objects);
                     });
-                if (objects != null)
+                else
                 {
                     db.BeginTransaction();
                     db.RunInTransaction(() =>
@@ -491,7 +491,7 @@ namespace DalriRa.App.DAL
             }
             catch (Exception e)
             {
-                db.Rollback();
+                db?.Rollback();
                 var msg = $"method:FirstDeleteThenInsertForColumnNameAndColumnValue, details:columnName:{columnName}, ex:{e.Message}";
                 Logger.Logger_Error(new Exception(msg, e));
             }
@@ -540,7 +540,7 @@ namespace DalriRa.App.DAL
             }
             catch (Exception e)
             {
-                if (!runInTransaction) db.Rollback();
+                if (!runInTransaction) db?.Rollback();
                 var msg = $"method:FirstDeleteThenInsertForObj, details:ex:{e.Message}";
                 Logger.Logger_Error(new Exception(msg, e));
             }
@@ -590,7 +590,7 @@ namespace DalriRa.App.DAL
                     {
                         InitDelAndInsertSql(sqlCondition, objects);
                     });
-                if (objects != null)
+                else
                 {
                     db.BeginTransaction();
                     db.RunInTransaction(() =>
@@ -602,7 +602,7 @@ namespace DalriRa.App.DAL
             }
             catch (Exception e)
             {
-                if (!runInTransaction) db.Rollback();
+                if (!runInTransaction) db?.Rollback();
                 var msg = $"method:FirstDeleteBySqlThenInsert, details:sqlCondition:{sqlCondition}, ex:{e.Message}";
                 Logger.Logger_Error(new Exception(msg, e));
             }
