@@ -88,6 +88,7 @@ namespace DalriRa.App.DAL
                 var errorMsg = string.Format("method:UpdateUnionPoint, details:pointId:{0}, ex:{1}"
                    , pointId, ex.Message);
                 Logger.Logger_Error(new Exception(errorMsg, ex));
+                throw;
             }
         }
 
@@ -117,6 +118,7 @@ namespace DalriRa.App.DAL
 				var errorMsg = string.Format("method:IsExsitForPointCode, details:surveyId:{0}, pointCode:{1}, mainId:{2}, ex:{3}"
 					,surveyId, pointCode, mainId, ex.Message);
 				Logger.Logger_Error(new Exception(errorMsg, ex));
+				throw;
 			}
 
             return false;
@@ -287,8 +289,8 @@ namespace DalriRa.App.DAL
             }
             catch (Exception ex)
             {
-                var errorMsg = string.Format($"method:GetAllPointListBySurveyId, details:surveyId:{surveyId}, "
-                   + $"ex:{ex.Message} Get all point list by survey id failed");
+                var errorMsg = $"method:GetAllPointListBySurveyId, details:surveyId:{surveyId}, "
+                   + $"ex:{ex.Message} Get all point list by survey id failed";
                 Logger.Logger_Error(new Exception(errorMsg, ex));
                 return null;
             }
@@ -306,8 +308,8 @@ namespace DalriRa.App.DAL
             }
             catch (Exception ex)
             {
-                var errorMsg = string.Format($"method:GetAllExtendCellModelInfoBySurveyId, details:surveyId:{surveyId}, " +
-                    $"ex:{ex.Message} Get all extendcellmodelinfo list by survey id failed");
+                var errorMsg = $"method:GetAllExtendCellModelInfoBySurveyId, details:surveyId:{surveyId}, " +
+                    $"ex:{ex.Message} Get all extendcellmodelinfo list by survey id failed";
                 Logger.Logger_Error(new Exception(errorMsg, ex));
                 return null;
             }
@@ -318,6 +320,8 @@ namespace DalriRa.App.DAL
         public void UpdateUnionInfoByDelIds(List<string> delIds)
         {
             db.BeginTransaction();
+            try
+            {
             var pointInfoList = db.Query<PointInfo>($@"Select * FROM T_PointInfo WHERE Parent in ('{string.Join("','", delIds.Select(EscapeSql))}') 
             and Id not in ('{string.Join("','", delIds.Select(EscapeSql))}') AND RecordState =?", RecordStateEnum.Normal);
             //更改与解除相线杆以下节点的DISTANCE
@@ -334,18 +338,32 @@ namespace DalriRa.App.DAL
             //更新解除点Parent
             db.Execute($"update T_PointInfo SET Parent = '0' Where Id in ('{string.Join("','", unionPointIdList.Select(EscapeSql))}')");
             db.Commit();
+            }
+            catch
+            {
+                db.Rollback();
+                throw;
+            }
         }
 
         //更新点的连接关系
         public void UpdateUnionPoint(Dictionary<string, string> dictionary)
         {
             db.BeginTransaction();
+            try
+            {
             foreach (var item in dictionary)
             {
                 db.Execute("update T_PointInfo set Parent = ? where Id = ?", item.Value, item.Key);
                 db.Execute("update T_CellModelInfoForPoint set FormValue = ? where MainId = ? AND Key = 'PARENT'", item.Value, item.Key);
             }
             db.Commit();
+            }
+            catch
+            {
+                db.Rollback();
+                throw;
+            }
         }
 
         public void UpdateMainAndSubRodCode(List<CellModelInfoForPoint> pointCodeList)
