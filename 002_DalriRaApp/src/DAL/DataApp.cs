@@ -110,6 +110,7 @@ namespace DalriRa.App.DAL
             {
                 var msg = $"method:InitDataBase, details:ex:{e.Message} Init data base failed";
                 Logger.Logger_Error(new Exception(msg, e));
+                db.Rollback();
             }
         }
 
@@ -121,7 +122,7 @@ namespace DalriRa.App.DAL
             try
             {
                 // CreateTable also adds columns missing from an existing table. A failure stops at
-                // that table, the later tables are skipped and the error is only logged.
+                // that table, the later tables are skipped and the error is logged and rethrown.
                 db.CreateTable<ZoneInfo>();
                 db.CreateTable<CellModelInfoForPoint>();
                 db.CreateTable<CellModelInfoForProject>();
@@ -141,6 +142,7 @@ namespace DalriRa.App.DAL
             {
                 var msg = $"method:CreateDBTable, details:ex:{e.Message} CreateTable Failed";
                 Logger.Logger_Error(new Exception(msg, e));
+                throw;
             }
         }
     }
