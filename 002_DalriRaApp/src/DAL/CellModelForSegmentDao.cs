@@ -294,11 +294,19 @@ IN('{1}'))",1,string.Join("','",cellModelForPointCodes.Select(x=>EscapeSql(x.Mai
         public void UpdateBatchSetLoops(List<CellModelInfoForSegment> updateCellList)
         {
             db.BeginTransaction();
-            foreach (var item in updateCellList)
+            try
             {
-                db.Execute("Update T_CellModelInfoForSegment Set FormValue=? Where Key=? AND MainId=?", item.FormValue, item.Key, item.MainId);
+                foreach (var item in updateCellList)
+                {
+                    db.Execute("Update T_CellModelInfoForSegment Set FormValue=? Where Key=? AND MainId=?", item.FormValue, item.Key, item.MainId);
+                }
+                db.Commit();
             }
-            db.Commit();
+            catch
+            {
+                db.Rollback();
+                throw;
+            }
         }
     }
 }

@@ -134,6 +134,8 @@ namespace DalriRa.App.DAL
         public void SavePointInfo(PointInfo point, List<CellModelInfoForPoint> cellModelList)
         {
             db.BeginTransaction();
+            try
+            {
             if (Get(point.Id) == null)
             {
                 // 、增加养护点的信息到CellModelInfoForPoint表中
@@ -148,6 +150,12 @@ namespace DalriRa.App.DAL
             }
             InsertOrReplace(point);
             db.Commit();
+            }
+            catch
+            {
+                db.Rollback();
+                throw;
+            }
         }
 
         /// <summary>
@@ -176,11 +184,19 @@ namespace DalriRa.App.DAL
         public void UpdatePointInfoByCellModels(List<CellModelInfoForPoint> cellModelList)
         {
             db.BeginTransaction();
+            try
+            {
             foreach (var item in cellModelList)
             {
                 db.Execute(@"Update T_CellModelInfoForPoint Set FormValue=? Where Key=? AND MainId=?", item.FormValue, item.Key, item.MainId);
             }
             db.Commit();
+            }
+            catch
+            {
+                db.Rollback();
+                throw;
+            }
         }
 
         public List<PointInfo> GetAllPointListBySurveyId(string surveyId)

@@ -82,7 +82,7 @@ namespace DalriRa.App.DAL
             }
             catch (Exception ex)
             {
-                db.Rollback();
+                db?.Rollback();
                 String error = String.Format("method:SaveSegmentInfoAndDetail,errormsg:{0},Save Segment's Info And Detail in Transaction failed", ex.Message);
                 Logger.Logger_Error(new Exception(error, ex));
             }
@@ -108,25 +108,33 @@ namespace DalriRa.App.DAL
             string sqlDel = string.Join(stringConcat, fetchCoordSegmentList?.Select(x => x.Id).Except(segmentList?.Select(x => x.Id)).Select(x => "'" + x?.Replace("'", "''") + "'"));
 
             db.BeginTransaction();
-            db.Execute(string.Format("UPDATE T_Segment SET RecordState='{0}' WHERE Id IN({1})", (int)RecordStateEnum.Delete, sqlDel));
-
-            // 仅插入外业测量新增的管段以及对应的数据
-            this.InsertAll(segmentList?.Where(x => newSegmentIds.Contains(x.Id)).ToList(), true); // T_Segment 
-            // Only cells of new segments are inserted here; cells of existing segments go through
-            // the updates below.
-            CellModelForSegmentDao.Instance().InsertAll(cellModelList?.Where(x => newSegmentIds.Contains(x.MainId)).ToList(), true); // T_CellModelInfoForSegment
-
-            // 更新受影响管段的始点坐标数据到T_CellModelInfoForSegment
-            foreach (CellModelInfoForSegment cellModelInfoForSegment in SegmentCellListCell)
+            try
             {
-                // Matches on Key and MainId, so each cell overwrites the same attribute of the
-                // same segment. A cell with no stored row changes nothing.
-                db.Execute("Update T_CellModelInfoForSegment Set FormValue=? Where Key=? AND MainId=?",
-                    cellModelInfoForSegment.FormValue,
-                    cellModelInfoForSegment.Key,
-                    cellModelInfoForSegment.MainId);
+                db.Execute(string.Format("UPDATE T_Segment SET RecordState='{0}' WHERE Id IN({1})", (int)RecordStateEnum.Delete, sqlDel));
+
+                // 仅插入外业测量新增的管段以及对应的数据
+                this.InsertAll(segmentList?.Where(x => newSegmentIds.Contains(x.Id)).ToList(), true); // T_Segment 
+                // Only cells of new segments are inserted here; cells of existing segments go through
+                // the updates below.
+                CellModelForSegmentDao.Instance().InsertAll(cellModelList?.Where(x => newSegmentIds.Contains(x.MainId)).ToList(), true); // T_CellModelInfoForSegment
+
+                // 更新受影响管段的始点坐标数据到T_CellModelInfoForSegment
+                foreach (CellModelInfoForSegment cellModelInfoForSegment in SegmentCellListCell)
+                {
+                    // Matches on Key and MainId, so each cell overwrites the same attribute of the
+                    // same segment. A cell with no stored row changes nothing.
+                    db.Execute("Update T_CellModelInfoForSegment Set FormValue=? Where Key=? AND MainId=?",
+                        cellModelInfoForSegment.FormValue,
+                        cellModelInfoForSegment.Key,
+                        cellModelInfoForSegment.MainId);
+                }
+                db.Commit();
             }
-            db.Commit();
+            catch
+            {
+                db.Rollback();
+                throw;
+            }
         }
 
         /// <summary>
