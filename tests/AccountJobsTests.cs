@@ -35,7 +35,10 @@ namespace DalriRa.Tests
             phone.Run("answer 取消");
             Assert.Single(Directory.GetFiles(Path.GetDirectoryName(db), "dbBakUpdate*.db3"));
             using (var conn = new SQLiteConnection(db))
+            {
                 Assert.Equal(8, conn.ExecuteScalar<int>("SELECT ConfigValue FROM T_DataBaseConfigInfo WHERE ConfigKey = 'DBUpdate'"));
+                Assert.Equal(8, conn.ExecuteScalar<int>("SELECT ConfigValue FROM T_DataBaseConfigInfo WHERE ConfigKey = 'DBVersion'"));
+            }
         }
 
         [Fact]

@@ -43,7 +43,16 @@ namespace DalriRa.App.DAL
                     {
                         FilePathUtilsProxy.GetInstance().SaveUpdateDbFile(item);
                         tempConn.BeginTransaction();
-                        DataApp.CreateAllDBTable(tempConn);
+                        try
+                        {
+                            DataApp.CreateAllDBTable(tempConn);
+                        }
+                        catch (Exception)
+                        {
+                            // CreateAllDBTable has logged the failure; no step runs on a partial schema.
+                            tempConn.Rollback();
+                            return false;
+                        }
                         tempConn.Commit();
                         Logger.Logger_Info(string.Format("Method:UpdateManager.Update()second,Details:Backup DBFile,OldDBVersion{0} to NewDBVersion{1},FilePath:{2}", version, versionList.Count - 1, item));
                     }
@@ -59,6 +68,7 @@ namespace DalriRa.App.DAL
                             if (!result)
                                 return false;
                             SetDBVersion(tempConn, v.Version, DB_UPDATE);
+                            SetDBVersion(tempConn, v.Version);
                         }
                     }
                     Logger.Logger_Info(string.Format("Method:UpdateManager.Update()third,Details:DBFile{0} Backup And Update Version to {1} Finished",item, versionList.Count - 1));
