@@ -72,9 +72,9 @@ namespace DalriRa.App.DAL
                 conn.Rollback();
                 String errMsg = "Method:Version0.Update,Details:DB Update to Version 0 is failed";
                 Logger.Logger_Error(new Exception(errMsg, ex));
+                return false;
             }
-            // Returns true on both paths, so the result does not show whether the cleanup was
-            // applied; a failure leaves only the log entry.
+            // Returns true only when the cleanup was committed.
             return true;
         }
 
@@ -135,10 +135,9 @@ namespace DalriRa.App.DAL
                                 left JOIN (
                                  select Zoneid,id,max(tcount) as tcount from 
                                  (
-		                                select Zoneid,ts.id,count(1) as tcount from  T_Surveyinfo ts 
+		                                select Zoneid,ts.id,count(tp.Surveyid) as tcount from  T_Surveyinfo ts 
                                 left join T_pointInfo tp on tp.Surveyid = ts.id
                                  group by ts.id,zoneid
-                                  having tp.Surveyid is not null
                                  ) group by Zoneid
                                 ) b on a.id = b.id 
                                 where b.Zoneid is not null)
@@ -148,9 +147,9 @@ namespace DalriRa.App.DAL
             // Every delete from here to the survey delete shares one selection: surveys in a zone
             // that holds more than one survey, except the survey with the most points there.
             // max(tcount) relies on SQLite taking the bare id from the row that holds the maximum.
-            // Only surveys with at least one point enter that ranking. Example: zone Z has S1 with
+            // Every survey enters that ranking, counted by its points. Example: zone Z has S1 with
             // 3 points, S2 with 1 and S3 with none; S1 is kept, and S2 and S3 are selected. If no
-            // survey in a zone has points, all of that zone's surveys are selected.
+            // survey in a zone has points, one of that zone's surveys is kept.
             string deletePointInfos = @"delete from T_PointInfo where surveyid IN
                                 (
 	                                select id from T_SurveyInfo
@@ -172,10 +171,9 @@ namespace DalriRa.App.DAL
                                 left JOIN (
                                  select Zoneid,id,max(tcount) as tcount from 
                                  (
-		                                select Zoneid,ts.id,count(1) as tcount from  T_Surveyinfo ts 
+		                                select Zoneid,ts.id,count(tp.Surveyid) as tcount from  T_Surveyinfo ts 
                                 left join T_pointInfo tp on tp.Surveyid = ts.id
                                  group by ts.id,zoneid
-                                  having tp.Surveyid is not null
                                  ) group by Zoneid
                                 ) b on a.id = b.id 
                                 where b.Zoneid is not null)
@@ -208,10 +206,9 @@ namespace DalriRa.App.DAL
                                 left JOIN (
                                  select Zoneid,id,max(tcount) as tcount from 
                                  (
-		                                select Zoneid,ts.id,count(1) as tcount from  T_Surveyinfo ts 
+		                                select Zoneid,ts.id,count(tp.Surveyid) as tcount from  T_Surveyinfo ts 
                                 left join T_pointInfo tp on tp.Surveyid = ts.id
                                  group by ts.id,zoneid
-                                  having tp.Surveyid is not null
                                  ) group by Zoneid
                                 ) b on a.id = b.id 
                                 where b.Zoneid is not null)
@@ -237,10 +234,9 @@ namespace DalriRa.App.DAL
                                 left JOIN (
                                  select Zoneid,id,max(tcount) as tcount from 
                                  (
-		                                select Zoneid,ts.id,count(1) as tcount from  T_Surveyinfo ts 
+		                                select Zoneid,ts.id,count(tp.Surveyid) as tcount from  T_Surveyinfo ts 
                                 left join T_pointInfo tp on tp.Surveyid = ts.id
                                  group by ts.id,zoneid
-                                 having tp.Surveyid is not null
                                 ) group by Zoneid
                                 ) b on a.id = b.id 
                                 where b.Zoneid is not null)
@@ -268,10 +264,9 @@ namespace DalriRa.App.DAL
                                 left JOIN (
                                  select Zoneid,id,max(tcount) as tcount from 
                                  (
-		                                select Zoneid,ts.id,count(1) as tcount from  T_Surveyinfo ts 
+		                                select Zoneid,ts.id,count(tp.Surveyid) as tcount from  T_Surveyinfo ts 
                                 left join T_pointInfo tp on tp.Surveyid = ts.id
                                  group by ts.id,zoneid
-                                  having tp.Surveyid is not null
                                  ) group by Zoneid
                                 ) b on a.id = b.id 
                                 where b.Zoneid is not null)
@@ -303,10 +298,9 @@ namespace DalriRa.App.DAL
                                 left JOIN (
                                  select Zoneid,id,max(tcount) as tcount from 
                                  (
-		                                select Zoneid,ts.id,count(1) as tcount from  T_Surveyinfo ts 
+		                                select Zoneid,ts.id,count(tp.Surveyid) as tcount from  T_Surveyinfo ts 
                                 left join T_pointInfo tp on tp.Surveyid = ts.id
                                  group by ts.id,zoneid
-                                  having tp.Surveyid is not null
                                  ) group by Zoneid
                                 ) b on a.id = b.id 
                                 where b.Zoneid is not null)
