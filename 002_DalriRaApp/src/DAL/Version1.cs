@@ -79,8 +79,9 @@ namespace DalriRa.App.DAL
                 conn.Rollback();
                 String errMsg = "Method:Version1.Update,Details:DB Update to Version 1 is failed";
                 Logger.Logger_Error(new Exception(errMsg, ex));
+                return false;
             }
-            // Returns true even when the catch ran.
+            // Returns true only when the changes were committed.
             return true;
         }
     }
