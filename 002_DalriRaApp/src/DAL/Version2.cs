@@ -4,7 +4,7 @@
  * segments running from such a rod to a child of it that is neither a house nor another such rod.
  * It then resets those children's PARENT to '0' and sets START_TYPE or END_TYPE to '6' where a
  * segment end is such a rod. Each rod's form rows are then rebuilt through RodDetail and
- * HouseDetail. A failure rolls everything back and is only logged.
+ * HouseDetail. A failure rolls everything back, is logged and returns false.
  */
 using DalriRa.App.Log;
 using DalriRa.App.Models;
@@ -135,6 +135,7 @@ select s.MainId FROM T_CellModelInfoForSegment s LEFT JOIN T_CellModelInfoForPoi
                 conn.Rollback();
                 String errMsg = "Method:Version2.Update,Details:DB Update to Version 2 is failed";
                 Logger.Logger_Error(new Exception(errMsg, ex));
+                return false;
             }
             return true;
         }
