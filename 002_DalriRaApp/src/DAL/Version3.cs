@@ -3,8 +3,8 @@
  * ROD_STATE '7', point coordinates are copied into original-coordinate form rows, each survey gets
  * a COORD_TYPE row, and every segment becomes type 'loop'. UpdateOldPassageDate then builds a
  * 'passage' segment for each cable point that has a parent. A final update copies a house's
- * LINE_STATE onto the segments that end at it. A failure anywhere rolls all of this back and is
- * only logged.
+ * LINE_STATE onto the segments that end at it. A failure anywhere rolls all of this back, is
+ * logged and returns false.
  */
 using DalriRa.App.Log;
 using DalriRa.App.Models;
@@ -113,8 +113,9 @@ namespace DalriRa.App.DAL
                 conn.Rollback();
                 String errMsg = "Method:Version3.Update,Details:DB Update to Version 3 is failed";
                 Logger.Logger_Error(new Exception(errMsg, ex));
+                return false;
             }
-            // Returns true even when the catch ran.
+            // Returns true only when the changes were committed.
             return true;
         }
 
@@ -169,12 +170,11 @@ namespace DalriRa.App.DAL
                 sb.Append("UNION ALL SELECT ?, 'END_CODE', '终点编号', FormValue, ? FROM T_CellModelInfoForPoint WHERE KEY = 'CABLE_CODE' AND MainId = ?");
                 args.AddRange(new object[] { Guid.NewGuid().ToString("N"), segmentId, ID });
 
-                // If the parent id has no T_PointInfo row, point is null and reading Type throws;
-                // Update catches that and rolls back the whole step. The type is stored through
-                // PointTypeConsts.PointTypes.
+                // If the parent id has no T_PointInfo row, or its type is not mapped, START_TYPE
+                // is stored empty. The type is stored through PointTypeConsts.PointTypes.
                 var point = conn.Query<PointInfo>("SELECT Type FROM T_PointInfo WHERE Id = ?", PARENT).FirstOrDefault();
                 sb.Append("UNION ALL SELECT ?, 'START_TYPE', '起点类型', ?, ?");
-                args.AddRange(new object[] { Guid.NewGuid().ToString("N"), PointTypeConsts.PointTypes[point.Type], segmentId });
+                args.AddRange(new object[] { Guid.NewGuid().ToString("N"), (point != null && point.Type != null && PointTypeConsts.PointTypes.ContainsKey(point.Type)) ? (object)PointTypeConsts.PointTypes[point.Type] : "", segmentId });
 
                 var refPoint = conn.Query<PointInfo>("SELECT Type FROM T_PointInfo WHERE Id = ?", ID).FirstOrDefault();
                 sb.Append("UNION ALL SELECT ?, 'END_TYPE', '终点类型', ?, ?");
