@@ -34,6 +34,7 @@ namespace DalriRa.App.DAL
                 var newParentList = new List<CellModelInfoForSegment>();
                 foreach (var item in parentIdList)
                 {
+                    if (item.MainId == null) continue;
                     // The rows were read from the point table, so each gets a fresh Id of 32 hex
                     // digits ("N" format, no hyphens) before the insert.
                     item.Id = Guid.NewGuid().ToString("N");
@@ -47,6 +48,7 @@ namespace DalriRa.App.DAL
                 conn.Rollback();
                 var msg = $"Method:Version4.Update,Details:DB Update to Version 4 is failed";
                 Logger.Logger_Error(new Exception(msg, e));
+                return false;
             }
             return true;
         }
