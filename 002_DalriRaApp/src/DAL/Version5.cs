@@ -28,6 +28,7 @@ namespace DalriRa.App.DAL
                 conn.Rollback();
                 string note = "Method:Version5.Update,Details:DB Update to Version 5 is failed";
                 Logger.Logger_Error(new Exception(note, ex));
+                return false;
             }
             return true;
         }
