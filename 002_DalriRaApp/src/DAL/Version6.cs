@@ -30,6 +30,7 @@ namespace DalriRa.App.DAL
                 conn.Rollback();
                 var msg = "Method:Version6.Update,Details:DB Update to Version 6 is failed";
                 Logger.Logger_Error(new Exception(msg, e));
+                return false;
             }
             return true;
         }
