@@ -72,6 +72,7 @@ namespace DalriRa.App.DAL
                 // The caught exception is kept as the InnerException, so the log shows the
                 // underlying SQLite error.
                 Logger_.Logger_Error(new Exception(operation, ex));
+                return false;
 
             }
 
