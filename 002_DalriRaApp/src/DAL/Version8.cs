@@ -84,6 +84,7 @@ namespace DalriRa.App.DAL
                 conn.Rollback();
                 var message = "Method:Version8.Update,Details:DB Update to Version 8 is failed";
                 Logger.Logger_Error(new Exception(message, ex));
+                return false;
             }
 
             return true;
