@@ -51,7 +51,8 @@ namespace DalriRa.App.DAL
         /// <param name="objects">行度预测对象</param>
         public void UpdateAllForcast(List<CellModelInfoForZone> objects)
         {
-            if (!db.IsInTransaction)
+            bool ownTransaction = !db.IsInTransaction;
+            if (ownTransaction)
             {
                 db.BeginTransaction();
             }
@@ -64,7 +65,10 @@ namespace DalriRa.App.DAL
                         db.Execute("UPDATE T_CellModelInfoForZone SET FormValue =? WHERE MainId =? AND KEY =?", obj.FormValue, obj.MainId, obj.Key);
                     }
                 }));
-                db.Commit();
+                if (ownTransaction)
+                {
+                    db.Commit();
+                }
             }
             catch (Exception e)
             {
