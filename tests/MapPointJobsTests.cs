@@ -45,10 +45,12 @@ namespace DalriRa.Tests
         public void J18_AHouseInPlaceHangsOnTheLastRod()
         {
             // 打点 → 定位打点 → 原地定位, 下户 at the GPS fix → its page (0.4kV line rows) → 保存
-            string shown = MapJobs.Run(out var phone, "gps 31.9315 118.8370", "tap 15", "tap 17", "pick 19 原地定位", "pick 20 下户", "tap 22", "tap 19");
+            // the fix before the last one must not stay the map's own position
+            string shown = MapJobs.Run(out var phone, "gps 31.9300 118.8300", "gps 31.9315 118.8370", "tap 15", "tap 17", "pick 19 原地定位", "pick 20 下户", "tap 22", "tap 19");
             Assert.Contains("[picker] 请选择: 0.4kV  {0.4kV|0.22kV}", Harness.After(shown, "tap 22"));
             Assert.Contains("line  31.929300,118.842000 -> ", Harness.After(shown, "tap 19"));
             Assert.Equal("R1003", MapJobs.Db(phone, "select Parent from T_PointInfo where Type = 'house'"));
+            Assert.Matches(@"^31\.93517\d*,118\.84865\d*$", MapJobs.Db(phone, "select Latitude || ',' || Longitude from T_PointInfo where Type = 'house'"));
         }
 
         [Fact]

@@ -191,6 +191,10 @@ namespace DalriRa.App.FormViews
             MapView.Texts.Clear();
             baiduMapViewModel?.DragCancleCommand.Execute(null);
             baiduMapViewModel?.UnbindingMapEvent();
+            MapEvents.GetInstance().EditPinRiseViewEventHandler -= AddEditPinRiseView;
+            MapEvents.GetInstance().ChangeCompassImageEventHandler -= ChangeCompassImage;
+            MapEvents.SetCodesRiseViewEventHandler -= AddSetCodesRiseView;
+            MapEvents.SetLoopsRiseViewEventHandler -= AddSetLoopsRiseView;
          
             RemoveRaiseView();
             MapBaseViewModel.normalRevokeService.Reset();
@@ -641,6 +645,7 @@ namespace DalriRa.App.FormViews
             noGPS = false;
             locationUpdateAltitude = e.Altitude;
             ShowGps(e.Accuracy,currentCoordinate);
+            localPosition = currentCoordinate;
 
             //刷新视图中心点
             if (!isRefreshMapCenter)
