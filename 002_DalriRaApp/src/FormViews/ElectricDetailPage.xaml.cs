@@ -12,6 +12,7 @@ namespace DalriRa.App.FormViews
     public partial class ElectricDetailPage : SurveyBaseContentPage
     {
         private ElectricDetailViewModel viewModel;
+        private TapGestureRecognizer parentTap;
 
         public ElectricDetailPage()
         {
@@ -51,7 +52,12 @@ namespace DalriRa.App.FormViews
 
         void InitParentTapped()
         {
+            if (parentTap != null)
+            {
+                ParentSelectdLabel.GestureRecognizers.Remove(parentTap);
+            }
             var tap = new TapGestureRecognizer();
+            parentTap = tap;
             tap.Tapped += (sender, e) =>
             {
                 var value = viewModel.pageModel?.ParentPicker?.FirstOrDefault(x => x.Key == viewModel.pageModel.ElectricDetailEntity.Parent)?.Value;
