@@ -12,6 +12,7 @@ namespace DalriRa.App.FormViews
     public partial class CornerDetailPage : SurveyBaseContentPage
     {
         private CornerDetailViewModel viewModel;
+        private TapGestureRecognizer parentTap;
 
         public CornerDetailPage()
         {
@@ -52,7 +53,12 @@ namespace DalriRa.App.FormViews
 
         void InitParentTapped()
         {
+            if (parentTap != null)
+            {
+                ParentSelectdLabel.GestureRecognizers.Remove(parentTap);
+            }
             var tap = new TapGestureRecognizer();
+            parentTap = tap;
             tap.Tapped += (sender, e) =>
             {
                 var value = viewModel.pageModel?.ParentPicker?.FirstOrDefault(x => x.Key == viewModel.pageModel.Corner.Parent)?.Value;
