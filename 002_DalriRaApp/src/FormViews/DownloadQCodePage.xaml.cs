@@ -17,6 +17,7 @@ namespace DalriRa.App.FormViews
     public partial class DownloadQCodePage : BaseContentPage
     {
         DownloadQCodeViewModel ViewModel;
+        ZXingBarcodeImageView barcodeImage;
         public DownloadQCodePage()
         {
             this.InitializeComponent();
@@ -44,6 +45,9 @@ namespace DalriRa.App.FormViews
             
 
 
+            if (this.barcodeImage != null)
+                EWCode.Children.Remove(this.barcodeImage);
+            this.barcodeImage = myBarcodeImage;
             EWCode.Children.Add(myBarcodeImage);
 
             this.Content.BindingContext = this.ViewModel;
