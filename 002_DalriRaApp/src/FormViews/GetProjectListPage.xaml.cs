@@ -60,6 +60,7 @@ namespace DalriRa.App.FormViews
             // the handler would run once per earlier visit. Removing it before clearing the text
             // also keeps the clear from reaching it.
             searchBar.TextChanged -= SearchBar_TextChanged;
+            compositeSelectorLayout.SelectionChangedEventHandler -= SelectItemChange;
             searchBar.Text=String.Empty;
         }
 
