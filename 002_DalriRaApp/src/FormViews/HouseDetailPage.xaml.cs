@@ -14,6 +14,7 @@ namespace DalriRa.App.FormViews
     public partial class HouseDetailPage : SurveyBaseContentPage
     {
         private HouseDetailViewModel viewModel;
+        private TapGestureRecognizer parentTap;
         
         public HouseDetailPage()
         {
@@ -55,6 +56,11 @@ namespace DalriRa.App.FormViews
                 string selectedKey = viewModel.pageModel?.ParentPicker?.FirstOrDefault(x => x.Key == viewModel.pageModel.House.Parent)?.Value;
                 CustomPicker.GetInstance().InitCustomPicker(this.HouseDetailPageView, viewModel.pageModel.ParentPicker, UpdateParentVaule, selectedKey);
             };
+            if (parentTap != null)
+            {
+                ParentSelectdLabel.GestureRecognizers.Remove(parentTap);
+            }
+            parentTap = tap;
             ParentSelectdLabel.GestureRecognizers.Add(tap);
         }
 
