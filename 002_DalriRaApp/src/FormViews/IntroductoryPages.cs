@@ -70,6 +70,7 @@ namespace DalriRa.App.FormViews
             {
                 // The handler is static and acts through Application.Current, so it does not
                 // depend on this page still being shown.
+                LocalNotification.LocalService.NotyOpenCommand -= (LocalService_NotyOpenCommand);
                 LocalNotification.LocalService.NotyOpenCommand += (LocalService_NotyOpenCommand);
             }
             InitialPage();
