@@ -230,17 +230,18 @@ namespace DalriRa.App.FormViews
                     return;
                 }
                   cityDataNow = UtilsForViewModels.InitCityStatus(cityDataNow, OfflineStatusEnum.DownLoaded);
-                // When every city in the province has the downloaded status text, the province's
-                // own entry is marked as well; this is the entry whose CityId equals the group Id.
-                // A province without such an entry returns without starting the download.
-                if (!parentProvince.Any(c => c.Status != "已下载"))
+                // When every other city in the province has the downloaded status text, the
+                // province's own entry is marked as well; this is the entry whose CityId equals the
+                // group Id, and it is left out of the check.
+                // A province without such an entry has nothing more marked, and the download still
+                // starts.
+                if (!parentProvince.Any(c => c.CityId != parentProvince.Id && c.Status != "已下载"))
                 {
                     var t = parentProvince.FirstOrDefault(c => c.CityId == parentProvince.Id);
-                    if (t == null)
+                    if (t != null)
                     {
-                        return;
+                        t = UtilsForViewModels.InitCityStatus(t, OfflineStatusEnum.DownLoaded);
                     }
-                    t = UtilsForViewModels.InitCityStatus(t, OfflineStatusEnum.DownLoaded);
                 }
             }
             // Reached only when no earlier check returned; the service is given the tapped city
