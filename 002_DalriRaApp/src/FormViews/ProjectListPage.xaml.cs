@@ -15,6 +15,8 @@ namespace DalriRa.App.FormViews
 
         public ListView projectListView;
 
+        private bool isSettingTapAdded;
+
         public ProjectListPage()
         {
             this.viewModel = new ProjectListViewModel();
@@ -82,6 +84,11 @@ namespace DalriRa.App.FormViews
             }
 
             // 设置按钮处理逻辑
+            if (this.isSettingTapAdded)
+            {
+                return;
+            }
+            this.isSettingTapAdded = true;
             TapGestureRecognizer settingTap = new TapGestureRecognizer();
             settingTap.Tapped += (s, e) =>
             {
