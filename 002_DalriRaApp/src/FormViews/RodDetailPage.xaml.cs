@@ -19,6 +19,10 @@ namespace DalriRa.App.FormViews
 
         public bool isOpenSwitchEquip = false;//是否打开开关类型选择
 
+        private bool switchModelTapAdded = false;//开关型号点选事件是否已添加
+
+        private bool parentTapAdded = false;//上级点选事件是否已添加
+
         public RodDetailPage()
         {
             InitializeComponent();
@@ -69,6 +73,8 @@ namespace DalriRa.App.FormViews
                 }
             }
             viewModel.InitEditPageMode = true;//处于编辑模式
+            linkageLayout.SelectChangedEventHandler -= viewModel.LinkagePickerChanged;
+            linkageLayout.LoopNumberChangedEventHandler -= LoopNumberChanged;
             linkageLayout.SelectChangedEventHandler += viewModel.LinkagePickerChanged;
             linkageLayout.LoopNumberChangedEventHandler += LoopNumberChanged;
             viewModel.ParentIdChanged(viewModel.pageModel.Rod.Parent);
@@ -123,6 +129,8 @@ namespace DalriRa.App.FormViews
         /// </summary>
         private void InitSwitchModelTapped()
         {
+            if (switchModelTapAdded) return;
+            switchModelTapAdded = true;
             var picSwitchModelTap = new TapGestureRecognizer();
             picSwitchModelTap.Tapped += (sender, e) =>
             {
@@ -141,6 +149,8 @@ namespace DalriRa.App.FormViews
         /// </summary>
         private void InitParentTapped()
         {
+            if (parentTapAdded) return;
+            parentTapAdded = true;
             var ParentTap = new TapGestureRecognizer();
             ParentTap.Tapped += (sender, e) =>
             {
