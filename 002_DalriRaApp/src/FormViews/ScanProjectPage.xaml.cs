@@ -11,6 +11,7 @@ namespace DalriRa.App.FormViews
     {
         private ScanProjectViewModel scanViewModel;
         private ZXingScannerView zxingScanner;
+        private int scanHandled;
         public Dictionary<string, string> zoneIdAndStateList = new Dictionary<string, string>();
 
         public ScanProjectPage()
@@ -46,6 +47,7 @@ namespace DalriRa.App.FormViews
         {
             base.OnAppearing();
             // 开始扫描
+            this.scanHandled = 0;
             this.zxingScanner.IsScanning = true;
 
             this.scanViewModel = new ScanProjectViewModel();
@@ -61,6 +63,10 @@ namespace DalriRa.App.FormViews
         private void ScanResultCallback(Result result)
         {
             if (result == null || string.IsNullOrEmpty(result.Text))
+            {
+                return;
+            }
+            if (System.Threading.Interlocked.Exchange(ref this.scanHandled, 1) == 1)
             {
                 return;
             }
