@@ -16,6 +16,7 @@ namespace DalriRa.App.FormViews
     public partial class SubstationDetailPage: SurveyBaseContentPage
     {
         private SubstationDetailViewModel viewModel;
+        private TapGestureRecognizer parentTap;
         public SubstationDetailPage()
         {
             InitializeComponent();
@@ -60,6 +61,7 @@ namespace DalriRa.App.FormViews
         /// </summary>
         private void InitParentTapped()
         {
+            if (parentTap != null) return;
             var ParentTap = new TapGestureRecognizer();
             ParentTap.Tapped += (sender, e) =>
             {
@@ -67,6 +69,7 @@ namespace DalriRa.App.FormViews
                 CustomPicker.GetInstance().InitCustomPicker(SubstationDetailPageView, viewModel.pageModel.ParentPicker, UpdateParentVaule, value);
             };
             ParentSelectdLabel.GestureRecognizers.Add(ParentTap);
+            parentTap = ParentTap;
         }
 
 
