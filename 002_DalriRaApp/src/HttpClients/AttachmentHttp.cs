@@ -1,5 +1,6 @@
 using System;
 using System.Net.Http;
+using System.Threading;
 using DalriRa.App.Models;
 using DalriRa.App.BLL;
 using Newtonsoft.Json.Linq;
@@ -15,6 +16,8 @@ namespace DalriRa.App.HttpClients
         #region 字段
 
         static AttachmentHttp instance = new AttachmentHttp();
+
+        private readonly SemaphoreSlim requestLock = new SemaphoreSlim(1, 1);
 
         #endregion
 
@@ -53,6 +56,9 @@ namespace DalriRa.App.HttpClients
                 return;
             }
 
+            await requestLock.WaitAsync();
+            try
+            {
             await SendRequestAndGetResponse(Constant.HttpConstant.ATTACH_UPLOAD, model, false,true);
             if (ex == null)
             {
@@ -84,6 +90,11 @@ namespace DalriRa.App.HttpClients
 
             // 调用请求附件代理
             delegateHandle(model.AttachId, model.PointId, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
         #endregion
@@ -109,6 +120,9 @@ namespace DalriRa.App.HttpClients
                 return;
             }
 
+            await requestLock.WaitAsync();
+            try
+            {
             await SendRequestAndGetResponse(Constant.HttpConstant.ATTACH_DOWNLOAD, model,false,false);
             if (ex == null)
             {
@@ -147,6 +161,11 @@ namespace DalriRa.App.HttpClients
 
             // 调用请求附件代理
             delegateHandle?.Invoke(ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
         #endregion

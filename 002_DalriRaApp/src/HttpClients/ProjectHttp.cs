@@ -5,6 +5,7 @@ using DalriRa.App.Models;
 using Newtonsoft.Json.Linq;
 using DalriRa.App.CommonUtils;
 using Newtonsoft.Json;
+using System.Threading;
 
 namespace DalriRa.App.HttpClients
 {
@@ -15,6 +16,8 @@ namespace DalriRa.App.HttpClients
         }
 
         private static ProjectHttp instance = new ProjectHttp();
+
+        private readonly SemaphoreSlim requestLock = new SemaphoreSlim(1, 1);
 
         public static ProjectHttp GetInStance()
         {
@@ -27,6 +30,9 @@ namespace DalriRa.App.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             await SendRequestAndGetResponse(HttpConstant.ALL_LIST, model, false, false);
 
             JObject jsonObj = null;
@@ -55,6 +61,11 @@ namespace DalriRa.App.HttpClients
             }
 
             projectRequestDelegate(jsonObj, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
 
         public async void GetPointAndSegment(ProjectRequestModel model, GetPointAndSegmentDelegate pointAndSegmentRequestDelegate)
@@ -73,6 +84,9 @@ namespace DalriRa.App.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             await SendRequestAndGetResponse(HttpConstant.SURVEY_DATA, model, false, false);
 
             if (ex == null)
@@ -180,6 +194,11 @@ namespace DalriRa.App.HttpClients
 
             }
             pointAndSegmentRequestDelegate(pointInfoList, pointProperty, segmentInfo, segmentProperty, attachMap, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
  
         public async void GetZoneListDetail(ProjectRequestModel model, GetZoneInfoListDelegate listDetailRequestDelegate)
@@ -188,6 +207,9 @@ namespace DalriRa.App.HttpClients
             {
                 return;
             }
+            await requestLock.WaitAsync();
+            try
+            {
             await SendRequestAndGetResponse(HttpConstant.LIST_DETAIL, model, false, false);
 
             JObject jsonObj = null;
@@ -217,6 +239,11 @@ namespace DalriRa.App.HttpClients
             }
 
             listDetailRequestDelegate(jsonObj, ex);
+            }
+            finally
+            {
+                requestLock.Release();
+            }
         }
     }
 }
