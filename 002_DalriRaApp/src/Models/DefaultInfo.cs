@@ -28,6 +28,8 @@ namespace DalriRa.App.Models
         {
             //ID
             Id = string.IsNullOrEmpty(id) ? Guid.NewGuid().ToString("N") : id;
+            //类型
+            Type = type;
         }
 
         /// <summary>
