@@ -212,7 +212,7 @@ namespace DalriRa.App.Models
             set
             {
                 _realName = value;
-                OnPropertyChanged("Realname");
+                OnPropertyChanged("RealName");
             }
         }
 
@@ -303,7 +303,7 @@ namespace DalriRa.App.Models
             set
             {
                 _needChangePwd = value;
-                OnPropertyChanged("IsNew");
+                OnPropertyChanged("NeedChangePwd");
             }
         }
 
@@ -431,7 +431,7 @@ namespace DalriRa.App.Models
             set
             {
                 _userName = value;
-                OnPropertyChanged("UserName");
+                OnPropertyChanged("Username");
             }
 
             get
@@ -448,7 +448,7 @@ namespace DalriRa.App.Models
             set
             {
                 _passWord = value;
-                OnPropertyChanged("PassWord");
+                OnPropertyChanged("Password");
             }
 
             get
