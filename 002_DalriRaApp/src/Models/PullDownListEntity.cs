@@ -50,7 +50,7 @@ namespace DalriRa.App.Models
         {
             if (x.Code == null)
             {
-                return -1;
+                return y.Code == null ? 0 : -1;
             }
 
             if (y.Code == null)
@@ -63,7 +63,7 @@ namespace DalriRa.App.Models
                 return -1;
             }
 
-            return 1;
+            return Convert.ToInt32(x.Code) == Convert.ToInt32(y.Code) ? 0 : 1;
         }
     }
 }
