@@ -403,7 +403,7 @@ namespace DalriRa.App.Models
         }
         private string _lockFlagLabel;
 
-        [ModelTransformAttr("STATE", "状态", ModelTransformType.LabelTransform)]
+        [ModelTransformAttr("LOCK_FLAG", "状态", ModelTransformType.LabelTransform)]
         public string LockFlagLabel
         {
             get => _lockFlagLabel; set
