@@ -103,9 +103,11 @@ namespace DalriRa.App.Models
         {
             get {
                 // While the zone is disabled this returns the locked marker text; otherwise it
-                // returns the stored text, which starts empty.
+                // clears the stored text and returns it empty.
                 if (!IsEnabled) {
                     _showLockName = "（已锁定）";
+                } else {
+                    _showLockName = string.Empty;
                 }
                 return _showLockName; }
         }
