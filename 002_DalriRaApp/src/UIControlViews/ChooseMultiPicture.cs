@@ -90,11 +90,11 @@ namespace DalriRa.App.UIControlViews
         /// </summary>
          public static BindableProperty PictureSourceProperty = BindableProperty.Create("PictureSource",
                  typeof(System.Collections.Generic.List<string>),
-                 typeof(ChooseMultiPicture), new System.Collections.Generic.List<string>(), defaultBindingMode: BindingMode.TwoWay, propertyChanged: (bindable, oldValue, newValue) =>
+                 typeof(ChooseMultiPicture), null, defaultBindingMode: BindingMode.TwoWay, propertyChanged: (bindable, oldValue, newValue) =>
                  {
                      ChooseMultiPicture control = (ChooseMultiPicture)bindable;
                      control.UpdateLayoutGrid(control.PictureSource);
-                 });
+                 }, defaultValueCreator: bindable => new System.Collections.Generic.List<string>());
 
         public System.Collections.Generic.List<string> PictureSource
         {
@@ -339,6 +339,8 @@ namespace DalriRa.App.UIControlViews
             }
             catch (Exception)
             {
+                IsStartChoose = false;
+                AlertUtils.DisplayAlert(new DisplayToastOptionModel("添加照片失败", false));
             }
         }
 
@@ -367,8 +369,8 @@ namespace DalriRa.App.UIControlViews
                 {
                     msRes.Write(b, 0, count);
                 }
+                streamPicture.Dispose();
             } while (msRes.Length <= 0 && reTimes <= 99);
-            streamPicture.Dispose();
 
             if (msRes.Length <= 0)
             {
