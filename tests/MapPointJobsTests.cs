@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using SQLite;
 using Xunit;
 
@@ -79,6 +80,14 @@ namespace DalriRa.Tests
             // R1002 → 编辑 → the add-photo image → 拍照, hold 按住说话, 保存
             MapJobs.Run(out var phone, "pin 5", "tap 17", "photo " + photo, "tap 21", "answer 拍照", "long 23", "tap 25");
             Assert.Equal("0,1", MapJobs.Db(phone, "select AttachType from T_AttachmentInfo where PointId = 'R1002' order by AttachType"));
+        }
+
+        [Fact]
+        public void J19_ARodsLoopCountClearedAndTypedAgainGivesThatManyLoops()
+        {
+            // R1002 → 编辑, 回路数 emptied, then 2
+            string shown = MapJobs.Run(out _, "pin 5", "tap 17", "type 15", "type 15 2");
+            Assert.Equal(2, Regex.Matches(Harness.After(shown, "type 15 2"), @"\[picker\] 请选择: 10kV").Count);
         }
 
         [Fact]

@@ -125,8 +125,13 @@ namespace DalriRa.App.UIControlViews
             {
                 return;
             }
-            // A null Number counts as zero; text that is not an integer makes int.Parse throw.
-            var currentCount = newValue == null ? 0 : int.Parse((string)newValue);
+            // An empty Number (the field being retyped) leaves the rows as they are; a null or negative
+            // Number counts as zero; text that is not an integer makes int.Parse throw.
+            if ((string)newValue == string.Empty)
+            {
+                return;
+            }
+            var currentCount = newValue == null ? 0 : Math.Max(0, int.Parse((string)newValue));
             // Adjusts one item per pass until the counts match; for example, with 2 items, Number
             // "4" appends two copies, and Number "1" then removes the last three.
             while (currentCount != control.ItemsList.Count)
@@ -174,6 +179,7 @@ namespace DalriRa.App.UIControlViews
             {
                 Children.Add(GetTitle());
                 CollapsibleItemLayout.IsVisible = false;
+                isShowCollapsibleItem = false;
             }
             CollapsibleItemLayout.Spacing = 0.0;
             this.Spacing = 0.0;
