@@ -90,19 +90,19 @@ namespace DalriRa.App.UIControlViews
             var selectedIndex = picker.SelectedIndex;
             // With nothing picked, the first entry's key drives the filtering.
             if (selectedIndex == -1) selectedIndex = 0;
-            var selectedKey = picker.ItemsSource[selectedIndex].Key;
+            var selectedKey = picker.ItemsSource.ElementAtOrDefault(selectedIndex)?.Key;
             foreach (var t in Children)
             {
                 var layout = (LinkageRelativeLayout) t;
-                // A row counts as dependent when the first entry of its current list names this
+                // A row counts as dependent when the first entry of its model's full list names this
                 // row's type as ParentCode; e.g. picking key "02" in a row of type "p" leaves a
                 // dependent row only the entries with ParentCode "p" and ParentValue "02".
-                if (layout.stackItemLayout.picker.ItemsSource.Count > 0 &&
-                    layout.stackItemLayout.picker.ItemsSource[0].ParentCode == parentLayout.type)
+                var linkageModel = ItemsSource.Find(x => x.pickerKey.formValue == layout.Key);
+                if (linkageModel.pickerScoure.Count > 0 &&
+                    linkageModel.pickerScoure[0].ParentCode == parentLayout.type)
                 {
                     // Filtering starts again from the model's full list, not from the already
                     // narrowed one.
-                    var linkageModel = ItemsSource.Find(x => x.pickerKey.formValue == layout.Key);
                     //遍历查找与该item关联的item
                     layout.stackItemLayout.picker.ItemsSource =
                         linkageModel.pickerScoure.FindAll(x => x.ParentCode == parentLayout.type && x.ParentValue == selectedKey);
@@ -191,10 +191,10 @@ namespace DalriRa.App.UIControlViews
                 // An earlier row whose type equals that ParentCode narrows this list to entries
                 // whose ParentValue is that row's selected key, or its first entry's key when
                 // nothing is picked.
-                if (parentLayout.type != layout.stackItemLayout.picker.ItemsSource[0].ParentCode) continue;
+                if (parentLayout.type != linkageModel.pickerScoure[0].ParentCode) continue;
                 var selectedIndex = parentLayout.stackItemLayout.picker.SelectedIndex;
                 if (selectedIndex == -1) selectedIndex = 0;
-                var selectedKey = parentLayout.stackItemLayout.picker.ItemsSource[selectedIndex]?.Key;
+                var selectedKey = parentLayout.stackItemLayout.picker.ItemsSource.ElementAtOrDefault(selectedIndex)?.Key;
                 layout.stackItemLayout.picker.ItemsSource =
                     linkageModel.pickerScoure.FindAll(x =>
                         x.ParentCode == parentLayout.type && x.ParentValue == selectedKey);
