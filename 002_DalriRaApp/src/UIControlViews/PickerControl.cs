@@ -70,9 +70,9 @@ namespace DalriRa.App.UIControlViews
         {
             PickerControl item = (PickerControl) bindable;
             string tvalue = item.SelectedItem;
+            item.Items.Clear();
             if (item.ItemsSourceIList == null)
                 return;
-            item.Items.Clear();
             for (var i = 0; i < item.ItemsSourceIList.Count; i++)
             {
                 var t = item.ItemsSourceIList[i];
@@ -109,7 +109,7 @@ namespace DalriRa.App.UIControlViews
             }
 
             var value = Items[SelectedIndex];
-            var s = Extensions.FindSeletedItem(ItemsSourceIList, DisplayProperty, value);
+            var s = ItemsSourceIList != null && SelectedIndex < ItemsSourceIList.Count ? ItemsSourceIList[SelectedIndex] : null;
             if (s != null)
             {
                 // 获得 value 的 PropertyInfo.
