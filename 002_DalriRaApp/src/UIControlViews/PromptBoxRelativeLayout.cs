@@ -136,6 +136,8 @@ namespace DalriRa.App.UIControlViews
             propertyChanged: (BindableObject bindable, object oldValue, object newValue) =>
             {
                 var local = (PromptBoxRelativeLayout)bindable;
+                if (oldValue != null) local.Children.Remove((PromptBoxLayout)oldValue);
+                if (local.transparentGestures != null) local.Children.Remove(local.transparentGestures);
 
                 //初始化面板背景
 
@@ -151,12 +153,12 @@ namespace DalriRa.App.UIControlViews
                 };
                 local.Children.Add(local.transparentGestures,
                    Constraint.RelativeToParent((parent) => {
-                       return parent.X;
+                       return 0;
                      
                    })
                    , Constraint.RelativeToParent((parent) => {
 
-                       return parent.Y;
+                       return 0;
                    }),
                    Constraint.RelativeToParent((parent) => {
                        return parent.Width;
@@ -174,13 +176,14 @@ namespace DalriRa.App.UIControlViews
             set
             {
                 SetValue(PanelProperty, value);
+                if (this.Children.Contains(value)) return;
                 //设置框体位置
                 this.Children.Add(value,
                     Constraint.RelativeToParent((parent) => {
                         
                         if (this.PanelX == 0)
                         {
-                            return parent.X;
+                            return 0;
                         }
                         else
                         {
@@ -190,7 +193,7 @@ namespace DalriRa.App.UIControlViews
                     Constraint.RelativeToParent((Parent => {
                         if (this.PanelY == 0)
                         {
-                            return Parent.Y;
+                            return 0;
                         }
                         else
                         {
