@@ -31,7 +31,13 @@ namespace DalriRa.App.UIControlViews
 
         public static BindableProperty RecordTimeSpanProperty = BindableProperty.Create("RecordTimeSpan", typeof(string), typeof(RecorderControl), string.Empty, BindingMode.TwoWay);
 
-        public static BindableProperty IsResetProperty = BindableProperty.Create("IsReset", typeof(bool), typeof(RecorderControl), false, BindingMode.TwoWay);
+        public static BindableProperty IsResetProperty = BindableProperty.Create("IsReset", typeof(bool), typeof(RecorderControl), false, BindingMode.TwoWay, propertyChanged: (bindable, oldValue, newValue) =>
+        {
+            if ((bool)newValue)
+            {
+                ((RecorderControl)bindable).ResetControl();
+            }
+        });
 
         public static BindableProperty IsEnabledEditProperty = BindableProperty.Create("IsEnabledEdit", typeof(bool), typeof(RecorderControl), true, BindingMode.TwoWay, propertyChanged: (bindable, oldValue, newValue) =>
         {
@@ -153,8 +159,9 @@ namespace DalriRa.App.UIControlViews
 
             int audioTime = 0;
             string attachRootPath = deviceProxy.GetPathFromInput(deviceProxy.GetAppDataRootPath(), "temp");
-            recorderFile = mediaProxy.BeginRecorder(attachRootPath, "aac");
+            recorderFile = mediaProxy.BeginRecorder(attachRootPath, RecorderFileType);
             isStopTimer = false;
+            RecordTimeSpan = string.Empty;
             CrossModalViewFactory.Current.PushCustomModal("正在录音...", 160, 100);
 
             Device.StartTimer(TimeSpan.FromSeconds(1), () =>
