@@ -79,6 +79,7 @@ namespace DalriRa.App.UIControlViews
 
         private void Init()
         {
+            this.selectItemLayout.SelectItemHandler -= SelectedItemChanged;
             this.selectItemLayout.SelectItemHandler += SelectedItemChanged;
         }
 
