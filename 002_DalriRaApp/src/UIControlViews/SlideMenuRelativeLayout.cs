@@ -107,10 +107,11 @@ namespace DalriRa.App.UIControlViews
 			set
 			{
 				SetValue(LeftPanelProperty, value);
+				if (!Children.Contains(value))
 				Children.Add(value,
-					Constraint.RelativeToParent(parent => LeftPanelWidth == 0 ? parent.Width : -LeftPanelWidth),
+					Constraint.RelativeToParent(parent => LeftPanelWidth == 0 ? -parent.Width : -LeftPanelWidth),
 					Constraint.Constant(0),
-					Constraint.RelativeToParent(parent => LeftPanelWidth),
+					Constraint.RelativeToParent(parent => LeftPanelWidth == 0 ? parent.Width : LeftPanelWidth),
 					Constraint.RelativeToParent(parent => parent.Height)
 				);
 			}
@@ -154,6 +155,7 @@ namespace DalriRa.App.UIControlViews
 			set
 			{
 				SetValue(RightPanelProperty, value);
+				if (!Children.Contains(value))
 				Children.Add(value,
 					Constraint.RelativeToParent(parent => parent.Width),
 					Constraint.Constant(0),
@@ -211,7 +213,7 @@ namespace DalriRa.App.UIControlViews
 				}));
 				anim.Add(0, 1, new Animation(async v =>
 				{
-					await LeftPanel.TranslateTo(LeftPanelWidth, LeftPanel.TranslationY, speedAnimatePanel, Easing.CubicOut);
+					await LeftPanel.TranslateTo(LeftPanelWidth == 0 ? Width : LeftPanelWidth, LeftPanel.TranslationY, speedAnimatePanel, Easing.CubicOut);
 				}));
 
 				anim.Commit(this, "ShowLeftPanelAnimation", length: 16);
@@ -228,7 +230,8 @@ namespace DalriRa.App.UIControlViews
 				anim.Commit(this, "HideLeftPanelAnimation", length: 16);
 
 				await Task.Delay((int)speedAnimatePanel);
-				leftTransparentGestures.IsVisible = false;
+				if (!IsShowLeftPanel)
+					leftTransparentGestures.IsVisible = false;
 			}
 		}
 
@@ -246,7 +249,7 @@ namespace DalriRa.App.UIControlViews
 				}));
 				anim.Add(0, 1, new Animation(async v =>
 				{
-					await RightPanel.TranslateTo(-RightPanelWidth, RightPanel.TranslationY, speedAnimatePanel, Easing.CubicOut);
+					await RightPanel.TranslateTo(RightPanelWidth == 0 ? -Width : -RightPanelWidth, RightPanel.TranslationY, speedAnimatePanel, Easing.CubicOut);
 				}));
 
 				anim.Commit(this, "ShowRightPanelAnimation", length: 16);
@@ -263,7 +266,8 @@ namespace DalriRa.App.UIControlViews
 				anim.Commit(this, "HideRightPanelAnimation", length: 16);
 
 				await Task.Delay((int)speedAnimatePanel);
-				rightTransparentGestures.IsVisible = false;
+				if (!IsShowRightPanel)
+					rightTransparentGestures.IsVisible = false;
 			}
 		}
 		#endregion
