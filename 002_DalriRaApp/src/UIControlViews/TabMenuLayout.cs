@@ -2,7 +2,7 @@
  * Builds a horizontally scrolling row of tappable text labels from a list of MenuModel items, led
  * by an extra 全部 label that starts out highlighted. Tapping a label turns the previous one grey
  * and the tapped one black. It then runs TapCommand with the label's ClassId, which holds the
- * item's Value. The highlight is tracked in the static LastLabel, which InitLayout sets and
+ * item's Value. The highlight is tracked per menu and in the static LastLabel, which InitLayout sets and
  * MenuTapped updates.
  */
 using System;
@@ -22,6 +22,8 @@ namespace DalriRa.App.UIControlViews
         /// it at that menu's 全部 label.
         /// </summary>
         public static Label LastLabel;
+
+        private Label currentLabel;
        
         /// <summary>
         /// 文本大小
@@ -80,10 +82,11 @@ namespace DalriRa.App.UIControlViews
             // With no command bound, taps change neither the highlight nor LastLabel.
             if (TapCommand != null)
             {
-                LastLabel.TextColor = Color.FromRgb(223, 223, 223);
+                currentLabel.TextColor = Color.FromRgb(223, 223, 223);
                 Label label = sender as Label;
                 label.TextColor = Color.Black;
                 LastLabel = label;
+                currentLabel = label;
                 // Item labels carry their MenuModel.Value here; InitLayout gives the 全部 label no
                 // ClassId.
                 string value = label.ClassId ;
@@ -101,8 +104,9 @@ namespace DalriRa.App.UIControlViews
             {
                 layout.Children.RemoveAt(0);
             }
-            // ItemSource must not be null here, since InitLayout reads its Count.
-            layout.InitLayout();
+            // InitLayout reads ItemSource's Count, so it runs only for a non-null list.
+            if (layout.ItemSource != null)
+                layout.InitLayout();
         }
 
         /// <summary>
@@ -142,6 +146,7 @@ namespace DalriRa.App.UIControlViews
                 lbl.TextColor = Color.Black;
                 autoStack.Children.Add(lbl);
                 LastLabel = lbl;
+                currentLabel = lbl;
             }
             foreach (var item in ItemSource)
             {
