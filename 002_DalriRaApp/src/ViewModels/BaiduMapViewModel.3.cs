@@ -275,6 +275,7 @@ namespace DalriRa.App.ViewModels
             {
                 if (PointInfo.IsEmpty(CurrentPoint))
                 {
+                    canClick = true;
                     return;
                 }
                 PointDetailTypeEnum pointDetailTypeEnum = bMapPage.ZoneInfoParamIn.SurveyEnable ? PointDetailTypeEnum.SinglePointMode : PointDetailTypeEnum.ViewPointMode;
