@@ -50,8 +50,14 @@ namespace DalriRa.App.ViewModels
             }
             int reformFlag = mapPageModel.IsReformSurveyMode ? 1 : 0;
             PointInfo newPointInfo = new PointInfo(this.bMapPage.ZoneInfoParamIn.SurveyId, endCoord, this.mapPageModel.PointType, reformFlag);
+            double entryDJ;
+            if (!double.TryParse(mapPageModel.EntryDJText, out entryDJ))
+            {
+                AlertUtils.DisplayAlert(new DisplayToastOptionModel("请输入档距"));
+                return true;
+            }
             //增加新 坐标点
-            List<Coordinate> coordinateList = CoordinateUtils.GetCoordinatesByLocationStyle(endCoord, beginCoord, int.Parse(mapPageModel.EntryDFSText), double.Parse(mapPageModel.EntryDJText), mapPageModel.Locationstyle);
+            List<Coordinate> coordinateList = CoordinateUtils.GetCoordinatesByLocationStyle(endCoord, beginCoord, int.Parse(mapPageModel.EntryDFSText), entryDJ, mapPageModel.Locationstyle);
             MapBaseViewModel.CurrentPoint = newPointInfo;
             canClick = false;
             this.PushPageForPinType(PointDetailTypeEnum.SXAndFDMode, this.mapPageModel.RefPointType, coordinateList);
@@ -425,12 +431,17 @@ namespace DalriRa.App.ViewModels
             {
                 _list_ = currentLoopList.Where(x => x.EndId == startId).ToList();
             }
+            if (_list_.Count == 0)
+            {
+                AlertUtils.DisplayAlert(new DisplayToastOptionModel("所选线路段无回路，无法批量修改！"));
+                return false;
+            }
             MapBaseViewModel.CurrentPoint = (PointInfo)this.selectedPinList.FirstOrDefault(x => x.Info.Id == _list_[0].EndId).Info;
             int loopNum = _list_.Count;
             Dictionary<string, string> desLoops = new Dictionary<string, string>();
             foreach (var item in _list_)
             {
-                desLoops.Add(item.Sort, item.LineVoltage);
+                desLoops[item.Sort] = item.LineVoltage;
             }
             foreach (var endId in poindIdList)
             {
@@ -442,7 +453,8 @@ namespace DalriRa.App.ViewModels
                 }
                 foreach (var item in allLoopDetails)
                 {
-                    if (desLoops[item.Sort] != item.LineVoltage)
+                    string desVoltage;
+                    if (!desLoops.TryGetValue(item.Sort, out desVoltage) || desVoltage != item.LineVoltage)
                     {
                         AlertUtils.DisplayAlert(new DisplayToastOptionModel("所选线路段电压等级不一致，无法批量修改！"));
                         return false;
