@@ -71,6 +71,8 @@ namespace DalriRa.App.ViewModels
 
 	    private void OnConnectiveChanged()
 	    {
+	        if (!GetType().Equals(typeof(ProjectListPage)))
+	            return;
 	        CrossConnectivity.Current.ConnectivityChanged += Current_ConnectivityChanged;
         }
 
