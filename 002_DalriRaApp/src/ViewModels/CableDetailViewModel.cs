@@ -144,6 +144,7 @@ namespace DalriRa.App.ViewModels
 					pageModel.cableDetail.MainId, ex.Message);
 				var exception = new Exception(details, ex);
 				Logger.Logger_Error(exception);
+				AlertUtils.DisplayAlert(new DisplayToastOptionModel("保存失败，请重试"));
             }
         }
 
@@ -468,7 +469,7 @@ namespace DalriRa.App.ViewModels
 					bMapPage.IsFinishedLoadData = false;
                     Coordinate latLng = new Coordinate(CurrentPoint.Latitude, CurrentPoint.Longitude);
 					BatchDrawMapOverlays(pointInfoList, cellModelForPointList,
-						latLng, loopDetailList[0].LineVoltage);
+						latLng, loopDetailList.FirstOrDefault()?.LineVoltage);
 					LastPoint = pointInfoList.Last();
 					// 开启命令
 					bMapPage.IsFinishedLoadData = true;
@@ -581,6 +582,10 @@ namespace DalriRa.App.ViewModels
 				if (pageModel.LinkageItemsList.Count < 1)
 				{
 					GetNewLoopDetailList();
+				}
+				else if (pageModel.PassageItemsList == null)
+				{
+					pageModel.PassageItemsList = _passageBll.GetLinkageDataByPassages(pageModel.passageDetail, pageModel.PassageModels);
 				}
 				pageModel.cableDetail.LoopNumber = pageModel.LinkageItemsList.Count.ToString();
 			}

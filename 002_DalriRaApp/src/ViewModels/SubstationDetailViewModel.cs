@@ -174,6 +174,7 @@ namespace DalriRa.App.ViewModels
             {
                 string errMessage = $"method:SubmitHandleForSubstationDetailViewModel, details:cableDetail:{pageModel.substation.MainId}, ex:{ex.Message}";
                 Logger.Logger_Error(new Exception(errMessage, ex));
+                AlertUtils.DisplayAlert(new DisplayToastOptionModel("保存失败，请重试"));
             }
         }
 
@@ -496,7 +497,7 @@ namespace DalriRa.App.ViewModels
 
                     // 绘制坐标点、多段线
                     Coordinate crntCoord = new Coordinate(CurrentPoint.Latitude, CurrentPoint.Longitude);
-                    BatchDrawMapOverlays(pointInfoList, cellModelForPointList, crntCoord,loopDetailList[0].LineVoltage);
+                    BatchDrawMapOverlays(pointInfoList, cellModelForPointList, crntCoord,loopDetailList.FirstOrDefault()?.LineVoltage);
 
 
                     // 记录最后一个点的位置
@@ -588,6 +589,10 @@ namespace DalriRa.App.ViewModels
                 if (pageModel.LinkageItemsList.Count < 1)
                 {
                     GetNewLoopDetailList();
+                }
+                else if (pageModel.PassageItemsList == null)
+                {
+                    pageModel.PassageItemsList = _passageBll.GetLinkageDataByPassages(pageModel.passageDetail, pageModel.PassageModels);
                 }
                 pageModel.substation.LoopNumber = pageModel.LinkageItemsList.Count.ToString();
             }
