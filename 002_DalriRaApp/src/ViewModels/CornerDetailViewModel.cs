@@ -157,6 +157,7 @@ namespace DalriRa.App.ViewModels
                 string errorInfo = string.Format("method:SubmitHandleForCornerDetailViewModel, details:currentPoint:{0}, ex:{1}", CurrentPoint.Id, ex.Message);
                 Exception e = new Exception(errorInfo, ex);
                 Logger.Logger_Error(e);
+                AlertUtils.DisplayAlert(new DisplayToastOptionModel("保存失败，请重试"));
             }
         }
 
