@@ -181,6 +181,7 @@ namespace DalriRa.App.ViewModels
             {
                 var log = string.Format("method:SubmitHandleForElectircViewModel, details:currentPoint:{0}, ex：{1}", pageModel.ElectricDetailEntity.MainId, ex.Message);
                 Logger.Logger_Error(new Exception(log, ex));
+                AlertUtils.DisplayAlert(new DisplayToastOptionModel("保存失败，请重试"));
             }
         }
 
@@ -561,7 +562,7 @@ namespace DalriRa.App.ViewModels
                     bMapPage.IsFinishedLoadData = false;
                     var centerPoint = new Coordinate(CurrentPoint.Latitude, CurrentPoint.Longitude);
 
-                    BatchDrawMapOverlays(pointInfoList, cellModelForPointList, centerPoint, loopDetailList[0].LineVoltage);
+                    BatchDrawMapOverlays(pointInfoList, cellModelForPointList, centerPoint, loopDetailList.FirstOrDefault()?.LineVoltage);
                     LastPoint = pointInfoList.Last();
                     bMapPage.IsFinishedLoadData = true;
                     bMapPage.MapView.Center = new Xamarin.Forms.CaltadexMap.Coordinate(LastPoint.Latitude, LastPoint.Longitude);
@@ -657,6 +658,10 @@ namespace DalriRa.App.ViewModels
                 if (pageModel.LinkageItemsList.Count < 1)
                 {
                     GetNewLoopDetailList();
+                }
+                else if (pageModel.PassageItemsList == null)
+                {
+                    pageModel.PassageItemsList = _passageBll.GetLinkageDataByPassages(pageModel.passageDetail, pageModel.PassageModels);
                 }
                 pageModel.ElectricDetailEntity.LoopNumber = pageModel.LinkageItemsList.Count.ToString();
             }
