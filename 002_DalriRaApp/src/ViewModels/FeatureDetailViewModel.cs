@@ -187,6 +187,7 @@ namespace DalriRa.App.ViewModels
             {
                 var err = $"method: SubmitHandleForFeatureDetailViewModel,  details:currentPoint:{pageModel.Feature.MainId}, ex:{ex.Message}";
                 Logger.Logger_Error(new Exception(err, ex));
+                AlertUtils.DisplayAlert(new DisplayToastOptionModel("保存失败，请重试"));
             }
         }
 
