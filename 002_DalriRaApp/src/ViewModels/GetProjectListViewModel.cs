@@ -379,7 +379,7 @@ namespace DalriRa.App.ViewModels
                     needToSaveZoneIds.Add(zoneItem.ProjectId);
 
                     var webState = zoneItem.SurveyStateValue;
-                    this.flagNeedCopyDb = this.IsNeedCopyDb(localItem.ProjectId != null, webState);
+                    this.flagNeedCopyDb = this.IsNeedCopyDb(localItem.ProjectId != null, webState) || this.flagNeedCopyDb;
 
                     if (this.IsNeedCoverZoneByWebState(localItem.ProjectId != null, webState))
                     {
@@ -738,6 +738,12 @@ namespace DalriRa.App.ViewModels
             }
             catch (Exception ex)
             {
+                string message = UtilsForViewModels.GetFriendlyTips(ex);
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    CrossModalViewFactory.Current.PopCustomModal();
+                    AppNatureProxy.GetInstance().ToastShow(message, false);
+                });
                 string error =
                     string.Format("method:SubmitDataHandle, details:ex:{0}", ex.Message);
                 Logger.Logger_Error(new Exception(error, ex));
@@ -974,6 +980,8 @@ namespace DalriRa.App.ViewModels
                     //后台更新数据
                     _attachmentBll.UpdateServeyStateAndServeyInfoChecked(surveyIdsNotUploadAttachs);
                     //重新初始化本地数据展示
+                    this.zoneInfoListFrom.Clear();
+                    this.projectInfoList.Clear();
                     this.InitLocalData(true);
                     //开启线程上传附件
                     SendUploadAttachHttp(surveyIdsUploadAttach.Keys.ToList());
