@@ -195,6 +195,7 @@ namespace DalriRa.App.ViewModels
             {
                 var exceptionMessage = string.Format("method: SubmitHandleForHouseDetailViewModel, details:currentPoint:{0}, ex:{1}", pageModel.House.MainId, ex.Message);
                 Logger.Logger_Error(new Exception(exceptionMessage, ex));
+                AlertUtils.DisplayAlert(new DisplayToastOptionModel("保存失败，请重试"));
             }
         }
 
@@ -358,7 +359,7 @@ namespace DalriRa.App.ViewModels
                     AlertUtils.DisplayAlert(new DisplayToastOptionModel(entity.DistanceLabel + "不能为空"));
                     return false;
                 }
-                if (!Regex.IsMatch(entity.Distance, "^([1-9]\\d*|0)(\\.\\d{1,2})?$") || !Regex.IsMatch(entity.Distance, "^[\\-\\+]?\\d+(\\.\\d{1,2})?$"))
+                if (!Regex.IsMatch(entity.Distance, "^([1-9]\\d*|0)(\\.\\d{1,2})?$") || !Regex.IsMatch(entity.Distance, "^[\\-\\+]?\\d+(\\.\\d{1,2})?$") || Convert.ToDouble(entity.Distance) <= 0)
                 {
                     AlertUtils.DisplayAlert(new DisplayToastOptionModel(entity.DistanceLabel + "必须大于0且最多两位小数"));
                     return false;
@@ -466,7 +467,7 @@ namespace DalriRa.App.ViewModels
                 return false;
             }
 
-            if (!Regex.IsMatch(entity.houseTableDetail.MeterboxLength, "^([1-9]\\d*|0)(\\.\\d{1,2})?$") || !Regex.IsMatch(entity.houseTableDetail.MeterboxLength, "^[\\-\\+]?\\d+(\\.\\d{1,2})?$"))
+            if (!Regex.IsMatch(entity.houseTableDetail.MeterboxLength, "^([1-9]\\d*|0)(\\.\\d{1,2})?$") || !Regex.IsMatch(entity.houseTableDetail.MeterboxLength, "^[\\-\\+]?\\d+(\\.\\d{1,2})?$") || Convert.ToDouble(entity.houseTableDetail.MeterboxLength) <= 0)
             {
                 AlertUtils.DisplayAlert(new DisplayToastOptionModel(entity.houseTableDetail.MeterboxLengthLabel + "必须大于0且最多两位小数"));
                 return false;
