@@ -93,6 +93,10 @@ namespace DalriRa.App.ViewModels
             int stackLength = stack.Count;
             for (int i = stackLength - 1; i > 0; i--)
             {
+                if (stack[i] == curPage)
+                {
+                    break;
+                }
                 if (stack[i].GetType() != curPage.GetType())
                 {
                     Application.Current.MainPage.Navigation.RemovePage(stack[i]);
