@@ -181,7 +181,7 @@ namespace DalriRa.App.ViewModels
             }
             foreach (var pin1 in pins)
             {
-                if (pin1.Info != null && pin1.Info.Id == parent.Id)
+                if (pin1 != null && pin1.Info != null && pin1.Info.Id == parent.Id)
                 {
                     father = pin1;
                     break;
