@@ -344,7 +344,7 @@ namespace DalriRa.App.ViewModels {
             }
             bool removeObjFlag = false;
             for (int zoneInfoDetailList = ProjectInfoList.Count - 1; zoneInfoDetailList >= 0; --zoneInfoDetailList) {
-                var zoneInfoDetail = ProjectInfoList[zoneInfoDetailList].Where(q=>zoneIds.Contains(q.ProjectId));
+                var zoneInfoDetail = ProjectInfoList[zoneInfoDetailList].Where(q=>zoneIds.Contains(q.MainId));
 
                 List<ZoneInfoDetailExt> items = zoneInfoDetail.ToList();
 
