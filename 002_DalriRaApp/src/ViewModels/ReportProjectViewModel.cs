@@ -89,6 +89,8 @@ namespace DalriRa.App.ViewModels
             {
                 string errMsg = string.Format("method:InitPageSource, details:ex:{0}", ex.Message);
                 Logger.Logger_Error(new Exception(errMsg, ex));
+                this.ProjectInfoList = new ObservableCollection<ProjectInfoDetail>();
+                this.IsShowNullView = true;
                 return;
             }
         }
@@ -129,7 +131,17 @@ namespace DalriRa.App.ViewModels
             // 上报期间显示等待动画
             CrossModalViewFactory.Current.PushCustomModal(" 异常上报中...", 160, 100);
 
-            await Task.Factory.StartNew(ReportSendRequest);
+            try
+            {
+                await Task.Factory.StartNew(ReportSendRequest);
+            }
+            catch (Exception ex)
+            {
+                Logger.Logger_Error(ex);
+                CrossModalViewFactory.Current.PopCustomModal();
+                var toastOptionModeTips = new DisplayToastOptionModel(UtilsForViewModels.GetFriendlyTips(ex), false);
+                AlertUtils.DisplayAlert(toastOptionModeTips);
+            }
         }
 
         private void ReportSendRequest()
@@ -314,6 +326,7 @@ namespace DalriRa.App.ViewModels
             {
                 string errMsg = string.Format("method:GetSegmentModel, details:surceyId:{0}, ex:{1}", surveyId, ex.Message);
                 Logger.Logger_Error(new Exception(errMsg, ex));
+                throw;
             }
 
             return listSegments;
@@ -390,6 +403,7 @@ namespace DalriRa.App.ViewModels
             {
                 string errMsg = string.Format("method:GetPointInfoModel, details:surceyId:{0}, ex:{1}", surveyId, ex.Message);
                 Logger.Logger_Error(new Exception(errMsg, ex));
+                throw;
             }
 
             return pointInfoList;
