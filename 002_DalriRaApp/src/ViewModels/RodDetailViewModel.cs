@@ -145,6 +145,7 @@ namespace DalriRa.App.ViewModels
             {
                 string exMeg = string.Format("method: SubmitHandleForRodDetailVlewModel, details:currentPoint:{0}, ex:{1}", pageModel.Rod.MainId, ex.Message);
                 Logger.Logger_Error(new Exception(exMeg, ex));
+                AlertUtils.DisplayAlert(new DisplayToastOptionModel("保存失败，请重试"));
             }          
         }
 
@@ -390,7 +391,7 @@ namespace DalriRa.App.ViewModels
                 return DynamicModelUtils.GetDynamicModelListByProperty(dataSource, defaultParent, "ParentValue");
             }
             PullDownListEntity selectedkey = DynamicModelUtils.GetDynamicModelByProperty(dataSource, key, "Key");
-            string parentView = selectedkey == null ? string.Empty : selectedkey.ParentValue;
+            string parentView = selectedkey == null ? null : selectedkey.ParentValue;
             parentView = parentView ?? defaultParent;
 
             var list = dataSource.FindAll(x => ((x.ParentValue == parentView) && (x.ApiVersion?.ToUpper() == "V3")) || ((x.Key == key) && (x.ApiVersion.ToUpper() == "V2")));
@@ -524,7 +525,7 @@ namespace DalriRa.App.ViewModels
                 AlertUtils.DisplayAlert(new DisplayToastOptionModel(entity.RodStateLabel + "不能为空"));
                 return false;
             }
-            if (!string.IsNullOrEmpty(entity.RodHeight))
+            if (!string.IsNullOrEmpty(entity.RodHeight) && Regex.IsMatch(entity.RodHeight, @"^[+-]?\d+\.?\d*$"))
             {
                 if (Convert.ToDouble(entity.RodHeight) < 0 || Convert.ToDouble(entity.RodHeight) >= 1000)
                 {
@@ -672,7 +673,7 @@ namespace DalriRa.App.ViewModels
 
                     bool IsShowSwitchEquipIcon = isOpenSwitchEquip && pageModel.Rod.Switchgear != "0";
                     var rodIconCode = IsShowSwitchEquipIcon ? pageModel.Rod.Switchgear : pageModel.Rod.RodType;
-                    BatchDrawMapOverlays(pointInfoList, cellModelForPointList, startCoord, loopDetailList[0].LineVoltage, rodIconCode, IsShowSwitchEquipIcon);
+                    BatchDrawMapOverlays(pointInfoList, cellModelForPointList, startCoord, loopDetailList.FirstOrDefault()?.LineVoltage, rodIconCode, IsShowSwitchEquipIcon);
                     LastPoint = pointInfoList.Last();
                     bMapPage.IsFinishedLoadData = true;
                     bMapPage.MapView.Center = new Coordinate(LastPoint.Latitude,LastPoint.Longitude);
@@ -871,8 +872,8 @@ namespace DalriRa.App.ViewModels
                 {                    
                     pageModel.Rod.SwitchModel = switchModelSource.FirstOrDefault()?.Key;
                     //设备型号默认值是这个开关类型的第一个
-                    pageModel.SwitchModelPicker = switchModelSource;
                 }
+                pageModel.SwitchModelPicker = switchModelSource;
                 //状态默认值
                 if (InitEditPageMode && string.IsNullOrEmpty(pageModel.Rod.SwitchState))
                 {

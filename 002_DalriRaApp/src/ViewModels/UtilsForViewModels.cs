@@ -288,7 +288,7 @@ namespace DalriRa.App.ViewModels
             }
 
             var keyBool = dataSource.Find(x => x.Key  == key);
-            var parentView = keyBool == null ? string.Empty : keyBool.ParentValue;
+            var parentView = keyBool == null ? defaultParentValue : keyBool.ParentValue;
 
             parentView = parentView == "null" ? defaultParentValue : parentView;
 
