@@ -118,8 +118,16 @@ namespace DalriRa.App.ViewModels
 
             ProjectListUtils.InitialZoneAndProjectDetail(array, projectListDic, zoneListDic, surveyListDic, markerListDic, zoneProjectRelation);
             zoneId = zoneListDic?.FirstOrDefault().Key;
+            if (zoneId == null)
+            {
+                return;
+            }
             ZoneName = DynamicModelUtils.GetFieldValueByProperty<CellModelInfoForZone>(zoneListDic[zoneId], "NAME", "Key", "FormValue");
-            zoneState = DynamicModelUtils.GetFieldValueByProperty<CellModelInfoForZone>(surveyListDic[zoneId], "STATE", "Key", "FormValue");
+            List<CellModelInfoForZone> surveyList;
+            if (surveyListDic.TryGetValue(zoneId, out surveyList))
+            {
+                zoneState = DynamicModelUtils.GetFieldValueByProperty<CellModelInfoForZone>(surveyList, "STATE", "Key", "FormValue");
+            }
         }
 
 
