@@ -124,11 +124,12 @@ namespace DalriRa.App.ViewModels
         /// <param name="sender">Sender.</param>
         public void SubmitHandle(object sender)
         {
-            // rodViewModel is null when the list was empty, and then submit only closes the page.
+            // rodViewModel is null when the list was empty, and selectedSwitchModel is null when no row
+            // is checked; then submit only closes the page.
             // Otherwise the key goes into Rod.SwitchModel for storage and the display text into
             // SwitchModelValue. IsStartPicChoose is cleared here as well as in the page's
             // OnDisappearing.
-            if (rodViewModel != null)
+            if (rodViewModel != null && selectedSwitchModel != null)
             {
                 rodViewModel.pageModel.Rod.SwitchModel = selectedSwitchModel.SelectedKey;
                 rodViewModel.pageModel.SwitchModelValue = selectedSwitchModel.SelectedValue;
