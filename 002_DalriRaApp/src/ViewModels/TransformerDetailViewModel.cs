@@ -184,6 +184,7 @@ namespace DalriRa.App.ViewModels
                 var msg = string.Format("method: SubmitHandleForTransformerDetailViewModel, details:currentPoint:{0}, ex:{1}",
                     pageModel.transformerDetail.MainId, ex.Message);
                 Logger.Logger_Error(new Exception(msg, ex));
+                AlertUtils.DisplayAlert(new DisplayToastOptionModel("保存失败，请重试"));
             }
         }
 
