@@ -60,7 +60,8 @@ namespace DalriRa.App.ViewModels
             }
             catch (Exception ex)
             {
-                throw ex;
+                string errorStr = string.Format("method:VersionRequestBack, details:ex:{0}", ex.Message);
+                Logger.Logger_Error(new Exception(errorStr, ex));
             }
         }
 
@@ -77,7 +78,8 @@ namespace DalriRa.App.ViewModels
             }
             catch (Exception ex)
             {
-                throw ex;
+                string errorStr = string.Format("method:RuleVersionRequestBack, details:ex:{0}", ex.Message);
+                Logger.Logger_Error(new Exception(errorStr, ex));
             }
         }
 
