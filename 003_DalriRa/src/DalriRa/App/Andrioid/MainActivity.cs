@@ -61,6 +61,11 @@ namespace DalriRa.App.Andrioid
         private bool isShowToast = false;
 
         /// <summary>
+        /// 原生异常捕获处理.
+        /// </summary>
+        private EventHandler<RaiseThrowableEventArgs> _exceptionRaiser;
+
+        /// <summary>
         /// 主界面调用时触发.
         /// </summary>
         /// <param name="bundle">捆绑包.</param>
@@ -119,6 +124,8 @@ namespace DalriRa.App.Andrioid
         {
             // The UserBLL connection is closed before the base teardown runs.
             UserBLL.GetInstance().CloseConnection();
+            Android.Runtime.AndroidEnvironment.UnhandledExceptionRaiser -= _exceptionRaiser;
+            _exceptionRaiser = null;
             base.OnDestroy();
         }
 
@@ -141,7 +148,8 @@ namespace DalriRa.App.Andrioid
         {
             base.OnStart();
             //Android原生应用的异常捕获
-            Android.Runtime.AndroidEnvironment.UnhandledExceptionRaiser += (sender, e) =>
+            Android.Runtime.AndroidEnvironment.UnhandledExceptionRaiser -= _exceptionRaiser;
+            _exceptionRaiser = (sender, e) =>
             {
                 // Marking the exception handled keeps the runtime from ending the process at once,
                 // so it can be logged first.
@@ -157,6 +165,7 @@ namespace DalriRa.App.Andrioid
                     CloseApplication(); 
                 }), 2500);
             };
+            Android.Runtime.AndroidEnvironment.UnhandledExceptionRaiser += _exceptionRaiser;
         }
 
         /// <summary>
