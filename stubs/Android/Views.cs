@@ -178,7 +178,7 @@ namespace Android.Widget
     public class Toast : Java.Lang.Object
     {
         public string Text { get; private set; }
-        public ToastLength Duration { get; private set; }
+        public ToastLength Duration { get; set; }
 
         public static Toast MakeText(Context context, string text, ToastLength duration) => new Toast { Text = text, Duration = duration };
         public static Toast MakeText(Context context, int resId, ToastLength duration) => MakeText(context, context.Resources.GetString(resId), duration);

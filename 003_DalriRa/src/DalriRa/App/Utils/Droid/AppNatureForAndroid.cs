@@ -142,6 +142,7 @@ namespace DalriRa.App.Utils.Droid
                     else
                     {
                         toast.SetText(msg);
+                        toast.Duration = longShow ? ToastLength.Long : ToastLength.Short;
                     }
 
                     toast.Show();
