@@ -149,17 +149,30 @@ namespace DalriRa.App.Utils.Droid
             {
                 if (!System.IO.File.Exists(finalAttachPathName))
                 {
-                    MemoryStream ms = new MemoryStream(attachByte);
-                    FileStream fs = new FileStream(finalAttachPathName, FileMode.Create);
-                    ms.WriteTo(fs);
-                    ms.Close();
-                    fs.Close();
+                    using (MemoryStream ms = new MemoryStream(attachByte))
+                    using (FileStream fs = new FileStream(finalAttachPathName, FileMode.Create))
+                    {
+                        ms.WriteTo(fs);
+                        ms.Close();
+                        fs.Close();
+                    }
                 }
             }
             catch (Exception ex)
             {
                 string errinfo = string.Format("method:SaveAttachment, details:{0}, Save Attachment failed", ex.Message);
                 Logger.Logger_Error(new Exception(errinfo, ex));
+                try
+                {
+                    if (System.IO.File.Exists(finalAttachPathName))
+                    {
+                        System.IO.File.Delete(finalAttachPathName);
+                    }
+                }
+                catch (Exception delEx)
+                {
+                    Logger.Logger_Error(delEx);
+                }
             }
             return finalAttachPathName;
         }
@@ -230,14 +243,14 @@ namespace DalriRa.App.Utils.Droid
             {
                 if (width > height)
                 {
-                    afterWidth = maxWidth;
-                    scale = width * 1.0 / maxWidth;
+                    scale = Math.Max(width * 1.0 / maxWidth, height * 1.0 / maxHeight);
+                    afterWidth = (int)Math.Floor(width / scale);
                     afterHeight = (int)Math.Floor(height / scale);
                 }
                 else
                 {
-                    afterHeight = maxHeight;
-                    scale = height * 1.0 / maxHeight;
+                    scale = Math.Max(width * 1.0 / maxWidth, height * 1.0 / maxHeight);
+                    afterHeight = (int)Math.Floor(height / scale);
                     afterWidth = (int)Math.Floor(width / scale);
                 }
 
