@@ -94,7 +94,7 @@ namespace DalriRa.Tests
         {
             string shown = MapJobs.Run(out _, "gps 31.9250 118.8350", "pin 6", "tap 19", "answer 百度地图");
             Assert.Contains("(choose) 选择导航地图 [百度地图] [高德地图] [取消]", Harness.After(shown, "tap 19"));
-            Assert.Matches(@"\(start\) android.intent.action.VIEW http://api.map.baidu.com/direction\?origin=latlng:31.92288\d*,118.84009\d*\|name:我的位置&destination=latlng:31.92340\d*,118.83546",
+            Assert.Matches(@"\(start\) android.intent.action.VIEW http://api.map.baidu.com/direction\?origin=latlng:31.92288\d*,118.84009\d*\|name:%E6%88%91%E7%9A%84%E4%BD%8D%E7%BD%AE&destination=latlng:31.92340\d*,118.83546",
                 Harness.After(shown, "answer 百度地图"));
         }
 

@@ -270,6 +270,7 @@ namespace Android.Net
         Uri(string uri) { this.uri = uri; }
         public static Uri Parse(string uriString) => new Uri(uriString);
         public static Uri FromFile(Java.IO.File file) => new Uri(new System.Uri(file.AbsolutePath).AbsoluteUri);
+        public static string Encode(string s) => s == null ? null : System.Uri.EscapeDataString(s);
         public override string ToString() => uri;
     }
 }

@@ -105,11 +105,11 @@ namespace DalriRa.App.Utils.Droid
                                  string.Format("origin=latlng:{0},{1}|name:{2}",
                                      _naviModel.OriginLat,
                                      _naviModel.OriginLng,
-                                     _naviModel.OriginName) +
+                                     Android.Net.Uri.Encode(_naviModel.OriginName)) +
                                  string.Format("&destination=latlng:{0},{1}|name:{2}",
                                      _naviModel.DestLat,
                                      _naviModel.DestLng,
-                                     _naviModel.DestName) +
+                                     Android.Net.Uri.Encode(_naviModel.DestName)) +
                                  string.Format("&mode=driving&coord_type=gcj02&src={0}",
                                      Android.App.Application.Context.PackageName);
             }
@@ -121,13 +121,13 @@ namespace DalriRa.App.Utils.Droid
                                  string.Format("origin=latlng:{0},{1}|name:{2}",
                                      _naviModel.OriginLat,
                                      _naviModel.OriginLng,
-                                     _naviModel.OriginName) +
+                                     Android.Net.Uri.Encode(_naviModel.OriginName)) +
                                  string.Format("&destination=latlng:{0},{1}|name:{2}",
                                      _naviModel.DestLat,
                                      _naviModel.DestLng,
-                                     _naviModel.DestName) +
+                                     Android.Net.Uri.Encode(_naviModel.DestName)) +
                                  string.Format("&mode=driving&coord_type=gcj02&region={0}&output=html&src={1}",
-                                     _naviModel.DestName,
+                                     Android.Net.Uri.Encode(_naviModel.DestName),
                                      Android.App.Application.Context.PackageName);
                 // Only the web URL is logged; the app-scheme branch writes no log.
                 LoggerFactory.GetLogger(typeof(MapNavigationForDroid)).Logger_Debug(
@@ -154,11 +154,11 @@ namespace DalriRa.App.Utils.Droid
                                  string.Format("&slat={0}&slon={1}&sname={2}",
                                      _naviModel.OriginLat,
                                      _naviModel.OriginLng,
-                                     _naviModel.OriginName) +
+                                     Android.Net.Uri.Encode(_naviModel.OriginName)) +
                                  string.Format("&dlat={0}&dlon={1}&dname={2}",
                                      _naviModel.DestLat,
                                      _naviModel.DestLng,
-                                     _naviModel.DestName) +
+                                     Android.Net.Uri.Encode(_naviModel.DestName)) +
                                  "&dev=0&t=0";
             }
             else
@@ -169,11 +169,11 @@ namespace DalriRa.App.Utils.Droid
                                  string.Format("from={0},{1},{2}",
                                      _naviModel.OriginLng,
                                      _naviModel.OriginLat,
-                                     _naviModel.OriginName) +
+                                     Android.Net.Uri.Encode(_naviModel.OriginName)) +
                                  string.Format("&to={0},{1},{2}&callnative=0",
                                      _naviModel.DestLng,
                                      _naviModel.DestLat,
-                                     _naviModel.DestName);
+                                     Android.Net.Uri.Encode(_naviModel.DestName));
             }
 
             return mapPacket;
