@@ -72,11 +72,22 @@ namespace DalriRa.App.Utils.Droid
             {
                 string errinfo = string.Format("method:BeginRecorder, errormsg:{0},Recorder start throw IOException", ex.Message);
                 Logger.Logger_Error(new System.IO.IOException(errinfo, ex));
+                recorder.Reset();
+                recorder.Release();
+                recorder = null;
+                // 未启动的计时使StopRecorder返回0秒, 调用方按"说话时间太短"删除该文件.
+                stopwatch = new Stopwatch();
+                return fileName;
             }
             catch (Java.Lang.IllegalStateException ex)
             {
                 string errinfo = string.Format("method:BeginRecorder, errormsg:{0},Recorder start throw IllegalStateException", ex.Message);
                 Logger.Logger_Error(new Java.Lang.IllegalStateException(errinfo, ex));
+                recorder.Reset();
+                recorder.Release();
+                recorder = null;
+                stopwatch = new Stopwatch();
+                return fileName;
             }
             stopwatch = new Stopwatch();
             stopwatch.Start();
@@ -122,7 +133,7 @@ namespace DalriRa.App.Utils.Droid
 
             }
             
-            return stopwatch.Elapsed.Seconds.ToString();
+            return ((int)stopwatch.Elapsed.TotalSeconds).ToString();
         }
 
         /// <summary>
