@@ -94,6 +94,10 @@ namespace DalriRa.App.Utils.Droid
             //拼接用户
             dbPath = Path.Combine(dbPath, userId);
             //获取当前项目文件夹下的所有文件 并判断是否存在数据库文件
+            if (!Directory.Exists(dbPath))
+            {
+                return result;
+            }
             var fileNames = Directory.GetFiles(dbPath);
             string sourceFilePath = string.Empty;
             foreach (var fileName in fileNames)
@@ -154,17 +158,30 @@ namespace DalriRa.App.Utils.Droid
             {
                 if (!File.Exists(rootPath))
                 {
-                    MemoryStream ms = new MemoryStream(imageByte);
-                    FileStream fs = new FileStream(rootPath, FileMode.Create);
-                    ms.WriteTo(fs);
-                    ms.Close();
-                    fs.Close();
+                    using (MemoryStream ms = new MemoryStream(imageByte))
+                    using (FileStream fs = new FileStream(rootPath, FileMode.Create))
+                    {
+                        ms.WriteTo(fs);
+                        ms.Close();
+                        fs.Close();
+                    }
                 }
             }
             catch (Exception ex)
             {
                 string errorMsg = string.Format("method:SaveImage, detail:{0} Save Image failed", ex.Message);
                 this.Logger.Logger_Error(new Exception(errorMsg, ex));
+                try
+                {
+                    if (File.Exists(rootPath))
+                    {
+                        File.Delete(rootPath);
+                    }
+                }
+                catch (Exception delEx)
+                {
+                    this.Logger.Logger_Error(delEx);
+                }
             }
             return rootPath;
         }
