@@ -69,45 +69,54 @@ namespace DalriRa.App.VersionUpdate.Droid
             IO.File file = new IO.File(Android.OS.Environment.ExternalStorageDirectory, "dalrira.peiwang.apk");
             IO.FileOutputStream fileOutputStream = new IO.FileOutputStream(file);
             IO.BufferedInputStream bis = new IO.BufferedInputStream(inputStream);
-            byte[] buffer = new byte[1024];
-            int length;
-            int total = 0;
-            downloading = true;
-            while ((length = bis.Read(buffer)) != -1)
+            try
             {
-                fileOutputStream.Write(buffer, 0, length);
-                total += length;
-
-                if (!CrossConnectivity.Current.IsConnected)
+                byte[] buffer = new byte[1024];
+                int length;
+                int total = 0;
+                downloading = true;
+                while ((length = bis.Read(buffer)) != -1)
                 {
-                    downloading = false;
-                    progressDialog.Cancel();
-                    conn.Disconnect();
-                    if (isForceUpdate)
+                    fileOutputStream.Write(buffer, 0, length);
+                    total += length;
+
+                    if (!CrossConnectivity.Current.IsConnected)
                     {
-                        Xamarin.Forms.Device.BeginInvokeOnMainThread(() =>
+                        downloading = false;
+                        progressDialog.Cancel();
+                        conn.Disconnect();
+                        if (isForceUpdate)
                         {
-                            new AlertDialog.Builder(currentActivity)
-                               .SetTitle("提示")
-                               .SetMessage("网络中断，请联网后重启")
-                               .SetPositiveButton("确定", (sender, e) =>
-                               {
-                                   Android.OS.Process.KillProcess(Android.OS.Process.MyPid());
-                               }).Show();
-                        });
+                            Xamarin.Forms.Device.BeginInvokeOnMainThread(() =>
+                            {
+                                new AlertDialog.Builder(currentActivity)
+                                   .SetTitle("提示")
+                                   .SetMessage("网络中断，请联网后重启")
+                                   .SetPositiveButton("确定", (sender, e) =>
+                                   {
+                                       Android.OS.Process.KillProcess(Android.OS.Process.MyPid());
+                                   }).Show();
+                            });
+                        }
                         return;
                     }
-                }
-                progressDialog.Progress = total / 1024;
-                // 下载完成之后，重置下载标识
-                if (progressDialog.Progress == progressDialog.Max)
-                {
-                    downloading = false;
+                    progressDialog.Progress = total / 1024;
+                    // 下载完成之后，重置下载标识
+                    if (progressDialog.Progress == progressDialog.Max)
+                    {
+                        downloading = false;
+                    }
                 }
             }
-            fileOutputStream.Close();
-            bis.Close();
-            inputStream.Close();
+            finally
+            {
+                // 读取出错时异常会越过任务中的重置，此处重置下载标识以便再次更新
+                downloading = false;
+                fileOutputStream.Close();
+                bis.Close();
+                inputStream.Close();
+                conn.Disconnect();
+            }
             // 跳转到文件安装界面
             var intent = new Intent();
             intent.SetAction(Intent.ActionView);
@@ -144,6 +153,7 @@ namespace DalriRa.App.VersionUpdate.Droid
 
                 if (!downloading)
                 {
+                    downloading = true;
                     Task.Factory.StartNew(() =>
                    {
                        downloading = true;
