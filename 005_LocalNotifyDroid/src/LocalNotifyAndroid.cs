@@ -74,7 +74,7 @@ namespace LocalNotify.Droid
              .SetProgress(downModel.Max, downModel.Progress, downModel.Indeterminate);//显示下载进度
             notificationManager.Notify(downModel.NotificationId, builder.Build()); //modle.NotificationId用来标记消息
             #endregion
-            if (downModel.Progress >= downModel.Max)
+            if (!downModel.Indeterminate && downModel.Progress >= downModel.Max)
             {
                 //结束下载隐藏通知
                 notificationManager.Cancel(downModel.NotificationId);
