@@ -322,22 +322,22 @@ namespace DalriRa.App.DAL
             db.BeginTransaction();
             try
             {
-            var pointInfoList = db.Query<PointInfo>($@"Select * FROM T_PointInfo WHERE Parent in ('{string.Join("','", delIds.Select(EscapeSql))}') 
+                var pointInfoList = db.Query<PointInfo>($@"Select * FROM T_PointInfo WHERE Parent in ('{string.Join("','", delIds.Select(EscapeSql))}') 
             and Id not in ('{string.Join("','", delIds.Select(EscapeSql))}') AND RecordState =?", RecordStateEnum.Normal);
-            //更改与解除相线杆以下节点的DISTANCE
-            var distancePointIdList = pointInfoList.Where(x => x.Type != "house" && x.Type != "crossarm").Select(y => y.Id).ToList();
-            UpdateAllByColumnValue("FormValue", "0", "MainId", distancePointIdList, "key='DISTANCE'", false);
-            //将与解除的点PARENT置0
-            var unionPointIdList = pointInfoList.Select(y => y.Id).ToList();
-            UpdateAllByColumnValue("FormValue", "0", "MainId", unionPointIdList, "key='PARENT'", false);
-            //更改解除相线杆以下节点的环号
-            UpdateAllByColumnValue("FormValue", "null", "MainId", unionPointIdList, "key='LOOP_NUMBER'", false);
-            //更改解除相线杆排列方式为null
-            var arrangeModePointIdList = pointInfoList.Where(x => x.Type == "rod").Select(y => y.Id).ToList();
-            UpdateAllByColumnValue("FormValue", "null", "MainId", arrangeModePointIdList, "key='SORT_MODE'", false);
-            //更新解除点Parent
-            db.Execute($"update T_PointInfo SET Parent = '0' Where Id in ('{string.Join("','", unionPointIdList.Select(EscapeSql))}')");
-            db.Commit();
+                //更改与解除相线杆以下节点的DISTANCE
+                var distancePointIdList = pointInfoList.Where(x => x.Type != "house" && x.Type != "crossarm").Select(y => y.Id).ToList();
+                UpdateAllByColumnValue("FormValue", "0", "MainId", distancePointIdList, "key='DISTANCE'", false);
+                //将与解除的点PARENT置0
+                var unionPointIdList = pointInfoList.Select(y => y.Id).ToList();
+                UpdateAllByColumnValue("FormValue", "0", "MainId", unionPointIdList, "key='PARENT'", false);
+                //更改解除相线杆以下节点的环号
+                UpdateAllByColumnValue("FormValue", "null", "MainId", unionPointIdList, "key='LOOP_NUMBER'", false);
+                //更改解除相线杆排列方式为null
+                var arrangeModePointIdList = pointInfoList.Where(x => x.Type == "rod").Select(y => y.Id).ToList();
+                UpdateAllByColumnValue("FormValue", "null", "MainId", arrangeModePointIdList, "key='SORT_MODE'", false);
+                //更新解除点Parent
+                db.Execute($"update T_PointInfo SET Parent = '0' Where Id in ('{string.Join("','", unionPointIdList.Select(EscapeSql))}')");
+                db.Commit();
             }
             catch
             {
@@ -352,12 +352,12 @@ namespace DalriRa.App.DAL
             db.BeginTransaction();
             try
             {
-            foreach (var item in dictionary)
-            {
-                db.Execute("update T_PointInfo set Parent = ? where Id = ?", item.Value, item.Key);
-                db.Execute("update T_CellModelInfoForPoint set FormValue = ? where MainId = ? AND Key = 'PARENT'", item.Value, item.Key);
-            }
-            db.Commit();
+                foreach (var item in dictionary)
+                {
+                    db.Execute("update T_PointInfo set Parent = ? where Id = ?", item.Value, item.Key);
+                    db.Execute("update T_CellModelInfoForPoint set FormValue = ? where MainId = ? AND Key = 'PARENT'", item.Value, item.Key);
+                }
+                db.Commit();
             }
             catch
             {

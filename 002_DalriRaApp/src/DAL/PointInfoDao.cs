@@ -136,20 +136,20 @@ namespace DalriRa.App.DAL
             db.BeginTransaction();
             try
             {
-            if (Get(point.Id) == null)
-            {
-                // 、增加养护点的信息到CellModelInfoForPoint表中
-                CellModelInfoForPointDao.Instance().InsertAll(cellModelList, true);
-            }
-            else
-            {
-                foreach (var item in cellModelList)
+                if (Get(point.Id) == null)
                 {
-                    db.Execute(@"Update T_CellModelInfoForPoint Set FormValue=? Where Key=? AND MainId=?", item.FormValue, item.Key, item.MainId);
+                    // 、增加养护点的信息到CellModelInfoForPoint表中
+                    CellModelInfoForPointDao.Instance().InsertAll(cellModelList, true);
                 }
-            }
-            InsertOrReplace(point);
-            db.Commit();
+                else
+                {
+                    foreach (var item in cellModelList)
+                    {
+                        db.Execute(@"Update T_CellModelInfoForPoint Set FormValue=? Where Key=? AND MainId=?", item.FormValue, item.Key, item.MainId);
+                    }
+                }
+                InsertOrReplace(point);
+                db.Commit();
             }
             catch
             {
@@ -186,11 +186,11 @@ namespace DalriRa.App.DAL
             db.BeginTransaction();
             try
             {
-            foreach (var item in cellModelList)
-            {
-                db.Execute(@"Update T_CellModelInfoForPoint Set FormValue=? Where Key=? AND MainId=?", item.FormValue, item.Key, item.MainId);
-            }
-            db.Commit();
+                foreach (var item in cellModelList)
+                {
+                    db.Execute(@"Update T_CellModelInfoForPoint Set FormValue=? Where Key=? AND MainId=?", item.FormValue, item.Key, item.MainId);
+                }
+                db.Commit();
             }
             catch
             {

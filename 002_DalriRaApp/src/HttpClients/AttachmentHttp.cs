@@ -59,37 +59,37 @@ namespace DalriRa.App.HttpClients
             await requestLock.WaitAsync();
             try
             {
-            await SendRequestAndGetResponse(Constant.HttpConstant.ATTACH_UPLOAD, model, false,true);
-            if (ex == null)
-            {
-                // 如果有请求不成功则不进行解析返回的数据，将请求错误信息进行返回
-                string error = string.Empty;
-                JObject body = CheckResponseData(result, out error);
-                if (body == null)
+                await SendRequestAndGetResponse(Constant.HttpConstant.ATTACH_UPLOAD, model, false,true);
+                if (ex == null)
                 {
-                    ex = new Exception(error);
-                }
-                else
-                {
-                    // 判断http请求是否成功
-                    if (body["status"].ToString() == "10200")
+                    // 如果有请求不成功则不进行解析返回的数据，将请求错误信息进行返回
+                    string error = string.Empty;
+                    JObject body = CheckResponseData(result, out error);
+                    if (body == null)
                     {
-                        // 上传成功无需处理
-                    }
-                    else if (body["status"].ToString() == "10503")
-                    {
-                        ex = new Exception("当前服务升级维护中，请稍后进行操作！");
+                        ex = new Exception(error);
                     }
                     else
                     {
-                        // 返回失败原因
-                        ex = new Exception(body["message"].ToString());
+                        // 判断http请求是否成功
+                        if (body["status"].ToString() == "10200")
+                        {
+                            // 上传成功无需处理
+                        }
+                        else if (body["status"].ToString() == "10503")
+                        {
+                            ex = new Exception("当前服务升级维护中，请稍后进行操作！");
+                        }
+                        else
+                        {
+                            // 返回失败原因
+                            ex = new Exception(body["message"].ToString());
+                        }
                     }
                 }
-            }
 
-            // 调用请求附件代理
-            delegateHandle(model.AttachId, model.PointId, ex);
+                // 调用请求附件代理
+                delegateHandle(model.AttachId, model.PointId, ex);
             }
             finally
             {
@@ -123,44 +123,44 @@ namespace DalriRa.App.HttpClients
             await requestLock.WaitAsync();
             try
             {
-            await SendRequestAndGetResponse(Constant.HttpConstant.ATTACH_DOWNLOAD, model,false,false);
-            if (ex == null)
-            {
-                // 如果有请求不成功则不进行解析返回的数据，将请求错误信息进行返回
-                string error = string.Empty;
-                JObject body = CheckResponseData(result, out error);
-                if (body == null)
+                await SendRequestAndGetResponse(Constant.HttpConstant.ATTACH_DOWNLOAD, model,false,false);
+                if (ex == null)
                 {
-                    ex = new Exception(error);
-                }
-                else
-                {
-                    // 判断http请求是否成功
-                    if (body["status"].ToString() == "10200")
+                    // 如果有请求不成功则不进行解析返回的数据，将请求错误信息进行返回
+                    string error = string.Empty;
+                    JObject body = CheckResponseData(result, out error);
+                    if (body == null)
                     {
-                        // 进行文件存储
-                        byte[] _attachSource = body["data"]["attachSource"].ToObject<byte[]>();
-                        // 根据类型存储指定路径下的文件,存储文件
-                        string fileName = GetAttachFileName(model.AttachId, model.AttachType);
-                        DeviceEnvironmentProxy.GetInstance().SaveAttachment(_attachSource, fileName, model.AttachType);
-                        // 将处理完后的数据库中的附件状态改为
-                        BLL.AttachmentBLL.GetInstance().UpdateAttachmentState(model.AttachId, model.PointId, AttachmentStateEnum.FINISH_UPLOAD);
-
-                    }
-                    else if (body["status"].ToString() == "10503")
-                    {
-                        ex = new Exception("当前服务升级维护中，请稍后进行操作！");
+                        ex = new Exception(error);
                     }
                     else
                     {
-                        // 成功比返回失败原因
-                        ex = new Exception(body["message"].ToString());
+                        // 判断http请求是否成功
+                        if (body["status"].ToString() == "10200")
+                        {
+                            // 进行文件存储
+                            byte[] _attachSource = body["data"]["attachSource"].ToObject<byte[]>();
+                            // 根据类型存储指定路径下的文件,存储文件
+                            string fileName = GetAttachFileName(model.AttachId, model.AttachType);
+                            DeviceEnvironmentProxy.GetInstance().SaveAttachment(_attachSource, fileName, model.AttachType);
+                            // 将处理完后的数据库中的附件状态改为
+                            BLL.AttachmentBLL.GetInstance().UpdateAttachmentState(model.AttachId, model.PointId, AttachmentStateEnum.FINISH_UPLOAD);
+
+                        }
+                        else if (body["status"].ToString() == "10503")
+                        {
+                            ex = new Exception("当前服务升级维护中，请稍后进行操作！");
+                        }
+                        else
+                        {
+                            // 成功比返回失败原因
+                            ex = new Exception(body["message"].ToString());
+                        }
                     }
                 }
-            }
 
-            // 调用请求附件代理
-            delegateHandle?.Invoke(ex);
+                // 调用请求附件代理
+                delegateHandle?.Invoke(ex);
             }
             finally
             {

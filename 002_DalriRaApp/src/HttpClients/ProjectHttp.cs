@@ -33,34 +33,34 @@ namespace DalriRa.App.HttpClients
             await requestLock.WaitAsync();
             try
             {
-            await SendRequestAndGetResponse(HttpConstant.ALL_LIST, model, false, false);
+                await SendRequestAndGetResponse(HttpConstant.ALL_LIST, model, false, false);
 
-            JObject jsonObj = null;
-            if (ex == null)
-            {
-                string message = string.Empty;
-                jsonObj = CheckResponseData(result, out message);
-                if (jsonObj == null)
+                JObject jsonObj = null;
+                if (ex == null)
                 {
-                    ex = new Exception(message);
-                }
-                else
-                {
-                    if (jsonObj["status"].ToString() != "10200")
+                    string message = string.Empty;
+                    jsonObj = CheckResponseData(result, out message);
+                    if (jsonObj == null)
                     {
-                        if (jsonObj["status"].ToString() == "10503")
+                        ex = new Exception(message);
+                    }
+                    else
+                    {
+                        if (jsonObj["status"].ToString() != "10200")
                         {
-                            ex = new Exception("当前服务升级维护中，请稍后进行操作！");
-                        }
-                        else
-                        {
-                            ex = new Exception(jsonObj["message"].ToString());
+                            if (jsonObj["status"].ToString() == "10503")
+                            {
+                                ex = new Exception("当前服务升级维护中，请稍后进行操作！");
+                            }
+                            else
+                            {
+                                ex = new Exception(jsonObj["message"].ToString());
+                            }
                         }
                     }
                 }
-            }
 
-            projectRequestDelegate(jsonObj, ex);
+                projectRequestDelegate(jsonObj, ex);
             }
             finally
             {
@@ -87,113 +87,113 @@ namespace DalriRa.App.HttpClients
             await requestLock.WaitAsync();
             try
             {
-            await SendRequestAndGetResponse(HttpConstant.SURVEY_DATA, model, false, false);
+                await SendRequestAndGetResponse(HttpConstant.SURVEY_DATA, model, false, false);
 
-            if (ex == null)
-            {
-                string message = string.Empty;
-                JObject jsonObj = CheckResponseData(result, out message);
-                if (jsonObj == null)
+                if (ex == null)
                 {
-                    ex = new Exception(message);
-                }
-                else if (jsonObj["status"].ToString() == "10200")
-                {
-                    foreach (var item in jsonObj["data"])
+                    string message = string.Empty;
+                    JObject jsonObj = CheckResponseData(result, out message);
+                    if (jsonObj == null)
                     {
-                        string surveyId = item["surveyid"].ToObject<string>();
-                        //获取线线图形数据
-
-                        foreach (var segmentId in item["segments"])
+                        ex = new Exception(message);
+                    }
+                    else if (jsonObj["status"].ToString() == "10200")
+                    {
+                        foreach (var item in jsonObj["data"])
                         {
-                            Segment segment = new Segment()
+                            string surveyId = item["surveyid"].ToObject<string>();
+                            //获取线线图形数据
+
+                            foreach (var segmentId in item["segments"])
                             {
-                                SurveyId = surveyId,
-                                Id = segmentId["segmentid"]?.ToString(),
-                                Type = segmentId["type"]?.ToString(),
-                                ReformFlag = Convert.ToInt32(segmentId["reformFlag"]?.ToString()),
-                            };
-
-                            segmentInfo.Add(segment);
-
-                            segmentNoSnapShotProperty = segmentId["object"].ToObject<List<CellModelInfoForSegment>>();
-
-                            foreach (var cellModel in segmentNoSnapShotProperty)
-                            {
-                                cellModel.MainId = segment.Id;
-                                segmentProperty.Add(cellModel);
-
-                                if (segment.Type == "loop")
+                                Segment segment = new Segment()
                                 {
-                                    lineProperty.Add(cellModel);
-                                }
-                            }
-                        }
+                                    SurveyId = surveyId,
+                                    Id = segmentId["segmentid"]?.ToString(),
+                                    Type = segmentId["type"]?.ToString(),
+                                    ReformFlag = Convert.ToInt32(segmentId["reformFlag"]?.ToString()),
+                                };
 
-                        List<CellModelInfoForSegment> lineSegmentProperty = DynamicModelUtils.GetDynamicModelListByProperty(lineProperty, "LINE_LENGTH", nameof(CellModelInfoForSegment.Key));
+                                segmentInfo.Add(segment);
 
-                        //获取点图形数据
-                        foreach (var point in item["points"])
-                        {
-                            PointInfo pointInfo = new PointInfo
-                            {
-                                SurveyId = surveyId,
-                                Latitude = Convert.ToDouble(point["latitude"]?.ToString()),
-                                Longitude = Convert.ToDouble(point["longitude"]?.ToString()),
-                                Type = point["type"]?.ToString(),
-                                Id = point["pointid"]?.ToString(),
-                                Code = Convert.ToInt32(point["code"]?.ToString()),
-                                Parent = point["parent"]?.ToString(),
-                                ReformFlag = Convert.ToInt32(point["reformFlag"]?.ToString()),
-                            };
+                                segmentNoSnapShotProperty = segmentId["object"].ToObject<List<CellModelInfoForSegment>>();
 
-                            pointInfoList.Add(pointInfo);
-
-                            pointNoSnapShotProperty = point["object"].ToObject<List<CellModelInfoForPoint>>();
-
-                            foreach (var cellModelItem in pointNoSnapShotProperty)
-                            {
-                                cellModelItem.MainId = pointInfo.Id;
-                                if (cellModelItem.Key == "DISTANCE")
+                                foreach (var cellModel in segmentNoSnapShotProperty)
                                 {
-                                    cellModelItem.FormValue = string.Empty;
-                                    CellModelInfoForSegment endIdSegment = lineProperty.Find(x => x.Key == "END_ID" && x.FormValue == pointInfo.Id);
-                                    if (endIdSegment != null)
+                                    cellModel.MainId = segment.Id;
+                                    segmentProperty.Add(cellModel);
+
+                                    if (segment.Type == "loop")
                                     {
-                                        string key = endIdSegment.MainId;
-                                        CellModelInfoForSegment model1 = DynamicModelUtils.GetDynamicModelByProperty(lineSegmentProperty, key, nameof(CellModelInfoForSegment.MainId));
-                                        cellModelItem.FormValue = model1 == null ? null : model1.FormValue;
+                                        lineProperty.Add(cellModel);
                                     }
                                 }
-                                pointProperty.Add(cellModelItem);
                             }
-                        }
 
-                        Dictionary<string, List<string>> attachDic = item["attachMap"]?.ToObject<Dictionary<string, List<string>>>();
-                        if (attachDic != null)
-                        {
-                            foreach (var kvp in attachDic)
+                            List<CellModelInfoForSegment> lineSegmentProperty = DynamicModelUtils.GetDynamicModelListByProperty(lineProperty, "LINE_LENGTH", nameof(CellModelInfoForSegment.Key));
+
+                            //获取点图形数据
+                            foreach (var point in item["points"])
                             {
-                                attachMap.Add(kvp.Key, kvp.Value);
-                            }
-                        }
+                                PointInfo pointInfo = new PointInfo
+                                {
+                                    SurveyId = surveyId,
+                                    Latitude = Convert.ToDouble(point["latitude"]?.ToString()),
+                                    Longitude = Convert.ToDouble(point["longitude"]?.ToString()),
+                                    Type = point["type"]?.ToString(),
+                                    Id = point["pointid"]?.ToString(),
+                                    Code = Convert.ToInt32(point["code"]?.ToString()),
+                                    Parent = point["parent"]?.ToString(),
+                                    ReformFlag = Convert.ToInt32(point["reformFlag"]?.ToString()),
+                                };
 
-                    }
-                }
-                else
-                {
-                    if (jsonObj["status"].ToString() == "10503")
-                    {
-                        ex = new Exception("当前服务升级维护中，请稍后进行操作！");
+                                pointInfoList.Add(pointInfo);
+
+                                pointNoSnapShotProperty = point["object"].ToObject<List<CellModelInfoForPoint>>();
+
+                                foreach (var cellModelItem in pointNoSnapShotProperty)
+                                {
+                                    cellModelItem.MainId = pointInfo.Id;
+                                    if (cellModelItem.Key == "DISTANCE")
+                                    {
+                                        cellModelItem.FormValue = string.Empty;
+                                        CellModelInfoForSegment endIdSegment = lineProperty.Find(x => x.Key == "END_ID" && x.FormValue == pointInfo.Id);
+                                        if (endIdSegment != null)
+                                        {
+                                            string key = endIdSegment.MainId;
+                                            CellModelInfoForSegment model1 = DynamicModelUtils.GetDynamicModelByProperty(lineSegmentProperty, key, nameof(CellModelInfoForSegment.MainId));
+                                            cellModelItem.FormValue = model1 == null ? null : model1.FormValue;
+                                        }
+                                    }
+                                    pointProperty.Add(cellModelItem);
+                                }
+                            }
+
+                            Dictionary<string, List<string>> attachDic = item["attachMap"]?.ToObject<Dictionary<string, List<string>>>();
+                            if (attachDic != null)
+                            {
+                                foreach (var kvp in attachDic)
+                                {
+                                    attachMap.Add(kvp.Key, kvp.Value);
+                                }
+                            }
+
+                        }
                     }
                     else
                     {
-                        ex = new Exception(jsonObj["message"].ToString());
+                        if (jsonObj["status"].ToString() == "10503")
+                        {
+                            ex = new Exception("当前服务升级维护中，请稍后进行操作！");
+                        }
+                        else
+                        {
+                            ex = new Exception(jsonObj["message"].ToString());
+                        }
                     }
-                }
 
-            }
-            pointAndSegmentRequestDelegate(pointInfoList, pointProperty, segmentInfo, segmentProperty, attachMap, ex);
+                }
+                pointAndSegmentRequestDelegate(pointInfoList, pointProperty, segmentInfo, segmentProperty, attachMap, ex);
             }
             finally
             {
@@ -210,35 +210,35 @@ namespace DalriRa.App.HttpClients
             await requestLock.WaitAsync();
             try
             {
-            await SendRequestAndGetResponse(HttpConstant.LIST_DETAIL, model, false, false);
+                await SendRequestAndGetResponse(HttpConstant.LIST_DETAIL, model, false, false);
 
-            JObject jsonObj = null;
-            if (ex == null)
-            {
-                string message = string.Empty;
-                jsonObj = CheckResponseData(result, out message);
-                if (jsonObj == null)
+                JObject jsonObj = null;
+                if (ex == null)
                 {
-                    ex = new Exception(message);
-                }
-                else
-                {
-                    if (jsonObj["status"].ToString() != "10200")
+                    string message = string.Empty;
+                    jsonObj = CheckResponseData(result, out message);
+                    if (jsonObj == null)
                     {
-                        if (jsonObj["status"].ToString() == "10503")
+                        ex = new Exception(message);
+                    }
+                    else
+                    {
+                        if (jsonObj["status"].ToString() != "10200")
                         {
-                            ex = new Exception("当前服务升级维护中，请稍后进行操作！");
-                        }
-                        else
-                        {
-                            ex = new Exception(jsonObj["message"].ToString());
+                            if (jsonObj["status"].ToString() == "10503")
+                            {
+                                ex = new Exception("当前服务升级维护中，请稍后进行操作！");
+                            }
+                            else
+                            {
+                                ex = new Exception(jsonObj["message"].ToString());
+                            }
                         }
                     }
+
                 }
 
-            }
-
-            listDetailRequestDelegate(jsonObj, ex);
+                listDetailRequestDelegate(jsonObj, ex);
             }
             finally
             {
