@@ -6,7 +6,7 @@ using Xunit;
 
 namespace DalriRa.Tests
 {
-    /// <summary>Issue 3: the map maths the app rests on, through CoordinateUtils and MapBLL with the map library joined in.</summary>
+    /// <summary>The map maths the app rests on, through CoordinateUtils and MapBLL with the map library joined in.</summary>
     [Collection("app")]
     public class MapRulesTests
     {

@@ -15,7 +15,7 @@ using ZXing.Net.Mobile.Forms;
 
 namespace DalriRa.Tests
 {
-    /// <summary>Issue 6: pages bound to their view models, and the pages nothing navigates to, opened and used.</summary>
+    /// <summary>Pages bound to their view models, and the pages nothing navigates to, opened and used.</summary>
     [Collection("app")]
     public class PageRulesTests
     {

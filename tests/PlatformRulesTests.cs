@@ -9,7 +9,7 @@ using Xunit;
 
 namespace DalriRa.Tests
 {
-    /// <summary>Issue 7: the Android head's services as the app reaches them.</summary>
+    /// <summary>The Android head's services as the app reaches them.</summary>
     [Collection("app")]
     public class PlatformRulesTests
     {

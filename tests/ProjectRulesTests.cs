@@ -12,7 +12,7 @@ using Xunit;
 
 namespace DalriRa.Tests
 {
-    /// <summary>Issue 5 and 10: the app's own readers of server answers, against the server process; locked and deleted zones.</summary>
+    /// <summary>The app's own readers of server answers, against the server process; locked and deleted zones.</summary>
     [Collection("app")]
     public class ProjectRulesTests
     {

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace DalriRa.Tests
 {
-    /// <summary>Issue 10: the app's HTTP clients on the server's error answers.</summary>
+    /// <summary>The app's HTTP clients on the server's error answers.</summary>
     [Collection("app")]
     public class ServerRulesTests
     {
