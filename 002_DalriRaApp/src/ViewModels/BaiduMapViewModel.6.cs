@@ -426,20 +426,20 @@ namespace DalriRa.App.ViewModels
             var currentLoopList = _loopBll.GetLoopListByPointIds(currentCellSegmentList);
 
             string startId = mapPageModel.SetLoopsInfo.StartPointId;
-            var _list_ = currentLoopList.Where(x => x.StartId == startId).ToList();
-            if (_list_.Count == 0)
+            var startLoops = currentLoopList.Where(x => x.StartId == startId).ToList();
+            if (startLoops.Count == 0)
             {
-                _list_ = currentLoopList.Where(x => x.EndId == startId).ToList();
+                startLoops = currentLoopList.Where(x => x.EndId == startId).ToList();
             }
-            if (_list_.Count == 0)
+            if (startLoops.Count == 0)
             {
                 AlertUtils.DisplayAlert(new DisplayToastOptionModel("所选线路段无回路，无法批量修改！"));
                 return false;
             }
-            MapBaseViewModel.CurrentPoint = (PointInfo)this.selectedPinList.FirstOrDefault(x => x.Info.Id == _list_[0].EndId).Info;
-            int loopNum = _list_.Count;
+            MapBaseViewModel.CurrentPoint = (PointInfo)this.selectedPinList.FirstOrDefault(x => x.Info.Id == startLoops[0].EndId).Info;
+            int loopNum = startLoops.Count;
             Dictionary<string, string> desLoops = new Dictionary<string, string>();
-            foreach (var item in _list_)
+            foreach (var item in startLoops)
             {
                 desLoops[item.Sort] = item.LineVoltage;
             }
@@ -461,7 +461,7 @@ namespace DalriRa.App.ViewModels
                     }
                 }
             }
-            mapPageModel.SetLoopsInfo.LoopDetails = _list_;
+            mapPageModel.SetLoopsInfo.LoopDetails = startLoops;
             mapPageModel.SetLoopsInfo.AllLoopDetails = currentLoopList;
             return true;
         }
