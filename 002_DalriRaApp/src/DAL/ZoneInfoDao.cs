@@ -58,13 +58,13 @@ namespace DalriRa.App.DAL
             }
             try
             {
-                db.RunInTransaction((System.Action)(() =>
+                db.RunInTransaction(() =>
                 {
                     foreach (CellModelInfoForZone obj in objects)
                     {
                         db.Execute("UPDATE T_CellModelInfoForZone SET FormValue =? WHERE MainId =? AND KEY =?", obj.FormValue, obj.MainId, obj.Key);
                     }
-                }));
+                });
                 if (ownTransaction)
                 {
                     db.Commit();
