@@ -525,7 +525,7 @@ namespace DalriRa.App.ViewModels
         }
 
         /// <summary>
-        /// 退出矫正模式：有矫正结果时询问是否保存（BaiduMapViewModel.9 的 ExitHandle()）
+        /// 退出矫正模式：有矫正结果时询问是否保存（BaiduMapViewModel.CorrectExitAndTransView 的 ExitHandle()）
         /// </summary>
         /// <param name="param"></param>
         public void ExitHandle(object param = null)
@@ -534,7 +534,7 @@ namespace DalriRa.App.ViewModels
         }
 
         /// <summary>
-        /// 重置矫正：点位恢复为最初坐标（BaiduMapViewModel.9 的 ResetHandle()）
+        /// 重置矫正：点位恢复为最初坐标（BaiduMapViewModel.CorrectExitAndTransView 的 ResetHandle()）
         /// </summary>
         /// <param name="param"></param>
         public void ResetHandle(object param)
