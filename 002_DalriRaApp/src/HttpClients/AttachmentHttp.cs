@@ -1,6 +1,5 @@
 using System;
 using System.Net.Http;
-using System.Threading;
 using DalriRa.App.Models;
 using DalriRa.App.BLL;
 using Newtonsoft.Json.Linq;
@@ -16,8 +15,6 @@ namespace DalriRa.App.HttpClients
         #region 字段
 
         static AttachmentHttp instance = new AttachmentHttp();
-
-        private readonly SemaphoreSlim requestLock = new SemaphoreSlim(1, 1);
 
         #endregion
 

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
 using DalriRa.App.Config;
 using DalriRa.App.FormViews;
@@ -22,6 +23,8 @@ namespace DalriRa.App.HttpClients
         protected HttpClient httpClient = new HttpClient();
         protected Exception ex;
         protected string result;
+        // ex and result are shared by every request of a client: a request holds this from its send to its callback
+        protected readonly SemaphoreSlim requestLock = new SemaphoreSlim(1, 1);
 
         //声明构造函数，设置超时时间
         protected BaseHttp()

@@ -5,7 +5,6 @@ using DalriRa.App.Models;
 using Newtonsoft.Json.Linq;
 using DalriRa.App.CommonUtils;
 using Newtonsoft.Json;
-using System.Threading;
 
 namespace DalriRa.App.HttpClients
 {
@@ -16,8 +15,6 @@ namespace DalriRa.App.HttpClients
         }
 
         private static ProjectHttp instance = new ProjectHttp();
-
-        private readonly SemaphoreSlim requestLock = new SemaphoreSlim(1, 1);
 
         public static ProjectHttp GetInStance()
         {
