@@ -53,10 +53,7 @@ namespace DalriRa.App.FormViews
 
         void InitParentTapped()
         {
-            if (parentTap != null)
-            {
-                ParentSelectdLabel.GestureRecognizers.Remove(parentTap);
-            }
+            if (parentTap != null) return;
             var tap = new TapGestureRecognizer();
             parentTap = tap;
             tap.Tapped += (sender, e) =>

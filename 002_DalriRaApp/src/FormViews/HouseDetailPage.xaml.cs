@@ -50,16 +50,13 @@ namespace DalriRa.App.FormViews
 
         void InitParentTapped()
         {
+            if (parentTap != null) return;
             var tap = new TapGestureRecognizer();
             tap.Tapped += (sender, e) =>
             {
                 string selectedKey = viewModel.pageModel?.ParentPicker?.FirstOrDefault(x => x.Key == viewModel.pageModel.House.Parent)?.Value;
                 CustomPicker.GetInstance().InitCustomPicker(this.HouseDetailPageView, viewModel.pageModel.ParentPicker, UpdateParentVaule, selectedKey);
             };
-            if (parentTap != null)
-            {
-                ParentSelectdLabel.GestureRecognizers.Remove(parentTap);
-            }
             parentTap = tap;
             ParentSelectdLabel.GestureRecognizers.Add(tap);
         }
