@@ -73,6 +73,19 @@ namespace DalriRa.Tests
         }
 
         [Fact]
+        public void J18_GradedRodsInReformSyncSurveyAreEachCopiedOnceWithTheirCoordinates()
+        {
+            // menu: 改造前勘测 and 同步勘测 on; next start: 改造前勘测, a rod in place (利旧) → 保存; next: 分档定位 3 rods from it → 保存
+            using var server = new Server();
+            var phone = new Phone(server);
+            phone.Run(MapJobs.OpenZ1001.Concat(new[] { "tap 2", "toggle 28", "toggle 31", "answer 确定" }).ToArray());
+            phone.Run("answer 取消", "tap 11", "tap 9", "gps 31.9293 118.8420", "tap 14", "tap 16", "pick 18 原地定位", "pick 19 杆塔", "tap 21", "tap 18");
+            phone.Run("answer 取消", "tap 11", "tap 10", "gps 31.9300 118.8430", "tap 15", "tap 17", "pick 19 分档定位", "pick 20 杆塔", "type 22 3", "tap 23", "tap 23");
+            Assert.Equal("1,1,1,1", MapJobs.Db(phone, "select count(*) from T_CellModelInfoForPoint c join T_PointInfo p on p.Id = c.MainId " +
+                "where p.ReformFlag = 0 and p.Id not like 'R100%' and c.Key = 'LATITUDE_ORIGINAL' group by p.Id"));
+        }
+
+        [Fact]
         public void J19_EditingARodKeepsAPhotoAndAVoiceNote()
         {
             string photo = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".jpg");

@@ -1045,14 +1045,14 @@ namespace DalriRa.App.BLL
 						FormLabel = objOne.FormLabel,
 						MainId = mPoint.Id
 					};
-					mPointList.Add(mPoint); //添加pointInfo
 					curCellList.Add(cell);  //添加属性
-					var coordinateCellList = InitCoordinateCellForPoint(mPoint, surveyCoordType);
-					curCellList.AddRange(coordinateCellList);
-
-					var exsitPileCode = PointTypeConsts.GetPointCode(curCellList);
-					exsitPileCodeList.Add(exsitPileCode);
 				}
+				mPointList.Add(mPoint); //添加pointInfo
+				var coordinateCellList = InitCoordinateCellForPoint(mPoint, surveyCoordType);
+				curCellList.AddRange(coordinateCellList);
+
+				var exsitPileCode = PointTypeConsts.GetPointCode(curCellList);
+				exsitPileCodeList.Add(exsitPileCode);
 				cellList.AddRange(curCellList);
 			}
 
