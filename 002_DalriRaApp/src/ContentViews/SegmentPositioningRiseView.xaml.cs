@@ -51,6 +51,7 @@ namespace DalriRa.App.ContentViews
 
         void BindingSizeChangeEventOnIOS()
         {
+            if (Device.RuntimePlatform != Device.iOS) return;
             this.SizeChanged += (sender, e) =>
             {
                 if(!baiduMapViewModel.bMapPage.isAddByLongClicked)
