@@ -123,6 +123,24 @@ namespace Com.Baidu.Mapapi.Search.Core
         static IntPtr id_setBooking_Ljava_lang_String_;
         public virtual unsafe string Booking
         {
+            [Register("setBooking", "(Ljava/lang/String;)V", "GetSetBooking_Ljava_lang_String_Handler")]
+            set
+            {
+                if (id_setBooking_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setBooking_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setBooking", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString(value);
+                try
+                {
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setBooking_Ljava_lang_String_, new JValue(native_value));
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setBooking", "(Ljava/lang/String;)V"), new JValue(native_value));
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_value);
+                }
+            }
             [Register("getBooking", "()Ljava/lang/String;", "GetGetBookingHandler")]
             get
             {
@@ -177,6 +195,16 @@ namespace Com.Baidu.Mapapi.Search.Core
         static IntPtr id_setPrice_D;
         public virtual unsafe double Price
         {
+            [Register("setPrice", "(D)V", "GetSetPrice_DHandler")]
+            set
+            {
+                if (id_setPrice_D == IntPtr.Zero)
+                    id_setPrice_D = JNIEnv.GetMethodID(class_ref, "setPrice", "(D)V");
+                if (GetType() == ThresholdType)
+                    JNIEnv.CallVoidMethod(Handle, id_setPrice_D, new JValue(value));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setPrice", "(D)V"), new JValue(value));
+            }
             [Register("getPrice", "()D", "GetGetPriceHandler")]
             get
             {
@@ -232,6 +260,24 @@ namespace Com.Baidu.Mapapi.Search.Core
         static IntPtr id_setProviderName_Ljava_lang_String_;
         public virtual unsafe string ProviderName
         {
+            [Register("setProviderName", "(Ljava/lang/String;)V", "GetSetProviderName_Ljava_lang_String_Handler")]
+            set
+            {
+                if (id_setProviderName_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setProviderName_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setProviderName", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString(value);
+                try
+                {
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setProviderName_Ljava_lang_String_, new JValue(native_value));
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setProviderName", "(Ljava/lang/String;)V"), new JValue(native_value));
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_value);
+                }
+            }
             [Register("getProviderName", "()Ljava/lang/String;", "GetGetProviderNameHandler")]
             get
             {
@@ -287,6 +333,24 @@ namespace Com.Baidu.Mapapi.Search.Core
         static IntPtr id_setProviderUrl_Ljava_lang_String_;
         public virtual unsafe string ProviderUrl
         {
+            [Register("setProviderUrl", "(Ljava/lang/String;)V", "GetSetProviderUrl_Ljava_lang_String_Handler")]
+            set
+            {
+                if (id_setProviderUrl_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setProviderUrl_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setProviderUrl", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString(value);
+                try
+                {
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setProviderUrl_Ljava_lang_String_, new JValue(native_value));
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setProviderUrl", "(Ljava/lang/String;)V"), new JValue(native_value));
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_value);
+                }
+            }
             [Register("getProviderUrl", "()Ljava/lang/String;", "GetGetProviderUrlHandler")]
             get
             {

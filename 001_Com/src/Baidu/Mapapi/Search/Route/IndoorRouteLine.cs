@@ -150,6 +150,20 @@ namespace Com.Baidu.Mapapi.Search.Route
 			}
 
 			public virtual string BuildingId {
+				[Register ("setBuildingId", "(Ljava/lang/String;)V", "GetSetBuildingId_Ljava_lang_String_Handler")]
+				set {
+					if (id_setBuildingId_Ljava_lang_String_ == IntPtr.Zero)
+						id_setBuildingId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setBuildingId", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+					try {
+						if (GetType () == ThresholdType)
+							JNIEnv.CallVoidMethod (Handle, id_setBuildingId_Ljava_lang_String_, new JValue (native_value));
+						else
+							JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBuildingId", "(Ljava/lang/String;)V"), new JValue (native_value));
+					} finally {
+						JNIEnv.DeleteLocalRef (native_value);
+					}
+				}
 				[Register ("getBuildingId", "()Ljava/lang/String;", "GetGetBuildingIdHandler")]
 				get {
 					if (id_getBuildingId == IntPtr.Zero)
@@ -188,6 +202,15 @@ namespace Com.Baidu.Mapapi.Search.Route
 			}
 
 			public virtual Com.Baidu.Mapapi.Search.Core.RouteNode Entrace {
+				[Register ("setEntrace", "(Lcom/baidu/mapapi/search/core/RouteNode;)V", "GetSetEntrace_Lcom_baidu_mapapi_search_core_RouteNode_Handler")]
+				set {
+					if (id_setEntrace_Lcom_baidu_mapapi_search_core_RouteNode_ == IntPtr.Zero)
+						id_setEntrace_Lcom_baidu_mapapi_search_core_RouteNode_ = JNIEnv.GetMethodID (class_ref, "setEntrace", "(Lcom/baidu/mapapi/search/core/RouteNode;)V");
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setEntrace_Lcom_baidu_mapapi_search_core_RouteNode_, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEntrace", "(Lcom/baidu/mapapi/search/core/RouteNode;)V"), new JValue (value));
+				}
 				[Register ("getEntrace", "()Lcom/baidu/mapapi/search/core/RouteNode;", "GetGetEntraceHandler")]
 				get {
 					if (id_getEntrace == IntPtr.Zero)
@@ -226,6 +249,15 @@ namespace Com.Baidu.Mapapi.Search.Route
 			}
 
 			public virtual Com.Baidu.Mapapi.Search.Core.RouteNode Exit {
+				[Register ("setExit", "(Lcom/baidu/mapapi/search/core/RouteNode;)V", "GetSetExit_Lcom_baidu_mapapi_search_core_RouteNode_Handler")]
+				set {
+					if (id_setExit_Lcom_baidu_mapapi_search_core_RouteNode_ == IntPtr.Zero)
+						id_setExit_Lcom_baidu_mapapi_search_core_RouteNode_ = JNIEnv.GetMethodID (class_ref, "setExit", "(Lcom/baidu/mapapi/search/core/RouteNode;)V");
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setExit_Lcom_baidu_mapapi_search_core_RouteNode_, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExit", "(Lcom/baidu/mapapi/search/core/RouteNode;)V"), new JValue (value));
+				}
 				[Register ("getExit", "()Lcom/baidu/mapapi/search/core/RouteNode;", "GetGetExitHandler")]
 				get {
 					if (id_getExit == IntPtr.Zero)
@@ -264,6 +296,20 @@ namespace Com.Baidu.Mapapi.Search.Route
 			}
 
 			public virtual string FloorId {
+				[Register ("setFloorId", "(Ljava/lang/String;)V", "GetSetFloorId_Ljava_lang_String_Handler")]
+				set {
+					if (id_setFloorId_Ljava_lang_String_ == IntPtr.Zero)
+						id_setFloorId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setFloorId", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+					try {
+						if (GetType () == ThresholdType)
+							JNIEnv.CallVoidMethod (Handle, id_setFloorId_Ljava_lang_String_, new JValue (native_value));
+						else
+							JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFloorId", "(Ljava/lang/String;)V"), new JValue (native_value));
+					} finally {
+						JNIEnv.DeleteLocalRef (native_value);
+					}
+				}
 				[Register ("getFloorId", "()Ljava/lang/String;", "GetGetFloorIdHandler")]
 				get {
 					if (id_getFloorId == IntPtr.Zero)
@@ -302,6 +348,20 @@ namespace Com.Baidu.Mapapi.Search.Route
 			}
 
 			public virtual string Instructions {
+				[Register ("setInstructions", "(Ljava/lang/String;)V", "GetSetInstructions_Ljava_lang_String_Handler")]
+				set {
+					if (id_setInstructions_Ljava_lang_String_ == IntPtr.Zero)
+						id_setInstructions_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setInstructions", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+					try {
+						if (GetType () == ThresholdType)
+							JNIEnv.CallVoidMethod (Handle, id_setInstructions_Ljava_lang_String_, new JValue (native_value));
+						else
+							JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setInstructions", "(Ljava/lang/String;)V"), new JValue (native_value));
+					} finally {
+						JNIEnv.DeleteLocalRef (native_value);
+					}
+				}
 				[Register ("getInstructions", "()Ljava/lang/String;", "GetGetInstructionsHandler")]
 				get {
 					if (id_getInstructions == IntPtr.Zero)
@@ -340,6 +400,20 @@ namespace Com.Baidu.Mapapi.Search.Route
 			}
 
 			public virtual IList<IndoorStepNode> StepNodes {
+				[Register ("setStepNodes", "(Ljava/util/List;)V", "GetSetStepNodes_Ljava_util_List_Handler")]
+				set {
+					if (id_setStepNodes_Ljava_util_List_ == IntPtr.Zero)
+						id_setStepNodes_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setStepNodes", "(Ljava/util/List;)V");
+					IntPtr native_value = JavaList<IndoorStepNode>.ToLocalJniHandle (value);
+					try {
+						if (GetType () == ThresholdType)
+							JNIEnv.CallVoidMethod (Handle, id_setStepNodes_Ljava_util_List_, new JValue (native_value));
+						else
+							JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStepNodes", "(Ljava/util/List;)V"), new JValue (native_value));
+					} finally {
+						JNIEnv.DeleteLocalRef (native_value);
+					}
+				}
 				[Register ("getStepNodes", "()Ljava/util/List;", "GetGetStepNodesHandler")]
 				get {
 					if (id_getStepNodes == IntPtr.Zero)
@@ -448,6 +522,20 @@ namespace Com.Baidu.Mapapi.Search.Route
 				}
 
 				public virtual string Detail {
+					[Register ("setDetail", "(Ljava/lang/String;)V", "GetSetDetail_Ljava_lang_String_Handler")]
+					set {
+						if (id_setDetail_Ljava_lang_String_ == IntPtr.Zero)
+							id_setDetail_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setDetail", "(Ljava/lang/String;)V");
+						IntPtr native_value = JNIEnv.NewString (value);
+						try {
+							if (GetType () == ThresholdType)
+								JNIEnv.CallVoidMethod (Handle, id_setDetail_Ljava_lang_String_, new JValue (native_value));
+							else
+								JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDetail", "(Ljava/lang/String;)V"), new JValue (native_value));
+						} finally {
+							JNIEnv.DeleteLocalRef (native_value);
+						}
+					}
 					[Register ("getDetail", "()Ljava/lang/String;", "GetGetDetailHandler")]
 					get {
 						if (id_getDetail == IntPtr.Zero)
@@ -486,6 +574,15 @@ namespace Com.Baidu.Mapapi.Search.Route
 				}
 
 				public virtual Com.Baidu.Mapapi.Model.LatLng Location {
+					[Register ("setLocation", "(Lcom/baidu/mapapi/model/LatLng;)V", "GetSetLocation_Lcom_baidu_mapapi_model_LatLng_Handler")]
+					set {
+						if (id_setLocation_Lcom_baidu_mapapi_model_LatLng_ == IntPtr.Zero)
+							id_setLocation_Lcom_baidu_mapapi_model_LatLng_ = JNIEnv.GetMethodID (class_ref, "setLocation", "(Lcom/baidu/mapapi/model/LatLng;)V");
+						if (GetType () == ThresholdType)
+							JNIEnv.CallVoidMethod (Handle, id_setLocation_Lcom_baidu_mapapi_model_LatLng_, new JValue (value));
+						else
+							JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLocation", "(Lcom/baidu/mapapi/model/LatLng;)V"), new JValue (value));
+					}
 					[Register ("getLocation", "()Lcom/baidu/mapapi/model/LatLng;", "GetGetLocationHandler")]
 					get {
 						if (id_getLocation == IntPtr.Zero)
@@ -524,6 +621,20 @@ namespace Com.Baidu.Mapapi.Search.Route
 				}
 
 				public virtual string Name {
+					[Register ("setName", "(Ljava/lang/String;)V", "GetSetName_Ljava_lang_String_Handler")]
+					set {
+						if (id_setName_Ljava_lang_String_ == IntPtr.Zero)
+							id_setName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setName", "(Ljava/lang/String;)V");
+						IntPtr native_value = JNIEnv.NewString (value);
+						try {
+							if (GetType () == ThresholdType)
+								JNIEnv.CallVoidMethod (Handle, id_setName_Ljava_lang_String_, new JValue (native_value));
+							else
+								JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setName", "(Ljava/lang/String;)V"), new JValue (native_value));
+						} finally {
+							JNIEnv.DeleteLocalRef (native_value);
+						}
+					}
 					[Register ("getName", "()Ljava/lang/String;", "GetGetNameHandler")]
 					get {
 						if (id_getName == IntPtr.Zero)
@@ -561,6 +672,15 @@ namespace Com.Baidu.Mapapi.Search.Route
 				}
 
 				public virtual int Type {
+					[Register ("setType", "(I)V", "GetSetType_IHandler")]
+					set {
+						if (id_setType_I == IntPtr.Zero)
+							id_setType_I = JNIEnv.GetMethodID (class_ref, "setType", "(I)V");
+						if (GetType () == ThresholdType)
+							JNIEnv.CallVoidMethod (Handle, id_setType_I, new JValue (value));
+						else
+							JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setType", "(I)V"), new JValue (value));
+					}
 					[Register ("getType", "()I", "GetGetTypeHandler")]
 					get {
 						if (id_getType == IntPtr.Zero)

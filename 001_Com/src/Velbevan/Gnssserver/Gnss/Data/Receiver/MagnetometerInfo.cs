@@ -127,6 +127,15 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 		}
 
 		public virtual bool GoodSample {
+			[Register ("setGoodSample", "(Z)V", "GetSetGoodSample_ZHandler")]
+			set {
+				if (id_setGoodSample_Z == IntPtr.Zero)
+					id_setGoodSample_Z = JNIEnv.GetMethodID (class_ref, "setGoodSample", "(Z)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setGoodSample_Z, new JValue (value));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGoodSample", "(Z)V"), new JValue (value));
+			}
 			[Register ("isGoodSample", "()Z", "GetIsGoodSampleHandler")]
 			get {
 				if (id_isGoodSample == IntPtr.Zero)
@@ -168,6 +177,15 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 		}
 
 		public virtual sbyte Progress {
+			[Register ("setProgress", "(B)V", "GetSetProgress_BHandler")]
+			set {
+				if (id_setProgress_B == IntPtr.Zero)
+					id_setProgress_B = JNIEnv.GetMethodID (class_ref, "setProgress", "(B)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setProgress_B, new JValue (value));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setProgress", "(B)V"), new JValue (value));
+			}
 			[Register ("getProgress", "()B", "GetGetProgressHandler")]
 			get {
 				if (id_getProgress == IntPtr.Zero)
@@ -209,6 +227,15 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 		}
 
 		public virtual short Xmag {
+			[Register ("setXmag", "(S)V", "GetSetXmag_SHandler")]
+			set {
+				if (id_setXmag_S == IntPtr.Zero)
+					id_setXmag_S = JNIEnv.GetMethodID (class_ref, "setXmag", "(S)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setXmag_S, new JValue (value));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setXmag", "(S)V"), new JValue (value));
+			}
 			[Register ("getXmag", "()S", "GetGetXmagHandler")]
 			get {
 				if (id_getXmag == IntPtr.Zero)
@@ -250,6 +277,15 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 		}
 
 		public virtual short Xoffset {
+			[Register ("setXoffset", "(S)V", "GetSetXoffset_SHandler")]
+			set {
+				if (id_setXoffset_S == IntPtr.Zero)
+					id_setXoffset_S = JNIEnv.GetMethodID (class_ref, "setXoffset", "(S)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setXoffset_S, new JValue (value));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setXoffset", "(S)V"), new JValue (value));
+			}
 			[Register ("getXoffset", "()S", "GetGetXoffsetHandler")]
 			get {
 				if (id_getXoffset == IntPtr.Zero)
@@ -291,6 +327,15 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 		}
 
 		public virtual short Ymag {
+			[Register ("setYmag", "(S)V", "GetSetYmag_SHandler")]
+			set {
+				if (id_setYmag_S == IntPtr.Zero)
+					id_setYmag_S = JNIEnv.GetMethodID (class_ref, "setYmag", "(S)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setYmag_S, new JValue (value));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setYmag", "(S)V"), new JValue (value));
+			}
 			[Register ("getYmag", "()S", "GetGetYmagHandler")]
 			get {
 				if (id_getYmag == IntPtr.Zero)
@@ -332,6 +377,15 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 		}
 
 		public virtual short Yoffset {
+			[Register ("setYoffset", "(S)V", "GetSetYoffset_SHandler")]
+			set {
+				if (id_setYoffset_S == IntPtr.Zero)
+					id_setYoffset_S = JNIEnv.GetMethodID (class_ref, "setYoffset", "(S)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setYoffset_S, new JValue (value));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setYoffset", "(S)V"), new JValue (value));
+			}
 			[Register ("getYoffset", "()S", "GetGetYoffsetHandler")]
 			get {
 				if (id_getYoffset == IntPtr.Zero)
@@ -373,6 +427,15 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 		}
 
 		public virtual short Zmag {
+			[Register ("setZmag", "(S)V", "GetSetZmag_SHandler")]
+			set {
+				if (id_setZmag_S == IntPtr.Zero)
+					id_setZmag_S = JNIEnv.GetMethodID (class_ref, "setZmag", "(S)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setZmag_S, new JValue (value));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setZmag", "(S)V"), new JValue (value));
+			}
 			[Register ("getZmag", "()S", "GetGetZmagHandler")]
 			get {
 				if (id_getZmag == IntPtr.Zero)
@@ -414,6 +477,15 @@ namespace Com.Velbevan.Gnssserver.Gnss.Data.Receiver
 		}
 
 		public virtual short Zoffset {
+			[Register ("setZoffset", "(S)V", "GetSetZoffset_SHandler")]
+			set {
+				if (id_setZoffset_S == IntPtr.Zero)
+					id_setZoffset_S = JNIEnv.GetMethodID (class_ref, "setZoffset", "(S)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setZoffset_S, new JValue (value));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setZoffset", "(S)V"), new JValue (value));
+			}
 			[Register ("getZoffset", "()S", "GetGetZoffsetHandler")]
 			get {
 				if (id_getZoffset == IntPtr.Zero)
